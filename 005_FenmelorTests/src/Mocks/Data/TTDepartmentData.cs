@@ -1,0 +1,10 @@
+namespace Fenmelor.Tests.Mocks.Data
+{
+    /// <summary>
+    /// Department record that is referenced by classes.
+    /// </summary>
+    public class TTDepartmentData
+    {
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Fenmelor.Model.Administration;
+
+namespace Fenmelor.Services.Administration
+{
+  /// <summary>
+  /// Class lookup and creation, each DAO call run on a thread-pool thread.
+  /// </summary>
+  public sealed class ClassService : IClassService
+  {
+    private static ClassService _instance = null;
+
+    private IClassDao _classDao;
+
+    /// <summary>
+    /// Gets the singleton object.
+    /// </summary>
+    /// <value>
+    /// The object.
+    /// </value>
+    public static ClassService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new ClassService();
+        }
+        return _instance;
+      }
+    }
+
+    /// <summary>
+    /// Must be set before any call; every method reads _classDao directly.
+    /// </summary>
+    public IClassDao ClassDao
+    {
+      set
+      {
+        _classDao = value;
+      }
+    }
+
+
+    public async Task<IEnumerable<IClass>> GetAllClasss()
+    {
+      var classes = await Task<IEnumerable<IClass>>.Run(() =>
+      {
+        return _classDao.GetAll();
+      }
+      );
+      return classes;
+    }
+
+    public async Task<IClass> GetClassByName(string name)
+    {
+      var clas = await Task<IClass>.Run(() =>
+      {
+        return _classDao.GetByName(name);
+      }
+      );
+      return clas;
+    }
+
+
+    /// <summary>
+    /// Returns whatever the DAO returns from Create, not the passed-in object.
+    /// </summary>
+    public async Task<IClass> CreateClass(IClass clazz)
+    {
+      var teacher = await Task<IClass>.Run(() =>
+      {
+        return _classDao.Create(clazz);
+      }
+      );
+      return teacher;
+    }
+  }
+}

@@ -1,0 +1,22 @@
+using Fenmelor.Model.Administration;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Administration
+{
+    /// <summary>
+    /// Defines a service that provides <see cref="IClass"/> elements.
+    /// </summary>
+    public interface IClassService
+    {
+        /// <summary>
+        /// Returns every class, including those created with CreateClass.
+        /// </summary>
+        Task<IEnumerable<IClass>> GetAllClasss();
+        Task<IClass> GetClassByName(string name);
+        /// <summary>
+        /// Returns the class as stored.
+        /// </summary>
+        Task<IClass> CreateClass(IClass clazz);
+    }
+}

@@ -1,0 +1,19 @@
+using Fenmelor.Model.Administration;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Administration
+{
+    /// <summary>
+    /// Defines a service that provides <see cref="IReductionReason"/> elements.
+    /// </summary>
+    public interface IReductionReasonService
+    {
+        Task<IEnumerable<IReductionReason>> GetAllReductionReasons();
+        Task<IReductionReason> GetReductionReasonByName(string name);
+        /// <summary>
+        /// Takes just a name, unlike the other Create methods, which take a whole object.
+        /// </summary>
+        Task<IReductionReason> CreateReductionReason(string name);
+    }
+}

@@ -1,0 +1,17 @@
+using Fenmelor.Model.Administration;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Administration
+{
+    /// <summary>
+    /// Defines a service that provides school year information.
+    /// </summary>
+    public interface ISchoolService
+    {
+        /// <summary>
+        /// Returns the school year that is current at the time of the call.
+        /// </summary>
+        Task<SchoolYear> GetCurrentSchoolYear();
+        Task<SchoolInfo> GetSchoolInfo();
+    }
+}

@@ -1,0 +1,19 @@
+using Fenmelor.Model.Administration;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Administration
+{
+    /// <summary>
+    /// Defines a service that provides <see cref="IStudentGroup"/> elements.
+    /// </summary>
+    public interface IStudentGroupService
+    {
+        Task<IEnumerable<IStudentGroup>> GetAllStudentGroups();
+        /// <summary>
+        /// Looks a group up by its name.
+        /// </summary>
+        Task<IStudentGroup> GetStudentGroupByName(string name);
+        Task<IStudentGroup> CreateStudentGroup(IStudentGroup studentGroup);
+    }
+}

@@ -1,0 +1,19 @@
+using Fenmelor.Model.Administration;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Administration
+{
+    /// <summary>
+    /// Defines a service that provides <see cref="ITeacher"/> elements.
+    /// </summary>
+    public interface ITeacherService
+    {
+        Task<IEnumerable<ITeacher>> GetAllTeachers();
+        /// <summary>
+        /// Looks a teacher up by its name.
+        /// </summary>
+        Task<ITeacher> GetTeacherByName(string name);
+        Task<ITeacher> CreateTeacher(ITeacher teacher);
+    }
+}

@@ -1,0 +1,18 @@
+using Fenmelor.FrameworkExtensions.Time;
+using Fenmelor.Model.Administration;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Administration
+{
+    /// <summary>
+    /// Defines a service that provides elements of the timetabling system.
+    /// </summary>
+    public interface ITimetableService
+    {
+        /// <summary>
+        /// Returns the periods of a single lesson.
+        /// </summary>
+        Task<IEnumerable<Period>> GetPeriodsForLesson(Lesson lesson);
+    }
+}

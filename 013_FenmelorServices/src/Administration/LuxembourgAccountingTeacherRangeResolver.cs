@@ -1,0 +1,86 @@
+using Fenmelor.Model.Administration;
+using Fenmelor.FrameworkExtensions.Collections.Generic;
+using Fenmelor.FrameworkExtensions.Range;
+using NodaTime;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Fenmelor.Services.Administration
+{
+	/// <summary>
+	/// Range resolver for the accounting range of Luxembourg which checks for collapsing lesson teacher assignments.
+	/// This is important for lesson teacher assignments in a team teaching.
+	/// </summary>
+	sealed class LuxembourgAccountingTeacherRangeResolver : IRangeResolver<LessonTeacherAssignmentRange, LocalDate>
+	{
+		/// <summary>
+		/// Resolves only the touching ranges whose accounting data equals that of the new range.
+		/// </summary>
+		private IRangeResolver<LessonTeacherAssignmentRange, LocalDate> _standardRangeResolver = new LessonTeacherAssignmentRangeResolver();
+
+		/// <summary>
+		/// Rules are as follows:
+		/// If touchingRanges.Count is 0 we have to yield the new range.
+		/// If there are touchingRanges we get the standard resolved collapsed/trimmed touching ranges.
+		/// If the newRange and the standard resolved range are identical and have the same assignments we merge the result to one complete range.
+		/// </summary>
+		/// <param name="newRange"></param>
+		/// <param name="touchingRanges"></param>
+		/// <returns></returns>
+		public IEnumerable<LessonTeacherAssignmentRange> OnAdd(
+			LessonTeacherAssignmentRange newRange,
+			IEnumerable<LessonTeacherAssignmentRange> touchingRanges)
+		{
+			// With nothing touching, the new range is added as it is.
+			if (touchingRanges.Count() == 0)//means we directly can add the new range.
+			{
+				return newRange.Yield();
+			}
+			
+			//Get the touching ranges which have the same lesson data.
+			IEnumerable <LessonTeacherAssignmentRange> sameLessonAccountingRanges = touchingRanges.Where(r => this.CanMerge(newRange.Assignment, r.Assignment));
+			
+			//Standard resolve touching ranges.
+			IEnumerable < LessonTeacherAssignmentRange> standardResolvedRanges = this._standardRangeResolver.OnAdd(newRange, sameLessonAccountingRanges);
+
+
+			// Touching ranges with different accounting data come back unchanged, so they are
+			// never merged with the new range. Example: new range with data A, touching r1 (A) and
+			// r2 (B): r2 is kept, and r1 is resolved together with the new range. Except also
+			// drops duplicates among the kept ranges.
+			return touchingRanges.Except(sameLessonAccountingRanges).Concat(standardResolvedRanges);
+		}
+
+		public IEnumerable<LessonTeacherAssignmentRange> OnRemove(
+			LessonTeacherAssignmentRange range,
+			IEnumerable<LessonTeacherAssignmentRange> touchingRanges)
+		{
+			// Removal is not supported here and always throws.
+			throw new NotSupportedException();
+		}
+
+		/// <summary>
+		/// Determines whether two ranges from two lesson teacher assignments can merge.
+		/// The two assignments must have identical lesson accounting data.
+		/// </summary>
+		/// <param name="asmt1">Lesson teacher assignment with lesson accounting data.</param>
+		/// <param name="asmt2">Lesson teacher assignment with lesson accounting data.</param>
+		/// <returns>True if the Lesson Teacher Assignments can merge otherwise if false.</returns>
+		bool CanMerge(LessonTeacherAssignment asmt1, LessonTeacherAssignment asmt2)
+		{
+			// Merging depends only on LuxembourgAccountingData.Equals. A null LuxembourgAccounting
+			// on asmt1 throws.
+			LuxembourgAccountingData latascDx = asmt1.LuxembourgAccounting;
+			LuxembourgAccountingData latascDy = asmt2.LuxembourgAccounting;
+
+			//If the lesson accounting data are identical return true.
+			if (latascDx.Equals(latascDy))
+			{
+				return true;
+			}
+			//In all other cases return false.
+			return false;
+		}
+	}
+}

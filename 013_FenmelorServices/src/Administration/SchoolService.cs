@@ -1,0 +1,42 @@
+using Fenmelor.Model.Administration;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Administration
+{
+
+    /// <summary>
+    /// Reads school data through SchoolDao, which must be set before either method is called.
+    /// </summary>
+    public sealed class SchoolService : ISchoolService
+    {
+        private static SchoolService _instance;
+        ISchoolDao _schoolDao;
+
+        public static SchoolService Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    _instance = new SchoolService();
+                }
+                return _instance;
+            }
+        }
+
+        public ISchoolDao SchoolDao { set { _schoolDao = value; } }
+
+        /// <summary>
+        /// The DAO call runs on the thread pool so the calling thread is not blocked.
+        /// </summary>
+        public async Task<SchoolYear> GetCurrentSchoolYear()
+        {
+            return await Task.Run(() => _schoolDao.GetCurrentSchoolYear());
+        }
+
+        public async Task<SchoolInfo> GetSchoolInfo()
+        {
+            return await Task.Run(() => _schoolDao.GetSchoolInfo());
+        }
+    }
+}

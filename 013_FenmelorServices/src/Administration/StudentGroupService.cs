@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Fenmelor.Model.Administration;
+
+namespace Fenmelor.Services.Administration
+{
+  /// <summary>
+  /// Student group business logic.
+  /// </summary>
+  public sealed class StudentGroupService : IStudentGroupService
+  {
+    private static StudentGroupService _instance = null;
+
+    private IStudentGroupDao _studentGroupDao;
+
+    /// <summary>
+    /// Gets the singleton object.
+    /// </summary>
+    /// <value>
+    /// The object.
+    /// </value>
+    public static StudentGroupService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new StudentGroupService();
+        }
+        return _instance;
+      }
+    }
+
+    /// <summary>
+    /// Must be set before any call; every method reads _studentGroupDao directly without a check.
+    /// </summary>
+    public IStudentGroupDao StudentGroupDao
+    {
+      set
+      {
+        _studentGroupDao = value;
+      }
+    }
+
+
+    /// <summary>
+    /// Runs the DAO query on a thread-pool thread so the caller's thread stays free while it loads.
+    /// </summary>
+    public async Task<IEnumerable<IStudentGroup>> GetAllStudentGroups()
+    {
+      var studentGroups = await Task<IEnumerable<IStudentGroup>>.Run(() =>
+      {
+        return _studentGroupDao.GetAll();
+      }
+      );
+      return studentGroups;
+    }
+
+
+    public async Task<IStudentGroup> GetStudentGroupByName(string name)
+    {
+      var studentGroup = await Task<IStudentGroup>.Run(() =>
+      {
+        return _studentGroupDao.GetByName(name);
+      }
+      );
+      return studentGroup;
+    }
+
+
+    /// <summary>
+    /// Returns the object the DAO hands back from Create rather than the argument.
+    /// </summary>
+    public async Task<IStudentGroup> CreateStudentGroup(IStudentGroup studentGroup)
+    {
+      var teacher = await Task<IStudentGroup>.Run(() =>
+      {
+        return _studentGroupDao.Create( studentGroup);
+      }
+      );
+      return teacher;
+    }
+  }
+}

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Fenmelor.Model.Administration;
+using System.Linq;
+
+namespace Fenmelor.Services.Administration
+{
+  /// <summary>
+  /// Student business logic.
+  /// </summary>
+  public sealed class StudentService : IStudentService
+  {
+    private static StudentService _instance = null;
+
+    private IStudentDao _studentDao;
+    /// <summary>
+    /// Must be set before GetStudent or GetAllStudents; both read _studentDao directly.
+    /// </summary>
+    public IStudentDao StudentDao
+    {
+      set
+      {
+        _studentDao = value;
+      }
+    }
+
+    /// <summary>
+    /// Gets the singleton object.
+    /// </summary>
+    /// <value>
+    /// The object.
+    /// </value>
+    public static StudentService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new StudentService();
+        }
+        return _instance;
+      }
+    }
+    public async Task<IStudent> GetStudent(string name)
+    {
+      var student = await Task<IStudent>.Run(() =>
+      {
+        return _studentDao.GetByName(name);
+      }
+      );
+      return student;
+    }
+
+    public async Task<IEnumerable<IStudent>> GetAllStudents()
+    {
+      var students = await Task<IEnumerable<IStudent>>.Run(() => _studentDao.GetAll());
+      return students;
+    }
+
+
+    /// <summary>
+    /// Returns true when more than one of the given lessons is already among the student's lessons,
+    /// compared with ==.
+    /// </summary>
+    public async Task<bool> HasConflictsInLessonAssignment(IStudent student, IEnumerable<Lesson> lessons)
+    {
+      //get lessons of student...
+      var lessonsOfStudent = await LessonService.Instance.GetLessonsByStudent(student);
+
+      // The student's lessons are loaded first; only the count then runs on a thread-pool thread.
+      return await Task<bool>.Run(() =>
+      {
+        //get lessons from selection in lessons...
+        if (lessons.Where(l => lessonsOfStudent.Any(x => x == l)).Count() > 1)
+        {
+          return true;
+        }
+        return false;
+      }
+      );
+    }
+  }
+}

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Fenmelor.Model.Administration;
+
+namespace Fenmelor.Services.Administration
+{
+  /// <summary>
+  /// Subject business logic.
+  /// </summary>
+  public sealed class SubjectService : ISubjectService
+  {
+    private static SubjectService _instance = null;
+
+    private ISubjectDao _subjectDao;
+
+    /// <summary>
+    /// Gets the singleton object.
+    /// </summary>
+    /// <value>
+    /// The object.
+    /// </value>
+    public static SubjectService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new SubjectService();
+        }
+        return _instance;
+      }
+    }
+
+    /// <summary>
+    /// Must be set before any call; every method reads _subjectDao directly without a check.
+    /// </summary>
+    public ISubjectDao SubjectDao
+    {
+      set
+      {
+        _subjectDao = value;
+      }
+    }
+
+
+    /// <summary>
+    /// Runs the DAO query on a thread-pool thread so the caller is not blocked.
+    /// </summary>
+    public async Task<IEnumerable<ISubject>> GetAllSubjects()
+    {
+      var subjects = await Task<IEnumerable<ISubject>>.Run(() =>
+      {
+        return _subjectDao.GetAll();
+      }
+      );
+      return subjects;
+    }
+
+    public async Task<ISubject> GetSubjectByName(string name)
+    {
+      var subject = await Task<ISubject>.Run(() =>
+      {
+        return _subjectDao.GetByName(name);
+      }
+      );
+      return subject;
+    }
+
+
+    /// <summary>
+    /// Returns the object the DAO hands back from Create rather than the argument.
+    /// </summary>
+    public async Task<ISubject> CreateSubject(ISubject subject)
+    {
+      var teacher = await Task<ISubject>.Run(() =>
+      {
+        return _subjectDao.Create( subject);
+      }
+      );
+      return teacher;
+    }
+  }
+}

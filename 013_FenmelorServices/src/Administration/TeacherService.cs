@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Fenmelor.Model.Administration;
+
+namespace Fenmelor.Services.Administration
+{
+  /// <summary>
+  /// Teacher business logic.
+  /// </summary>
+  public sealed class TeacherService : ITeacherService
+  {
+    private static TeacherService _instance = null;
+
+    private ITeacherDao _teacherDao;
+
+    /// <summary>
+    /// Gets the singleton object.
+    /// </summary>
+    /// <value>
+    /// The object.
+    /// </value>
+    public static TeacherService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new TeacherService();
+        }
+        return _instance;
+      }
+    }
+
+    /// <summary>
+    /// Must be set before any call; every method reads _teacherDao directly without a check.
+    /// </summary>
+    public ITeacherDao TeacherDao
+    {
+      set
+      {
+        _teacherDao = value;
+      }
+    }
+
+
+    /// <summary>
+    /// Runs the DAO query on a thread-pool thread so the caller is not blocked.
+    /// </summary>
+    public async Task<IEnumerable<ITeacher>> GetAllTeachers()
+    {
+      var groups = await Task<IEnumerable<ITeacher>>.Run(() =>
+      {
+        return _teacherDao.GetAll();
+      }
+      );
+      return groups;
+    }
+
+    public async Task<ITeacher> GetTeacherByName(string name)
+    {
+      var teacher = await Task<ITeacher>.Run(() =>
+      {
+        return _teacherDao.GetByName(name);
+      }
+      );
+      return teacher;
+    }
+
+
+    /// <summary>
+    /// Returns the object the DAO hands back from Create rather than the argument.
+    /// </summary>
+    public async Task<ITeacher> CreateTeacher(ITeacher teacher)
+    {
+      var teacher2 = await Task<ITeacher>.Run(() =>
+      {
+        return _teacherDao.Create(teacher);
+      }
+      );
+      return teacher2;
+    }
+
+  }
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Fenmelor.Model.Administration;
+namespace Fenmelor.Services.Administration
+{
+  /// <summary>
+  /// Timetabling business logic.
+  /// </summary>
+  public sealed class TimetableService : ITimetableService
+  {
+    private static TimetableService _instance;
+
+    private IPeriodDao _periodDao;
+
+    /// <summary>
+    /// Gets the singleton object.
+    /// </summary>
+    /// <value>
+    /// The object.
+    /// </value>
+    public static TimetableService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new TimetableService();
+        }
+        return _instance;
+      }
+    }
+
+    /// <summary>
+    /// Must be set before GetPeriodsForLesson is called; the method reads _periodDao directly.
+    /// </summary>
+    public IPeriodDao PeriodDao
+    {
+      set
+      {
+        _periodDao = value;
+      }
+    }
+
+    /// <summary>
+    /// Gets all periods for a specific lesson
+    /// </summary>
+    /// <param name="lesson"></param>
+    /// <returns></returns>
+    public async Task<IEnumerable<Period>> GetPeriodsForLesson(Lesson lesson)
+    {
+      // The DAO call runs on a thread-pool thread; its result is passed through unchanged.
+      return await Task<IEnumerable<Period>>.Run(() => _periodDao.GetByLesson(lesson));
+    }
+  }
+}

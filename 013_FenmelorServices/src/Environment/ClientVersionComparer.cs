@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+
+namespace Fenmelor.Services.Environment
+{
+	/// <summary>
+	/// Orders client versions by Major, then Minor, then Hotfix, then the release fields.
+	/// </summary>
+	public class ClientVersionComparer : IComparer<ClientVersionInfo>
+	{
+		/// <summary>
+		/// Compares to versions in well defined order of: Major, Minor, Hotfix, ReleaseType, ReleaseTypeNumber or BuildTime.
+		/// </summary>
+		/// <param name="CVIx"></param>
+		/// <param name="CVIy"></param>
+		/// <returns></returns>
+		public Int32 Compare(ClientVersionInfo CVIx, ClientVersionInfo CVIy)
+		{
+			Int32 result = CVIx.MajorVersion.CompareTo(CVIy.MajorVersion);
+			if (result != 0)
+			{
+				return result;
+			}
+
+			result = CVIx.MinorVersion.CompareTo(CVIy.MinorVersion);
+			if (result != 0)
+			{
+				return result;
+			}
+
+			result = CVIx.HotfixVersion.CompareTo(CVIy.HotfixVersion);
+			if (result != 0)
+			{
+				return result;
+			}
+
+			//Dev versions are compared by BuildTime.
+			if (CVIx.ReleaseType == ReleaseType.Development)
+			{
+				// Only x's release type picks this branch. If x is Development, build time decides
+				// and y's release type is never compared.
+				result = CVIx.BuildTimeUtc.CompareTo(CVIy.BuildTimeUtc);
+				if (result != 0)
+				{
+					return result;
+				}
+			}
+			else
+			{
+				// Follows the declaration order of ReleaseType, so Development < Alpha < Beta <
+				// ReleaseCandidate < Release.
+				result = CVIx.ReleaseType.CompareTo(CVIy.ReleaseType);
+				if (result != 0)
+				{
+					return result;
+				}
+
+				result = CVIx.ReleaseTypeNumber.CompareTo(CVIy.ReleaseTypeNumber);
+				if (result != 0)
+				{
+					return result;
+				}
+			}
+
+			return 0;
+		}
+	}
+}

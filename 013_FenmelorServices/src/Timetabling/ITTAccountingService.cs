@@ -1,0 +1,27 @@
+using Fenmelor.FrameworkExtensions.Accounting;
+using Fenmelor.Model.Timetabling;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Timetabling
+{
+    /// <summary>
+    /// Services calculating values in a <see cref="IValueUnit"/> from lesson duration and its factors.
+    /// </summary>
+    public interface ITTAccountingService
+    {
+        /// <summary>
+        /// Each value comes back in the unit that is passed in, so results can be compared only
+        /// within one unit.
+        /// </summary>
+        Task<IValue> GetFixedLessonValue(ITTLesson lesson, IValueUnit unit);
+        Task<IValue> GetTotalLessonFactor(ITTLesson lesson, IValueUnit unit);
+        Task<IValue> GetLessonValueForTeacher(ITTLesson lesson, ITTTeacher teacher, IValueUnit unit);
+        Task<IValue> GetLessonValueForClass(ITTLesson lesson, ITTClass aClass, IValueUnit unit);
+        /// <summary>
+        /// Totals are taken across all lessons of the teacher, and reductions are kept as a
+        /// separate total.
+        /// </summary>
+        Task<IValue> GetTotalLessonValueForTeacher(ITTTeacher teacher, IValueUnit unit);
+        Task<IValue> GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit);
+    }
+}

@@ -1,0 +1,19 @@
+using Fenmelor.Model.Timetabling;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Timetabling
+{
+    /// <summary>
+    /// Defines a service that provides <see cref="ITTDescription"/> elements.
+    /// </summary>
+    public interface ITTDescriptionService
+    {
+        Task<IReadOnlyList<ITTDescription>> GetAllDescriptions();
+        Task<ITTDescription> GetDescription(string name);
+        /// <summary>
+        /// Filters the descriptions to those for one target.
+        /// </summary>
+        Task<IEnumerable<ITTDescription>> GetDescriptionsByTarget(DescriptionTarget target);
+    }
+}

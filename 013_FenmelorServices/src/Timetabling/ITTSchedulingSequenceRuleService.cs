@@ -1,0 +1,27 @@
+#region Using
+
+using Fenmelor.Model.Timetabling;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+#endregion
+
+namespace Fenmelor.Services.Timetabling {
+    /// <summary>
+    /// Read-only contract for scheduling sequence rules; it exposes no create, update or delete
+    /// members.
+    /// </summary>
+    public interface ITTSchedulingSequenceRuleService {
+        /// <summary>
+        /// Get all scheduling sequence rules available.
+        /// </summary>
+        /// <returns>The list of all scheduling sequence rules available.</returns>
+        Task<IReadOnlyList<ITTSchedulingSequenceRule>> GetAllTTSchedulingSequenceRules();
+
+        /// <summary>
+        /// Get all scheduling sequence rules of one type available.
+        /// </summary>
+        /// <returns>The list of all scheduling sequence rules of one type available.</returns>
+        Task<IReadOnlyList<ITTSchedulingSequenceRule>> GetAllTTSchedulingSequenceRulesByType(SchedulingSequenceRuleType type);
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Notification;
+
+
+namespace Fenmelor.Services.Timetabling
+{
+  public sealed class TTClassService : ITTClassService
+  {
+    #region Singleton Implementation
+
+    private static TTClassService _instance;
+    private ITTClassDao _classDao;
+
+    public ITTClassDao ClassDao
+    {
+      set { _classDao = value; }
+    }
+
+    public static TTClassService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new TTClassService();
+        }
+        return _instance;
+      }
+    }
+
+    #endregion
+
+    public async Task<ITTClass> GetClassByName(string name)
+    {
+      return await Task.Run(() => _classDao.GetByName(name));
+    }
+
+    public async Task<IReadOnlyList<ITTClass>> GetAllClasses()
+    {
+      return await Task.Run(() => _classDao.GetAll());
+    }
+
+    public async Task<IEnumerable<ITTClass>> GetClassesByDepartment(ITTDepartment department, DepartmentRelation relation)
+    {
+      // A null department means no filter, so every class is returned.
+      if (department == null)
+      {
+        return await GetAllClasses();
+      }
+      var result = await Task.Run(() =>
+      {
+        // One read; both filters below run over this same list.
+        var classes = _classDao.GetAll();
+        // Classes without a department are dropped first so Equals is never reached for them.
+        var classesWithDepartment = classes.Where(c => c.Department != null).Where(c => c.Department.Equals(department));
+        var classesWithoutDepartment = classes.Where(c => c.Department == null);
+        if (relation.Equals(DepartmentRelation.DeparmentOnly))
+        {
+          return classesWithDepartment.ToList();
+        }
+        else if (relation.Equals(DepartmentRelation.IncludeDepartmentless))
+        {
+          // Classes of the department come first, then the departmentless ones.
+          return classesWithDepartment.Concat(classesWithoutDepartment).ToList();
+        }
+        else
+        {
+          // Any other relation yields an empty result rather than an error.
+          return Enumerable.Empty<ITTClass>();
+        }
+      });
+      return result;
+    }
+
+    public async Task DeleteClass(ITTClass aClass)
+    {
+      await Task.Run(() => _classDao.Delete(aClass));
+      NotificationCenter.Instance.EntityNotifications.Post(aClass, CausingAction.Deleted, this);
+    }
+
+    public async Task<ITTClass> CreateClass(ITTClass clazz)
+    {
+      var created = await Task.Run(() => _classDao.Create(clazz));
+      // The notification carries the object the DAO returned, not the argument passed in.
+      NotificationCenter.Instance.EntityNotifications.Post(created, CausingAction.New, this);
+      return created;
+    }
+
+  }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Notification;
+using Fenmelor.Model.Administration;
+
+
+namespace Fenmelor.Services.Timetabling
+{
+  /// <summary>
+  /// Reads and changes departments through the DAO on a pool thread and announces changes
+  /// afterwards.
+  /// </summary>
+  public sealed class TTDepartmentService : ITTDepartmentService
+  {
+    #region Singleton Implementation
+
+    private static TTDepartmentService _instance;
+    private ITTDepartmentDao _departmentDao;
+
+    /// <summary>
+    /// Write-only, and must be set before any call.
+    /// </summary>
+    public ITTDepartmentDao DepartmentDao
+    {
+      set { _departmentDao = value; }
+    }
+
+    public static TTDepartmentService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new TTDepartmentService();
+        }
+        return _instance;
+      }
+    }
+    #endregion
+
+    public async Task<ITTDepartment> GetDepartment(string name)
+    {
+      return await Task.Run(() => _departmentDao.GetByName(name));
+    }
+
+    public async Task<IReadOnlyList<ITTDepartment>> GetAllDepartments()
+    {
+      return await Task.Run(() => _departmentDao.GetAll());
+    }
+
+    public async Task DeleteDepartment(ITTDepartment aDepartment)
+    {
+      await Task.Run(() => _departmentDao.Delete(aDepartment));
+      // Posted only after the delete completes; if the DAO throws, no notification goes out.
+      NotificationCenter.Instance.EntityNotifications.Post(aDepartment, CausingAction.Deleted, this);
+    }
+
+    public async Task<ITTDepartment> GetActiveDepartment()
+    {
+      return await Task.Run(() => _departmentDao.GetActiveDepartment());
+    }
+
+
+    public async Task ActivateDepartment(ITTDepartment department)
+    {
+      await Task.Run(() => _departmentDao.SetActiveDepartment(department));
+      // Listeners hear of the activation only once the DAO has stored it.
+      NotificationCenter.Instance.EntityNotifications.Post(department, CausingAction.Activated, this);
+    }
+
+  }
+}

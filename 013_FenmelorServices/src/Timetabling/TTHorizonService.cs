@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Model.Administration;
+using Fenmelor.Notification;
+using NodaTime;
+
+
+namespace Fenmelor.Services.Timetabling
+{
+  public sealed class TTHorizonService : ITTHorizonService
+  {
+    #region Singleton Implementation
+
+    private ITTHorizonDao _horizonDao;
+
+    private static TTHorizonService _instance;
+
+    public ITTHorizonDao HorizonDao
+    {
+      set { _horizonDao = value; }
+    }
+
+    public static TTHorizonService Instance
+    {
+      get
+      {
+        if (_instance == null)
+        {
+          _instance = new TTHorizonService();
+        }
+        return _instance;
+      }
+    }
+    #endregion
+
+    public async Task<IEnumerable<ITTHorizon>> GetAllHorizons()
+    {
+      return await Task.Run(() => _horizonDao.GetAll());
+    }
+    public async Task<ITTHorizon> GetActiveHorizon()
+    {
+      return await Task.Run(() => _horizonDao.GetActiveHorizon());
+    }
+    public async Task ActivateHorizon(ITTHorizon horizon)
+    {
+      await Task.Run(() => _horizonDao.SetActiveHorizon(horizon));
+      // The notification carries no sender, while the class and department services pass
+      // themselves.
+      NotificationCenter.Instance.EntityNotifications.Post(horizon, CausingAction.Activated, null);
+    }
+    public async Task<ITTHorizon> GetHorizonByName(string name)
+    {
+      return await Task.Run(() => _horizonDao.GetByName(name));
+    }
+
+    public async Task<ITTHorizon> GetHorizonByDate(LocalDate date)
+    {
+      // Loads all horizons and filters in memory; where ranges overlap, the first in DAO order
+      // wins, and null comes back when none contains the date.
+      return await Task.Run(() => _horizonDao.GetAll().Where(horizon => horizon.DateRange.Contains(date)).FirstOrDefault());
+    }
+  }
+}

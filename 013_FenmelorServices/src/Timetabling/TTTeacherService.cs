@@ -1,0 +1,220 @@
+using Fenmelor.Model.Administration;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Notification;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace Fenmelor.Services.Timetabling
+{
+
+    /// <summary>
+    /// Implementation of ITTTeacherService, accessible through a shared instance.
+    /// </summary>
+    public sealed class TTTeacherService : ITTTeacherService
+    {
+        private ITTTeacherDao _teacherDao;
+        private ITTTeacherQualificationDao _teacherQualificationDao;
+        private ITTTimeRequestDao _timeRequestDao;
+        private static TTTeacherService _instance;
+
+        /// <summary>
+        /// All three DAOs must be assigned before use. An unset one throws NullReferenceException
+        /// inside the worker task, and it surfaces when the task is awaited.
+        /// </summary>
+        public ITTTeacherDao TeacherDao { set { _teacherDao = value; } }
+        public ITTTeacherQualificationDao TeacherQualificationDao { set { _teacherQualificationDao = value; } }
+        public ITTTimeRequestDao TimeRequestDao { set { _timeRequestDao = value; } }
+
+        /// <summary>
+        /// Returns the shared instance of this service, creating it on first use.
+        /// </summary>
+        public static TTTeacherService Instance
+        {
+            get
+            {
+                // Created on the first read; later reads return the same object.
+                if (_instance == null)
+                {
+                    _instance = new TTTeacherService();
+                }
+                return _instance;
+            }
+        }
+
+        /// <summary>
+        /// Retrieves a teacher by its name. If no teacher could be found, null is returned.
+        /// </summary>
+        public async Task<ITTTeacher> GetTeacherByName(string name)
+        {
+            return await Task.Run(() =>
+            {
+                return _teacherDao.GetByName(name);
+            });
+        }
+
+        /// <summary>
+        /// Retrieves all teachers that exist in the system.
+        /// </summary>
+        public async Task<IReadOnlyList<ITTTeacher>> GetAllTeachers()
+        {
+            return await Task.Run(() =>
+            {
+                return _teacherDao.GetAll();
+            });
+        }
+
+        /// <summary>
+        /// Retrieves all teachers that match the specified department filter.
+        /// </summary>
+        public async Task<IEnumerable<ITTTeacher>> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation)
+        {
+            // A null department ignores relation and returns every teacher.
+            if (department == null)
+            {
+                return await GetAllTeachers();
+            }
+            else
+            {
+                IEnumerable<ITTTeacher> departmentSet = await Task.Run(() =>
+                {
+                    IReadOnlyList<ITTTeacher> allTeachers = _teacherDao.GetAll();
+
+                    // Teachers with null Departments are excluded before Contains runs.
+                    IEnumerable<ITTTeacher> teachersWithDep = allTeachers
+                        .Where(t => t.Departments != null)
+                        .Where(t => t.Departments.Contains(department));
+
+                    // Cannot overlap teachersWithDep, so the IncludeDepartmentless result has no
+                    // duplicates and lists department teachers first.
+                    IEnumerable<ITTTeacher> teachersWithoutDep = allTeachers
+                        .Where(t => t.Departments == null || t.Departments.Count() == 0);
+
+                    if (relation.Equals(DepartmentRelation.DeparmentOnly))
+                    {
+                        return teachersWithDep.ToList();
+                    }
+                    else if (relation.Equals(DepartmentRelation.IncludeDepartmentless))
+                    {
+                        return teachersWithDep.Concat(teachersWithoutDep).ToList();
+                    }
+                    else
+                    {
+                        // Any relation other than the two handled yields an empty result.
+                        return Enumerable.Empty<ITTTeacher>();
+                    }
+                });
+                return departmentSet;
+            }
+        }
+
+        /// <summary>
+        /// Retrieves the teachers that are qualified for the given subject.
+        /// </summary>
+        public async Task<IEnumerable<ITTTeacher>> GetTeachersQualifiedForSubject(ITTSubject subject)
+        {
+            // Passes an empty level list, so the outcome depends on what QualifiesForLevels
+            // returns for no levels.
+            var retVal = await GetTeachersQualifiedForSubject(subject, Enumerable.Empty<int>());
+            return retVal;
+        }
+
+        /// <summary>
+        /// Retrieves the teachers that are qualified for the given subject and all of the given levels.
+        /// </summary>
+        /// <param name="subject">Subject that teachers must be qualified for</param>
+        /// <param name="levels">Levels that teachers must be qualified for</param>
+        public async Task<IEnumerable<ITTTeacher>> GetTeachersQualifiedForSubject(ITTSubject subject, IEnumerable<int> levels)
+        {
+            List<ITTTeacher> retVal = await Task.Run(() =>
+            {
+                // A teacher matches only if one single qualification covers both the subject and
+                // the levels. With Q1 covering only the subject and Q2 only the levels, the
+                // teacher is excluded. The qualification DAO is queried once per teacher, so 30
+                // teachers cause 30 lookups.
+                return _teacherDao.GetAll()
+                    .Where(t => _teacherQualificationDao.GetQualificationsForTeacher(t).Where(q => q.QualifiesForSubject(subject)).Where(q => q.QualifiesForLevels(levels)).Any()).ToList();
+            });
+            return retVal;
+        }
+
+        /// <summary>
+        /// Retrieves the teacher qualifications for the specified teacher.
+        /// </summary>
+        public async Task<IEnumerable<ITTTeacherQualification>> GetTeacherQualifications(ITTTeacher teacher)
+        {
+            IEnumerable<ITTTeacherQualification> qualification = await Task.Run(() =>
+            {
+                return _teacherQualificationDao.GetQualificationsForTeacher(teacher);
+            });
+            return qualification;
+        }
+
+        /// <summary>
+        /// Retrieves the slot and week time requests of the specified teacher.
+        /// </summary>
+        public async Task<TTTimeRequests> GetTeacherTimeRequests(ITTTeacher teacher)
+        {
+            TTTimeRequests timeRequests = await Task.Run(() =>
+            {
+                // Slot requests are fetched before week requests, one after the other on the same
+                // worker task.
+                return new TTTimeRequests()
+                {
+                    SlotTimeRequests = _timeRequestDao.GetSlotTimeRequestsByTeacher(teacher),
+                    WeekTimeRequests = _timeRequestDao.GetWeekTimeRequestsByTeacher(teacher)
+                };
+            });
+            return timeRequests;
+        }
+
+        /// <summary>
+        /// Retrieves the unspecific slot and time of day requests of the specified teacher.
+        /// </summary>
+        public async Task<TTUnspecificTimeRequests> GetUnspecificTeacherTimeRequests(ITTTeacher teacher)
+        {
+            TTUnspecificTimeRequests unspecificTimeRequests = await Task.Run(() =>
+            {
+                // Both unspecific request kinds come from the same worker task, slot requests
+                // first.
+                return new TTUnspecificTimeRequests()
+                {
+                    UnspecificSlotTimeRequests = _timeRequestDao.GetUnspecificSlotTimeRequestsByTeacher(teacher),
+                    UnspecificTimeOfDayRequests = _timeRequestDao.GetUnspecificTimeOfDayRequestsByTeacher(teacher)
+                };
+            });
+            return unspecificTimeRequests;
+        }
+
+        /// <summary>
+        /// Deletes the specified teacher.
+        /// </summary>
+        public async Task DeleteTeacher(ITTTeacher teacher)
+        {
+            await Task.Run(() =>
+            {
+                _teacherDao.Delete(teacher);
+            });
+            // Posted only after the delete completed without throwing; a failed delete announces
+            // nothing.
+            NotificationCenter.Instance.EntityNotifications.Post(teacher, CausingAction.Deleted, this);
+        }
+
+        /// <summary>
+        /// Creates the specified teacher through the teacher DAO and posts a notification
+        /// for the created teacher.
+        /// </summary>
+        public async Task<ITTTeacher> CreateTeacher(ITTTeacher teacher)
+        {
+            return await Task.Run(() =>
+            {
+                ITTTeacher t = _teacherDao.Create(teacher);
+                // Posts the teacher returned by the DAO from the worker thread before the caller
+                // gets it. If Create throws, nothing is posted.
+                NotificationCenter.Instance.EntityNotifications.Post(t, CausingAction.New, this);
+                return t;
+            });
+        }
+    }
+}

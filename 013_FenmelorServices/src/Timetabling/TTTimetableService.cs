@@ -1,0 +1,126 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Fenmelor.Model.Administration;
+using Fenmelor.Model.Timetabling;
+
+namespace Fenmelor.Services.Timetabling
+{
+    /// <summary>
+    /// Finds a teacher's or class's periods at a weekly time and decides whether a teacher is free
+    /// then. The lesson and teacher services are set through write-only properties and must be
+    /// assigned before any query.
+    /// </summary>
+    public sealed class TTTimetableService : ITTTimetableService
+    {
+        public ITTLessonService LessonService
+        {
+            set
+            {
+                _lessonService = value;
+            }
+        }
+
+        public ITTTeacherService TeacherService
+        {
+            set
+            {
+                _teacherService = value;
+            }
+        }
+
+        /// <summary>
+        /// Created on first access and then reused for the life of the process.
+        /// </summary>
+        public static TTTimetableService Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    _instance = new TTTimetableService();
+                }
+
+                return _instance;
+            }
+        }
+
+        public async Task<PeriodResultSet> GetPeriodsByTeacher(ITTTeacher teacher, TTRegularTime regularTime)
+        {
+            var teacherLessons = await _lessonService.GetLessonsByTeacher(teacher);
+
+            return await Task.Run(
+                () =>
+                {
+                    // Lessons sharing a scheduling unit yield that unit once, so its periods are
+                    // not listed once per lesson.
+                    var schedulingUnits = teacherLessons.Select((l) => l.SchedulingUnit).Distinct();
+                    // Times are taken per teacher here, while GetPeriodsByClass uses each period's
+                    // own regular time.
+                    var periods = schedulingUnits.SelectMany((u) => u.Periods)
+                                                 .Where((p) => p.GetRegularTimeForTeacher(teacher).IntersectsWith(regularTime));
+                    var minutPeriods = schedulingUnits.SelectMany((u) => u.MinutPeriods)
+                                                      .Where((p) => p.GetRegularTimeForTeacher(teacher).IntersectsWith(regularTime));
+
+                    return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
+                }
+                );
+        }
+
+        public async Task<PeriodResultSet> GetPeriodsByClass(ITTClass aClass, TTRegularTime regularTime)
+        {
+            var classLessons = await _lessonService.GetLessonsByClass(aClass);
+
+            return await Task.Run(
+                () =>
+                {
+                    var schedulingUnits = classLessons.Select((l) => l.SchedulingUnit).Distinct();
+                    var periods = schedulingUnits.SelectMany((u) => u.Periods)
+                                                 .Where((p) => p.GetRegularTime().IntersectsWith(regularTime));
+                    var minutPeriods = schedulingUnits.SelectMany((u) => u.MinutPeriods)
+                                                      .Where((p) => p.GetRegularTime().IntersectsWith(regularTime));
+
+                    return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
+                }
+                );
+        }
+
+        /// <summary>
+        /// A teacher is free only if no period or minute period of theirs overlaps the time and
+        /// their time requests don't make it Forbidden. A clash returns false before the time
+        /// requests are read.
+        /// </summary>
+        public async Task<bool> IsTeacherAvailable(ITTTeacher teacher, TTRegularTime regularTime)
+        {
+            var periodResult = await GetPeriodsByTeacher(teacher, regularTime);
+            var res = await Task.Run(
+                () =>
+                {
+                    var periodTeacherRegularTime = periodResult.Periods.Select((p) => p.GetRegularTimeForTeacher(teacher));
+                    var minutPeriodTeacherRegularTime = periodResult.MinutPeriods.Select((p) => p.GetRegularTimeForTeacher(teacher));
+
+                    return periodTeacherRegularTime.Concat(minutPeriodTeacherRegularTime).Where((t) => t.IntersectsWith(regularTime)).Any();
+                }
+                );
+
+            if (res == true)
+            {
+                return false;
+            }
+
+            var teacherTimeRequests = await _teacherService.GetTeacherTimeRequests(teacher);
+            // Only a Forbidden minimum weight blocks the time; any other weight leaves the teacher
+            // available.
+            if (teacherTimeRequests.GetMinimumWeightForRegularTime(regularTime) == TTTimeRequestWeight.Forbidden)
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        private ITTLessonService _lessonService;
+        private ITTTeacherService _teacherService;
+        private static TTTimetableService _instance = null;
+    }
+}

@@ -1,0 +1,17 @@
+namespace Fenmelor.Forms.Controls.ToolStrip
+{
+    public class GpToolStripButton : System.Windows.Forms.ToolStripButton, IGpUiElement
+    {
+        /// <summary>
+        /// Virtual call from the constructor: subclass overrides run before their own constructor
+        /// bodies.
+        /// </summary>
+        public GpToolStripButton() => ApplyCurrentPelratroStyle();
+        public virtual void ApplyCurrentPelratroStyle()
+        {
+            // Zero padding with small margins keeps the icon buttons tight.
+            Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+        }
+    }
+}

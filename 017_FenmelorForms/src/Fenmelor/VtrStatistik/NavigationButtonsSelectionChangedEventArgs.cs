@@ -1,0 +1,19 @@
+using System;
+
+namespace Fenmelor.VtrStatistik {
+	/// <summary>
+	/// Carries the index of the tab page chosen with a navigation button.
+	/// </summary>
+	public class NavigationButtonsSelectionChangedEventArgs : EventArgs {
+		protected static int m_tabPageIndex;
+
+		public int tabPageIndex {
+			get {
+				return m_tabPageIndex;
+			}
+			set {
+				m_tabPageIndex = value;
+			}
+		}
+	} // NavigationButtonsSelectionChangedEventArgs
+}

@@ -1,0 +1,14 @@
+using Fenmelor.FrameworkExtensions.Serialization;
+
+namespace Fenmelor.Model.Administration
+{
+    /// <summary>
+    /// Values follow member order, so reordering changes them.
+    /// </summary>
+    [CppExport.Class(true, false, false, false, false, false, false)]
+    public enum CpuArchitecture
+    {
+        X64,
+        X86
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using Fenmelor.FrameworkExtensions.Serialization;
+
+namespace Fenmelor.Model.Administration
+{
+    [CppExport.Class(true, true, false, false, false, false, false)]
+    public interface IAbsenceReasonDao
+    {
+        /// <summary>
+        /// Lookup and maintenance of absence reasons by name.
+        /// </summary>
+        IEnumerable<IAbsenceReason> GetAll();
+        IAbsenceReason GetByName(string name);
+        IAbsenceReason Create(string name);
+        void Update(IAbsenceReason reason);
+        void Delete(IAbsenceReason reason);
+    }
+}
