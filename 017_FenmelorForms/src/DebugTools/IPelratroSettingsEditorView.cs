@@ -9,7 +9,7 @@ namespace Fenmelor.Forms.DebugTools
     /// View of the settings editor: a combo box that picks the settings set, and a tree of its
     /// options.
     /// </summary>
-    public interface IPelratroSettingsEditorView
+    public interface IUntisSettingsEditorView
     {
         void PopulateSettingsCombo(IComboBoxItemProvider itemProvider);
 

@@ -1,4 +1,3 @@
-using Fenmelor.CppExport;
 using System;
 
 

@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using Fenmelor.Lingua;
-using Fenmelor.CppExport;
 using System.Runtime.InteropServices;
 
 namespace Fenmelor.Forms.StrongPasswordDialog

@@ -1,4 +1,3 @@
-using Fenmelor.Forms.TimetableLectureChangeUi.MVP;
 using System;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1SuperTooltip;

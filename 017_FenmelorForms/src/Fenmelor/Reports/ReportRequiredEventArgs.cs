@@ -1,4 +1,3 @@
-using Fenmelor.Forms.Controls.ContentProcessor;
 namespace Fenmelor.Reports
 {
 #pragma warning disable 618 //"Deprecated enum category"

@@ -1,4 +1,4 @@
-using Fenmelor.Forms.PelratroGrid;
+using Fenmelor.Forms.UntisGrid;
 using System;
 using System.ComponentModel;
 

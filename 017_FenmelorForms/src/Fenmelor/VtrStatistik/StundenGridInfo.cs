@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 using C1.Win.C1FlexGrid;
 
-using Fenmelor.Forms.PelratroGrid;
+using Fenmelor.Forms.UntisGrid;
 using Fenmelor.Lingua;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;

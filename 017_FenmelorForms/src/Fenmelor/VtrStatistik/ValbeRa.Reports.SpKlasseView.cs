@@ -1,4 +1,3 @@
-using Fenmelor.Forms.Controls.ContentProcessor;
 using Fenmelor.Reports;
 using System;
 using System.Windows.Forms;

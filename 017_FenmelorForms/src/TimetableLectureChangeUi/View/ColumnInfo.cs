@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using C1.Win.C1FlexGrid;
 using Fenmelor.Forms.TimetableLectureChangeUi.View.Filter;
 using Fenmelor.Forms.TimetableLectureChangeUi.Model;
-using UntisLogging;
 using Control = System.Windows.Forms.Control;
 
 namespace Fenmelor.Forms.TimetableLectureChangeUi.View

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Resources;
-using UntisLogging;
 
 namespace Fenmelor.Forms.TimetableLectureChangeUi.View
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using C1.Win.C1FlexGrid;
-using UntisLogging;
 
 namespace Fenmelor.Forms.TimetableLectureChangeUi.View
 {

@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using C1.Win.C1FlexGrid;
 using Fenmelor.Forms.TimetableLectureChangeUi.Model;
-using UntisLogging;
 
 
 namespace Fenmelor.Forms.TimetableLectureChangeUi.View
