@@ -18,9 +18,9 @@ namespace Fenmelor.Host
         private static int Main(string[] args)
         {
             Tracer.Instance.TracerDao = new FileTracerDao(Path.Combine(Folder, "Fenmelor.Host.trace.log"));
-            Tracer.TraceHeader(typeof(Program), "Fenmelor.Host started");
             Application.EnableVisualStyles();
             var frame = new HostFrame(Jobs.All);
+            Tracer.TraceHeader(frame, "Fenmelor.Host started");
             if (args.Length > 0)
             {
                 var job = Jobs.All.FirstOrDefault(j => string.Equals(j.Name, args[0], StringComparison.OrdinalIgnoreCase));
