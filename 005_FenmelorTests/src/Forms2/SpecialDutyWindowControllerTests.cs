@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Fenmelor.Forms.SpecialDutyWindow;
+using Fenmelor.Model.Timetabling;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Moq;
+
+namespace Fenmelor.Tests.Forms2
+{
+    [TestClass]
+    public class SpecialDutyWindowControllerTests
+    {
+        [TestMethod]
+        public void DutiesOverPeriodRangeTest()
+        {
+            var class1 = new Mock<ITTClass>().Object;
+            var class2 = new Mock<ITTClass>().Object;
+            var teacher = new Mock<ITTTeacher>().Object;
+            var date = new DateTime(2024, 3, 4);
+            var controller = new SpecialDutyWindowController(date, date, date, 1, 8, false) { PeriodFrom = 2, PeriodTo = 3 };
+
+            controller.UpdateClasses(new List<ITTClass> { class1, class2 });
+            controller.UpdateTeachers(new List<ITTTeacher> { teacher });
+
+            // One duty per period and class, each with the teacher.
+            Assert.AreEqual(4, controller.SpecialDuties.Count);
+            CollectionAssert.AreEquivalent(new[] { 2, 2, 3, 3 }, controller.SpecialDuties.Select(d => d.Period).ToList());
+            Assert.IsTrue(controller.SpecialDuties.All(d => d.Teacher == teacher && d.Classes.Count == 1));
+        }
+    }
+}
