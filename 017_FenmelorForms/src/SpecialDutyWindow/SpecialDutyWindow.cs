@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Fenmelor.Forms.Controls;
 using Fenmelor.Forms.Controls.ComboBox;
 using Fenmelor.Forms.EntitySelector;
-using Fenmelor.Forms.Helper;
 using Fenmelor.Forms.UntisGrid;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Lingua;

@@ -1,4 +1,3 @@
-using Fenmelor.NciFramework.Enums;
 using Fenmelor.Tools;
 using System;
 using System.Collections.Generic;
