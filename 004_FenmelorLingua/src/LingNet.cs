@@ -213,6 +213,16 @@ namespace Fenmelor.Lingua
 			return Txt(key);
 		}
 
+		/// <summary>
+		/// Queries the localized string per id, like Txt(int iID); the given text (the German
+		/// original) is returned when the id has no text.
+		/// </summary>
+		public string Txt(int iID, string defaultText)
+		{
+			var label = "ID_" + iID.ToString() + "_1";
+			return LabelExists(label) || UntranslatedLabelExists(label) ? Txt(iID) : defaultText;
+		}
+
 
 		/// <summary>
 		/// Queries the localized string per id and sub-id in LingKey.

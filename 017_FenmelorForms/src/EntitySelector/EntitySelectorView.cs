@@ -242,12 +242,12 @@ namespace Fenmelor.Forms.EntitySelector {
             //Überschriften
             untisGrid[0, 0] = headerProvider.GetHeaderText(EntitySelectorColumnEnum.Id);
             untisGrid[0, 1] = headerProvider.GetHeaderText(EntitySelectorColumnEnum.Description);
-            untisGrid.SetColumnDataType(0, DataType.Text);
-            untisGrid.SetColumnDataType(1, DataType.Text);
+            untisGrid.SetColumnDataType(0, DataType.String);
+            untisGrid.SetColumnDataType(1, DataType.String);
             for (int additional = 0; additional < headerProvider.AdditionalColumns; additional++)
             {
                 untisGrid[0, 2 + additional] = headerProvider.GetHeaderAdditionalColumn(additional);
-                untisGrid.SetColumnDataType(2 + additional, DataType.Text);
+                untisGrid.SetColumnDataType(2 + additional, DataType.String);
             }
             int i = 1; //in Zeile 0 steht ja die Überschrift
             foreach (var c in items)

@@ -29,7 +29,7 @@ namespace Fenmelor.Forms.FlagsEditor
             },
             {
                 ColumnId.Active,
-                    new ColumnInfo { Id = ColumnId.Active, Type = DataType.Boolean, Index = 1, Caption = LingNet.Instance.GetText("ID_204150_1"), Alignment = AlignmentSettings.Center, Width = 40, Editable = true }
+                    new ColumnInfo { Id = ColumnId.Active, Type = DataType.Bool, Index = 1, Caption = LingNet.Instance.GetText("ID_204150_1"), Alignment = AlignmentSettings.Center, Width = 40, Editable = true }
             },
             {
                 ColumnId.Description,

@@ -417,16 +417,16 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             untisGrid.SetColumnEditable(GetGridColumn (GridColumnEnum.PeriodTo), false);
 
 
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Date), Fenmelor.Forms.UntisGrid.DataType.btType_Date);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.PeriodFrom), Fenmelor.Forms.UntisGrid.DataType.btType_Integer);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.PeriodTo), Fenmelor.Forms.UntisGrid.DataType.btType_Integer);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Date), Fenmelor.Forms.UntisGrid.DataType.Date);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.PeriodFrom), Fenmelor.Forms.UntisGrid.DataType.Integer);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.PeriodTo), Fenmelor.Forms.UntisGrid.DataType.Integer);
 
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Teachers), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Classes), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Subject), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Room), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.StudentGroup), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Text), Fenmelor.Forms.UntisGrid.DataType.btType_String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Teachers), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Classes), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Subject), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Room), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.StudentGroup), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Text), Fenmelor.Forms.UntisGrid.DataType.String);
         }
 
 

@@ -1140,10 +1140,10 @@ namespace Fenmelor.VtrStatistik {
                     EinspaltigeKacheln++;
                 if (vertretungenButtonVisible)
                     EinspaltigeKacheln++;
-                int oben = (int)Math.Round(50 * ScalingFactor);
-                int unten = (int)Math.Round(50 * ScalingFactor);
-                int knopfHoehe = (int)Math.Round(21 * ScalingFactor);
-                int abstand = (int)Math.Round(5 * ScalingFactor);
+                int oben = (int)Math.Round(50 * Utils.ScalingFactor);
+                int unten = (int)Math.Round(50 * Utils.ScalingFactor);
+                int knopfHoehe = (int)Math.Round(21 * Utils.ScalingFactor);
+                int abstand = (int)Math.Round(5 * Utils.ScalingFactor);
                 //visual positioning of charts and buttons
                 int zweispaltigeBreite = (breite - 4 * abstand) / 3;
                 // Example at a ScalingFactor of 1 and width 1342: abstand 5 gives (1342 − 20) / 3

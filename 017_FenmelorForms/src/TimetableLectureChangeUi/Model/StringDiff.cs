@@ -10,18 +10,23 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.Model
     public class StringDiffEntry
     {
         [CppExport.Member]
-        public StringDiffEntry(string element, DiffState state)
+        public StringDiffEntry(string element, DiffState state, ConflictState conflictState = ConflictState.NoConflict)
         {
             Element = element;
             State = state;
+            ConflictState = conflictState;
         }
 
         public string Element { get; }
         public DiffState State { get; }
+        /// <summary>
+        /// A conflicting element is drawn with a warning sign after it.
+        /// </summary>
+        public ConflictState ConflictState { get; }
 
         public override bool Equals(object obj)
         {
-            return obj is StringDiffEntry other && other.Element == Element && other.State == State;
+            return obj is StringDiffEntry other && other.Element == Element && other.State == State && other.ConflictState == ConflictState;
         }
 
         public override int GetHashCode()
@@ -56,9 +61,9 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.Model
         public List<StringDiffEntry> Entries { get; }
 
         [CppExport.Member]
-        public void Add(string element, DiffState state)
+        public void Add(string element, DiffState state, ConflictState conflictState = ConflictState.NoConflict)
         {
-            Entries.Add(new StringDiffEntry(element, state));
+            Entries.Add(new StringDiffEntry(element, state, conflictState));
         }
 
         public override bool Equals(object obj)

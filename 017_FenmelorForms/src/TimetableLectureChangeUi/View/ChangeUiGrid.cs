@@ -7,6 +7,7 @@ using Fenmelor.Forms.Controls;
 using Fenmelor.Forms.TimetableLectureChangeUi.Model;
 using Fenmelor.Forms.TimetableLectureChangeUi.View.Filter;
 using Fenmelor.Lingua;
+using ColumnDef = Fenmelor.Forms.TimetableLectureChangeUi.View.ColumnInfo;
 
 namespace Fenmelor.Forms.TimetableLectureChangeUi.View
 {
@@ -21,7 +22,7 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.View
     {
         private const int FilterRow = 1;
 
-        private readonly List<ColumnInfo> _columns;
+        private readonly List<ColumnDef> _columns;
         private readonly Dictionary<string, string> _filterStrings = new Dictionary<string, string>();
         private PatchSet _patchSet = new PatchSet();
         private FontVariants _fonts;
@@ -31,16 +32,23 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.View
         private bool _filterRowActive;
         private int _regularRowHeight = 20;
 
+        /// <summary>
+        /// The column layout and style strings the designer sets; the stand-in grid keeps no such
+        /// strings on this grid class, the columns are set up in the constructor.
+        /// </summary>
+        public string ColumnInfo { get; set; }
+        public string StyleInfo { get; set; }
+
         public event Action OnPatchSelectionChanged;
         public event Action OnColumnWidthReset;
 
         public ChangeUiGrid()
         {
-            _columns = new List<ColumnInfo>
+            _columns = new List<ColumnDef>
             {
-                new ColumnInfo(0, "Status", "", ColumnInfo.FontFixedWidth(28), ColumnInfo.Visibility.Always)
+                new ColumnDef(0, "Status", "", ColumnDef.FontFixedWidth(28), ColumnDef.Visibility.Always)
                     { MakeFilter = s => new StatusFilter(s) },
-                Column(1, "PatchGroupId", "BOOKING_IMPORT_COL_PATCH_GROUP", 14, p => p.PatchGroupIdStrings, ColumnInfo.Visibility.Always),
+                Column(1, "PatchGroupId", "BOOKING_IMPORT_COL_PATCH_GROUP", 14, p => p.PatchGroupIdStrings, ColumnDef.Visibility.Always),
                 DateColumn(2, "Date", "BOOKING_IMPORT_COL_DATE", 8, p => p.DateStrings),
                 Column(3, "TimeRange", "BOOKING_IMPORT_COL_TIME", 9, p => p.TimeRangeStrings),
                 Column(4, "TimeGridPeriods", "BOOKING_IMPORT_COL_PERIODS", 5, p => p.TimeGridPeriodLabelsStrings),
@@ -79,18 +87,18 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.View
             _fonts = new FontVariants(Font);
         }
 
-        private static ColumnInfo Column(int index, string name, string captionId, float widthUnit, Func<Patch, IEnumerable<string>> strings,
-            ColumnInfo.Visibility visibility = ColumnInfo.Visibility.Yes)
+        private static ColumnDef Column(int index, string name, string captionId, float widthUnit, Func<Patch, IEnumerable<string>> strings,
+            ColumnDef.Visibility visibility = ColumnDef.Visibility.Yes)
         {
-            return new ColumnInfo(index, name, LingNet.Instance.GetText(captionId), ColumnInfo.FontScaledWidth(widthUnit), visibility)
+            return new ColumnDef(index, name, LingNet.Instance.GetText(captionId), ColumnDef.FontScaledWidth(widthUnit), visibility)
             {
                 MakeFilter = s => new WildcardFilter(s, strings),
             };
         }
 
-        private static ColumnInfo DateColumn(int index, string name, string captionId, float widthUnit, Func<Patch, IEnumerable<string>> strings)
+        private static ColumnDef DateColumn(int index, string name, string captionId, float widthUnit, Func<Patch, IEnumerable<string>> strings)
         {
-            return new ColumnInfo(index, name, LingNet.Instance.GetText(captionId), ColumnInfo.FontScaledWidth(widthUnit))
+            return new ColumnDef(index, name, LingNet.Instance.GetText(captionId), ColumnDef.FontScaledWidth(widthUnit))
             {
                 MakeFilter = s => new DateFilter(s, strings),
             };
@@ -106,7 +114,7 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.View
                 if (column != null)
                 {
                     column.UserSetWidth = columnSetting.ColumnWidth;
-                    Cols[column.Index].Visible = column.Visible == ColumnInfo.Visibility.Always || columnSetting.Visibility;
+                    Cols[column.Index].Visible = column.Visible == ColumnDef.Visibility.Always || columnSetting.Visibility;
                 }
             }
             _filterStrings.Clear();
