@@ -621,7 +621,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             if (comboBox != null)
             {
                 // The list opens only when the click lands on the standard part of the combo box.
-                if (comboBox.HitTest(Cursor.Position.X, Cursor.Position.Y).Type == CooleComboBoxHitTestEnum.ComboBoxStandard)
+                if (comboBox.HitTest(Cursor.Position.X, Cursor.Position.Y).Type == CooleComboBoxHitTestEnum.DropDownButton)
                 {
                     comboBox.DropDown();
                 }

@@ -482,7 +482,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             // Student groups are not filtered by department, unlike the other pick lists.
             IReadOnlyList<ITTStudentGroup> sgs = StudentService.GetAllStudentGroups();
             StudentGroupItemProvider items = new StudentGroupItemProvider();
-            items.SetStudentGroups(sgs);
+            items.SetStudentGroups(sgs, null);
             return items;
         }
 
@@ -494,7 +494,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
         {
             // only select slots for selected day
             // day of Date to TTTimeGridSlot.WeekTime.Start.Day
-            return TimeSlots.Where(slot => slot.WeekTime.Start.Day.AsInt() == Date.DayOfWeek.AsInt()).ToList();
+            return TimeSlots.Where(slot => slot.WeekTime.Start.Day.AsInt() == Date.DayOfWeek.ToIsoDayOfWeek().AsInt()).ToList();
         }
 
         public TTTimeGridSlot GetSlotFrom()

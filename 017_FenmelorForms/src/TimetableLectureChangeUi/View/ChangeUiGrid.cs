@@ -222,7 +222,8 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.View
             {
                 foreach (var patch in group.Patches)
                 {
-                    var row = Rows.Add();
+                    Rows.Count++;
+                    var row = Rows[Rows.Count - 1];
                     row.UserData = patch;
                     row.Height = _regularRowHeight;
                     FillRow(row.Index, group, patch);
