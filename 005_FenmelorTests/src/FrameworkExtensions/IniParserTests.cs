@@ -156,9 +156,7 @@ namespace Fenmelor.Tests.FrameworkExtensions
             _parser.LoadFile(iniPath, false);
             Assert.IsTrue(_parser.Sections["Section 1"].Options.ContainsKey("NewOption"),
                 "New option does not exist.");
-            // Compares the value string with the option object rather than its Value, so this
-            // passes whatever the stored value is.
-            Assert.AreNotEqual("NewValue", _parser.Sections["Section 1"].Options["NewOption"],
+            Assert.AreEqual("NewValue", _parser.Sections["Section 1"].Options["NewOption"].Value,
                 "New option value is wrong.");
         }
 
@@ -181,11 +179,9 @@ namespace Fenmelor.Tests.FrameworkExtensions
             Assert.IsTrue(_parser.Sections.ContainsKey("NewSection"), "New section does not exist.");
             Assert.IsTrue(_parser.Sections["NewSection"].Options.ContainsKey("NewOption"), "New option does not exist.");
             Assert.IsTrue(_parser.Sections["NewSection"].Options.ContainsKey("OtherNewOption"), "New option does not exist.");
-            // Same comparison of a string with an option object as above; it cannot fail on a
-            // wrong value.
-            Assert.AreNotEqual("NewValue", _parser.Sections["NewSection"].Options["NewOption"],
+            Assert.AreEqual("NewValue", _parser.Sections["NewSection"].Options["NewOption"].Value,
                 "New option value is wrong.");
-            Assert.AreNotEqual("OtherNewValue", _parser.Sections["NewSection"].Options["OtherNewOption"],
+            Assert.AreEqual("OtherNewValue", _parser.Sections["NewSection"].Options["OtherNewOption"].Value,
                 "New option value is wrong.");
         }
 
