@@ -48,6 +48,8 @@ namespace Fenmelor.Forms.UntisGrid {
         public CellStyle m_StyleSave;
         [CppExport.Member]
         public RowCollection RowCollection { get { return ((C1FlexGridBase)this).Rows; } }
+        [CppExport.Member]
+        public C1.Win.C1FlexGrid.ColumnCollection ColumnCollection { get { return ((C1FlexGridBase)this).Cols; } }
         public GridInfo GridInfo {
             get {
                 return m_GridInfo;

@@ -70,5 +70,9 @@ namespace Fenmelor.Forms.UntisGrid
         /// Shows mark on top and right.
         /// </summary>
         UntisGridMultiButtonMarkBoxTopRight,
+        /// <summary>
+        /// Shows mark on all four sides.
+        /// </summary>
+        UntisGridMultiButtonMarkBoxAll,
     }
 }

@@ -567,7 +567,7 @@ namespace C1.Win.C1FlexGrid
             if (row < 0 || col < 0) return new HitTestInfo(HitTestTypeEnum.None, row, col, pt);
             if (row < Rows.Fixed)
             {
-                if (AllowColumnResizing && x >= _colX[col] + _colW[col] - 4) return new HitTestInfo(HitTestTypeEnum.ColumnResize, row, col, pt);
+                if (AllowColumnResizing && Cols[col].AllowResizing && x >= _colX[col] + _colW[col] - 4) return new HitTestInfo(HitTestTypeEnum.ColumnResize, row, col, pt);
                 return new HitTestInfo(HitTestTypeEnum.ColumnHeader, row, col, pt);
             }
             if (col < Cols.Fixed) return new HitTestInfo(HitTestTypeEnum.RowHeader, row, col, pt);
@@ -608,7 +608,11 @@ namespace C1.Win.C1FlexGrid
             return sel.ContainsCol(rc.Index) && rc.Index >= Cols.Fixed && sel.TopRow <= Rows.Fixed && sel.BottomRow >= Rows.Count - 1;
         }
 
-        internal void SelectedFlagChanged() { if (_updating == 0) Invalidate(); }
+        internal void SelectedFlagChanged()
+        {
+            if (_updating == 0) Invalidate();
+            SelChange?.Invoke(this, EventArgs.Empty);
+        }
 
         /// <summary>Number of selected scrollable rows.</summary>
         internal int SelectedRowCount()
@@ -730,7 +734,7 @@ namespace C1.Win.C1FlexGrid
             StartEdit?.Invoke(this, args);
             if (args.Cancel) return false;
             Select(row, col);
-            var editor = Cols[col].Editor ?? GetCellStyle(row, col)?.Editor ?? _textEditor;
+            var editor = GetCellStyle(row, col)?.Editor ?? Cols[col].Editor ?? _textEditor;
             if (!_hookedEditors.Contains(editor))
             {
                 _hookedEditors.Add(editor);
@@ -1058,6 +1062,12 @@ namespace C1.Win.C1FlexGrid
             var baseStyle = own ?? DefaultStyleOf(row, col);
             if (own == null && !IsCellFixed(row, col) && Styles.Alternate.HasOwnBackColor && (row - Rows.Fixed) % 2 == 1) baseStyle = Styles.Alternate;
             var s = new CellStyle("", baseStyle);
+            if (own == null)
+            {
+                var align = row < Rows.Fixed ? Cols[col]._textAlignFixed : Cols[col]._textAlign;
+                if (align.HasValue) s.TextAlign = align.Value;
+                s.ImageAlign = Cols[col].ImageAlign;
+            }
             bool cursor = row == _row && col == _col && SelectionMode != SelectionModeEnum.Row && SelectionMode != SelectionModeEnum.ListBox;
             if (cursor && Focused)
             {

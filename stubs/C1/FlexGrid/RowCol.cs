@@ -26,6 +26,7 @@ namespace C1.Win.C1FlexGrid
         public string Format { get; set; }
         public bool AllowMerging { get; set; }
         public bool AllowEditing { get; set; } = true;
+        public bool AllowResizing { get; set; } = true;
         public ImageAlignEnum ImageAlign { get; set; } = ImageAlignEnum.LeftCenter;
         /// <summary>Editor control used for this row's or column's cells instead of the built-in text box.</summary>
         public Control Editor { get; set; }
@@ -121,6 +122,11 @@ namespace C1.Win.C1FlexGrid
         internal Column(C1FlexGridBase grid) : base(grid) { }
 
         public string Name { get; set; }
+        internal TextAlignEnum? _textAlign, _textAlignFixed;
+        /// <summary>Alignment of the column's scrollable cells that have no style of their own.</summary>
+        public TextAlignEnum TextAlign { get { return _textAlign ?? TextAlignEnum.GeneralCenter; } set { _textAlign = value; Grid?.Invalidate(); } }
+        /// <summary>Alignment of the column's fixed cells that have no style of their own.</summary>
+        public TextAlignEnum TextAlignFixed { get { return _textAlignFixed ?? TextAlignEnum.GeneralCenter; } set { _textAlignFixed = value; Grid?.Invalidate(); } }
         public int Width { get { return _size; } set { _size = value; Grid?.LayoutChanged(); } }
         public int WidthDisplay => Grid == null ? 0 : (Visible ? Grid.ColWidthOf(this) : 0);
         public override bool IsVisible => Visible;
