@@ -13,7 +13,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
         /// <summary>
         /// Until a constructor runs, this factory returns null for every response, so no call would
         /// ever throw. All three constructors replace it with
-        /// Configuration.DefaultExceptionFactory.
+        /// Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory.
         /// </summary>
         private Fenmelor.Backend.WebUntisCore.App.Generated.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
 
@@ -37,7 +37,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             // The global instance is the first argument to the merge and the explicit base path is
             // the second. A caller who passes only a base path still inherits everything else from
             // GlobalConfiguration.Instance.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -46,7 +46,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             // the other.
             this.Client = new ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -61,13 +61,13 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
 
             // The explicit configuration is the second argument, after
             // GlobalConfiguration.Instance, just as in the base-path constructor.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             this.Client = new ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
-            ExceptionFactory = Configuration.DefaultExceptionFactory;
+            ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             // The exception factory is set from the static default, not from the injected
             // configuration object, so injecting a configuration does not change how errors are
             // raised.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

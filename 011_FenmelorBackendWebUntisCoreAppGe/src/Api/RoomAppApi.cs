@@ -34,7 +34,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
         {
             // The global configuration is merged with one holding only this base path. With the
             // parameterless constructor the base path passed in is null.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -44,7 +44,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
             // Assigned after Configuration is set, because the factory is read from that
             // configuration object.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -59,13 +59,13 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
 
             // Entries in the supplied configuration are merged over the global instance. The
             // caller's object is not stored itself.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             this.Client = new ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             this.Configuration = configuration;
             // Taken from the injected configuration, so a caller can supply its own error hook
             // through that object.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

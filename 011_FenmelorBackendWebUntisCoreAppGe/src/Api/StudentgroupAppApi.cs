@@ -34,7 +34,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
         {
             // A null base path, which comes from the parameterless constructor, means the merged
             // result keeps the global base path.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -42,7 +42,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
             // Read from Configuration after it is assigned. Moving this line above the merge would
             // read an unset property.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -55,13 +55,13 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             if (configuration == null)
                 throw new ArgumentNullException("configuration");
 
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             this.Client = new ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             this.Configuration = configuration;
             // The injected configuration is used without merging, so the global settings do not
             // apply here.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
         {
             // Merged with the global instance so unset settings fall back to it. For example, new
             // SubjectAppApi() gets the global base path.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 new Configuration { BasePath = basePath }
             );
@@ -44,7 +44,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
             // Must follow the Configuration assignment, because the default factory is read from
             // it.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -58,13 +58,13 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
 
             // The supplied object is merged, not stored. Changing it after construction does not
             // affect this instance.
-            this.Configuration = Configuration.MergeConfigurations(
+            this.Configuration = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.MergeConfigurations(
                 GlobalConfiguration.Instance,
                 configuration
             );
             this.Client = new ApiClient(this.Configuration.BasePath);
             this.AsynchronousClient = new ApiClient(this.Configuration.BasePath);
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Api
             this.Configuration = configuration;
             // The injected configuration supplies the error hook, so tests can control failure
             // reporting.
-            this.ExceptionFactory = Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = Fenmelor.Backend.WebUntisCore.App.Generated.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>

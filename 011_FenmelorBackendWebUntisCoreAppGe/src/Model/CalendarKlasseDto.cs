@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using NodaTime;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Client;
+
+namespace Fenmelor.Backend.WebUntisCore.App.Generated.Model
+{
+    /// <summary>
+    /// A class of a calendar entry.
+    /// </summary>
+    [DataContract(Name = "CalendarKlasseDto")]
+    public partial class CalendarKlasseDto
+    {
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public long? Id { get; set; }
+    }
+}

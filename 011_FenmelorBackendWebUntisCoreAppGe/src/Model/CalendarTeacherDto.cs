@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using NodaTime;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Client;
+
+namespace Fenmelor.Backend.WebUntisCore.App.Generated.Model
+{
+    /// <summary>
+    /// A teacher of a calendar entry and its status.
+    /// </summary>
+    [DataContract(Name = "CalendarTeacherDto")]
+    public partial class CalendarTeacherDto
+    {
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public long? Id { get; set; }
+
+        [DataMember(Name = "status", EmitDefaultValue = false)]
+        public CalendarTeacherDtoStatusEnum? Status { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using NodaTime;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Client;
+
+namespace Fenmelor.Backend.WebUntisCore.App.Generated.Model
+{
+    /// <summary>
+    /// A subject.
+    /// </summary>
+    [DataContract(Name = "SubjectDto")]
+    public partial class SubjectDto
+    {
+    }
+}
