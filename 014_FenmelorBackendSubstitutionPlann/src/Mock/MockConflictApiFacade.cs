@@ -1,5 +1,4 @@
 using CppExport;
-using Fenmelor.NciFramework;
 using NodaTime;
 using Fenmelor.Backend.SubstitutionPlanning.Generated.Api;
 using Fenmelor.Backend.SubstitutionPlanning.Generated.Client;

@@ -1,6 +1,5 @@
 using System.Net.Mime;
 using CppExport;
-using Fenmelor.NciFramework;
 using NodaTime;
 using Fenmelor.Backend.SubstitutionPlanning.Generated.Api;
 using Fenmelor.Backend.SubstitutionPlanning.Generated.Client;

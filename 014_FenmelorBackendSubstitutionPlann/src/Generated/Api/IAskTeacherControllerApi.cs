@@ -119,4 +119,11 @@ namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Api
         System.Threading.Tasks.Task<ApiResponse<Fenmelor.Backend.SubstitutionPlanning.Generated.Model.AskTeacherViewDto>> GetTeacherInformationWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// All operations of the AskTeacher controller.
+    /// </summary>
+    public interface IAskTeacherControllerApi : IAskTeacherControllerApiSync, IAskTeacherControllerApiAsync
+    {
+    }
 }

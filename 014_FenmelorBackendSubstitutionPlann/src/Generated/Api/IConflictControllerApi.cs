@@ -71,4 +71,11 @@ namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Api
         System.Threading.Tasks.Task<ApiResponse<object>> PublishAllPeriodChangesWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// All operations of the Conflict controller.
+    /// </summary>
+    public interface IConflictControllerApi : IConflictControllerApiSync, IConflictControllerApiAsync
+    {
+    }
 }

@@ -56,4 +56,11 @@ namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Api
         System.Threading.Tasks.Task<ApiResponse<List<Fenmelor.Backend.SubstitutionPlanning.Generated.Model.TeacherAbsenceDto>>> GetTeacherAbsencesWithHttpInfoAsync(long teacherId, LocalDateTime start, LocalDateTime end, System.Threading.CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// All operations of the CoreData controller.
+    /// </summary>
+    public interface ICoreDataControllerApi : ICoreDataControllerApiSync, ICoreDataControllerApiAsync
+    {
+    }
 }

@@ -206,4 +206,11 @@ namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Api
         System.Threading.Tasks.Task<ApiResponse<object>> UnpublishAllChangesOfPeriodWithHttpInfoAsync(long periodId, System.Threading.CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// All operations of the Period controller.
+    /// </summary>
+    public interface IPeriodControllerApi : IPeriodControllerApiSync, IPeriodControllerApiAsync
+    {
+    }
 }

@@ -1,0 +1,16 @@
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using RestSharp;
+using Fenmelor.Backend.SubstitutionPlanning.Generated.Client;
+using Fenmelor.Backend.SubstitutionPlanning.Generated.Model;
+
+namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Api
+{
+    /// <summary>
+    /// All operations of <see cref="SpInstallControllerApi"/>.
+    /// </summary>
+    public partial interface ISpInstallControllerApi : ISpInstallControllerApiSync, ISpInstallControllerApiAsync
+    {
+    }
+}

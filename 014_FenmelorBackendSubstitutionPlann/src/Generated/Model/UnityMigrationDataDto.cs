@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using NodaTime;
+using Fenmelor.Backend.SubstitutionPlanning.Generated.Client;
+
+namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Model
+{
+    /// <summary>
+    /// Data migration result.
+    /// </summary>
+    [DataContract(Name = "UnityMigrationDataDto")]
+    public partial class UnityMigrationDataDto
+    {
+    }
+}
