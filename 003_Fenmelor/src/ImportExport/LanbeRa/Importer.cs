@@ -91,7 +91,7 @@ namespace Fenmelor.ImportExport.LanbeRa
                 {
                     // Hent 'PageSize' emner af gangen
                     var DepartmentResponse = DepartmentApi.DepartmentsExternalGet(pageNumber: PageNum,
-                        pageSize: PageSize, skolekode: SchoolCode);
+                        pageSize: PageSize, inlineCount: true, schoolCode: SchoolCode);
                     Stage1Results._Departments.AddRange(DepartmentResponse.Items);
 
                     // Løkken afsluttes, når med har hentet alle emner
@@ -118,7 +118,7 @@ namespace Fenmelor.ImportExport.LanbeRa
                 {
                     // Hent 'PageSize' emner af gangen
                     var AreaResponse = AreaApi.AreasOfResponsibilityExternalGet(pageNumber: PageNum,
-                        pageSize: PageSize, skolekode: SchoolCode);
+                        pageSize: PageSize, inlineCount: true, schoolCode: SchoolCode);
                     Stage1Results._AreasOfResponsibility.AddRange(AreaResponse.Items);
 
                     // Løkken afsluttes, når med har hentet alle emner
@@ -243,7 +243,7 @@ namespace Fenmelor.ImportExport.LanbeRa
                     {
                         var DayCalendarsResponse =
                             DayCalendarsExternalApi.DayCalendarsExternalGet(pageNumber: i, pageSize: 1000,
-                                skolekode: SchoolCode);
+                                inlineCount: true, schoolCode: SchoolCode);
                         Results._DayCalendars.AddRange(DayCalendarsResponse.Items);
 
                         // Løkken afsluttes, når med har hentet alle emner
@@ -269,7 +269,7 @@ namespace Fenmelor.ImportExport.LanbeRa
                     {
                         var SchoolHourEntriesResponse =
                             SchoolHourEntriesExternalApi.SchoolHourEntriesExternalGet(pageNumber: i, pageSize: 1000,
-                                skolekode: SchoolCode);
+                                inlineCount: true, schoolCode: SchoolCode);
                         Results._SchoolHourEntries.AddRange(SchoolHourEntriesResponse.Items);
 
                         // Løkken afsluttes, når med har hentet alle emner
@@ -295,7 +295,7 @@ namespace Fenmelor.ImportExport.LanbeRa
                     {
                         var SchoolHoursPlansResponse =
                             SchoolHoursPlansExternalApi.SchoolHoursPlansExternalGet(pageNumber: i, pageSize: 1000,
-                                skolekode: SchoolCode);
+                                inlineCount: true, schoolCode: SchoolCode);
                         Results._SchoolHoursPlans.AddRange(SchoolHoursPlansResponse.Items);
 
                         // Løkken afsluttes, når med har hentet alle emner
@@ -324,7 +324,7 @@ namespace Fenmelor.ImportExport.LanbeRa
                         while (true)
                         {
                             var RoomResponse = RoomsExternalApi.RoomsExternalGet(pageNumber: i, pageSize: 1000, 
-                                skolekode: SchoolCode, departmentId: Department);
+                                inlineCount: true, schoolCode: SchoolCode, departmentId: Department);
                             Results._Rooms.AddRange(RoomResponse.Items);
 
                             // Løkken afsluttes, når med har hentet alle emner
@@ -357,7 +357,7 @@ namespace Fenmelor.ImportExport.LanbeRa
                         i = 1;
                         while (true)
                         {
-                            var EmployeesResponse = EmployeesApi.EmployeesExternalGet(To: To, pageNumber: i, pageSize: 1000, skolekode: SchoolCode, From: From, areaOfResponsibilityId: AreaOfResponsibilityGuid);
+                            var EmployeesResponse = EmployeesApi.EmployeesExternalGet(employmentStartDateTo: To, pageNumber: i, pageSize: 1000, inlineCount: true, schoolCode: SchoolCode, employmentStartDateFrom: From, areaOfResponsibilityId: AreaOfResponsibilityGuid);
                             Results._Employees.AddRange(EmployeesResponse.Items);
 
                             // Løkken afsluttes, når med har hentet alle emner
@@ -387,7 +387,7 @@ namespace Fenmelor.ImportExport.LanbeRa
                         i = 1;
                         while (true)
                         {
-                            var EducationalProgrammesResponse = EducationalProgrammesExternalApi.EducationalProgrammesExternalGet(From: From, To: To, pageNumber: i, pageSize: 1000, skolekode: SchoolCode, areaOfResponsibilityId: AreaOfResponsibilityGuid);
+                            var EducationalProgrammesResponse = EducationalProgrammesExternalApi.EducationalProgrammesExternalGet(dateFrom: From, dateTo: To, pageNumber: i, pageSize: 1000, inlineCount: true, schoolCode: SchoolCode, areaOfResponsibilityId: AreaOfResponsibilityGuid);
                             Results._EducationalProgrammes.AddRange(EducationalProgrammesResponse.Items);
 
                             // Løkken afsluttes, når med har hentet alle emner

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using NodaTime;
+using Fenmelor.Api.LanbeRa.Programmes.Generated.Client;
+
+namespace Fenmelor.Api.LanbeRa.Programmes.Generated.Model
+{
+    /// <summary>
+    /// One page of lessons.
+    /// </summary>
+    [DataContract(Name = "PagedResponseLessonExternalResponse")]
+    public partial class PagedResponseLessonExternalResponse
+    {
+        [DataMember(Name = "items", EmitDefaultValue = false)]
+        public List<LessonExternalResponse> Items { get; set; }
+
+        [DataMember(Name = "totalItems", EmitDefaultValue = false)]
+        public int TotalItems { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Threading.Tasks;
+using Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client;
+using Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Model;
+
+namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Api
+{
+    /// <summary>
+    /// All operations of <see cref="ActiveDepartmentsExternalApi"/>.
+    /// </summary>
+    public partial interface IActiveDepartmentsExternalApi : IActiveDepartmentsExternalApiSync, IActiveDepartmentsExternalApiAsync
+    {
+    }
+}

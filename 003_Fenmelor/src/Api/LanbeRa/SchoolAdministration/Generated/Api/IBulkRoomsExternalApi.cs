@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Threading.Tasks;
+using Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client;
+using Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Model;
+
+namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Api
+{
+    /// <summary>
+    /// All operations of <see cref="BulkRoomsExternalApi"/>.
+    /// </summary>
+    public partial interface IBulkRoomsExternalApi : IBulkRoomsExternalApiSync, IBulkRoomsExternalApiAsync
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Net;
+using System.Threading.Tasks;
+using Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client;
+using Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Model;
+
+namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Api
+{
+    /// <summary>
+    /// All operations of <see cref="SchoolHoursPlansExternalApi"/>.
+    /// </summary>
+    public partial interface ISchoolHoursPlansExternalApi : ISchoolHoursPlansExternalApiSync, ISchoolHoursPlansExternalApiAsync
+    {
+    }
+}

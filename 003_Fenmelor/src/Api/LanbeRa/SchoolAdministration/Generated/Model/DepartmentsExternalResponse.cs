@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using NodaTime;
+using Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client;
+
+namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Model
+{
+    /// <summary>
+    /// A department.
+    /// </summary>
+    [DataContract(Name = "DepartmentsExternalResponse")]
+    public partial class DepartmentsExternalResponse
+    {
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public Guid Id { get; set; }
+
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+    }
+}

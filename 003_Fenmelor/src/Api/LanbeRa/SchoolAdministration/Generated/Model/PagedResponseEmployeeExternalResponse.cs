@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using NodaTime;
+using Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client;
+
+namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Model
+{
+    /// <summary>
+    /// One page of employees.
+    /// </summary>
+    [DataContract(Name = "PagedResponseEmployeeExternalResponse")]
+    public partial class PagedResponseEmployeeExternalResponse
+    {
+        [DataMember(Name = "items", EmitDefaultValue = false)]
+        public List<EmployeeExternalResponse> Items { get; set; }
+
+        [DataMember(Name = "totalItems", EmitDefaultValue = false)]
+        public int TotalItems { get; set; }
+    }
+}
