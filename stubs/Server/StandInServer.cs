@@ -57,6 +57,7 @@ namespace Fenmelor.Stubs.Server
         {
             Data = data ?? new StandInData();
             _listener = new TcpListener(IPAddress.Loopback, port);
+            _listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
         }
 
         public StandInData Data { get; }
