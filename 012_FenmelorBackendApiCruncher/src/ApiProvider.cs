@@ -1,12 +1,12 @@
-using Fenmelor.Backend.WebPelratroCore.App.Generated.Api;
-using Fenmelor.Backend.WebPelratroCore.App.Generated.Client;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Api;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Client;
 using Fenmelor.FrameworkExtensions.Configuration;
 using Fenmelor.Tools;
 using NodaTime.Text;
 using System;
 using System.Linq;
 using System.Net;
-using WuWebPelratroCore = Fenmelor.Backend.WebPelratroCore.App.Generated;
+using WuWebPelratroCore = Fenmelor.Backend.WebUntisCore.App.Generated;
 using SubMock = Fenmelor.Backend.SubstitutionPlanning.Generated;
 
 namespace Fenmelor.Backend.ApiCruncher
@@ -198,7 +198,7 @@ namespace Fenmelor.Backend.ApiCruncher
                 }
                 catch (Exception e)
                 {
-                    PelratroLogger.LogError(e, "Unexpected exception thrown while parsing token response string");
+                    UntisLogger.LogError(e, "Unexpected exception thrown while parsing token response string");
                     this.m_bSecurityTokenValid = false;
                     return PermissionErrorCode.UNKNOWN_ERROR;
                 }
@@ -230,12 +230,12 @@ namespace Fenmelor.Backend.ApiCruncher
             }
             catch (UriFormatException e)
             {
-                PelratroLogger.LogError(e, $"Uri: {pelratroTokenUrl.Scheme}://{pelratroTokenUrl.Host}:{pelratroTokenUrl.Port}{pelratroTokenUrl.Path}");
+                UntisLogger.LogError(e, $"Uri: {pelratroTokenUrl.Scheme}://{pelratroTokenUrl.Host}:{pelratroTokenUrl.Port}{pelratroTokenUrl.Path}");
                 return PermissionErrorCode.UNKNOWN_ERROR;
             }
             catch (Exception e)
             {
-                PelratroLogger.LogError(e, "An exception was thrown when trying to parse the uri.", "");
+                UntisLogger.LogError(e, "An exception was thrown when trying to parse the uri.", "");
                 return PermissionErrorCode.UNKNOWN_ERROR;
             }
             HttpWebResponse resp;
@@ -245,7 +245,7 @@ namespace Fenmelor.Backend.ApiCruncher
             }
             catch (Exception e)
             {
-                PelratroLogger.LogError(e, "An exception was throwin when trying to read the response from the webserver.", "");
+                UntisLogger.LogError(e, "An exception was throwin when trying to read the response from the webserver.", "");
                 return PermissionErrorCode.NO_RESPONSE;
             }
             var sr = new System.IO.StreamReader(resp.GetResponseStream());

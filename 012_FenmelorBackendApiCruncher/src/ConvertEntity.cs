@@ -62,14 +62,14 @@ namespace Fenmelor.Backend.ApiCruncher
                 Rooms = rooms,
                 
                 CurrentTeachers = dto.Teachers
-                    .Where(t => t.Status == CalendarTeacherDtoStatusEnum.Normal || t.Status == CalendarTeacherDtoStatusEnum.Substitute)
+                    .Where(t => t.Status == CalendarTeacherDtoStatusEnum.REGULAR || t.Status == CalendarTeacherDtoStatusEnum.SUBSTITUTION)
                     .Select(t=>t.Id.Value).ToList(),
                 CurrentRooms = dto.Rooms
-                    .Where(r => r.Status == CalendarRoomDtoStatusEnum.Normal || r.Status == CalendarRoomDtoStatusEnum.Substitute)
+                    .Where(r => r.Status == CalendarRoomDtoStatusEnum.REGULAR || r.Status == CalendarRoomDtoStatusEnum.SUBSTITUTION)
                     .Select(r=>r.Id.Value).ToList(),
                 ClassIds = klassen,
-                Cancelled = dto.Status == CalendarDtoStatusEnum.Cancelled,
-                Moved = dto.Status == CalendarDtoStatusEnum.Moved,
+                Cancelled = dto.Status == CalendarDtoStatusEnum.CANCELLED,
+                Moved = dto.Status == CalendarDtoStatusEnum.MOVED,
                 StudentGroupId = dto.StudentGroup?.Id,
                 AbsenceReasonId = dto.CalendarEntryAttributes?.AbsenceReasonId,
                 Text = dto.NotesAll,
@@ -204,12 +204,12 @@ namespace Fenmelor.Backend.ApiCruncher
         {
             switch (dtoEnum)
             {
-                case CalendarTeacherDtoStatusEnum.Normal:
-                    return SubstitutionStatus.Normal;
-                case CalendarTeacherDtoStatusEnum.Required:
-                    return SubstitutionStatus.Required;
-                case CalendarTeacherDtoStatusEnum.Substitute:
-                    return SubstitutionStatus.Substitute;
+                case CalendarTeacherDtoStatusEnum.REGULAR:
+                    return SubstitutionStatus.Regular;
+                case CalendarTeacherDtoStatusEnum.REMOVED:
+                    return SubstitutionStatus.Removed;
+                case CalendarTeacherDtoStatusEnum.SUBSTITUTION:
+                    return SubstitutionStatus.Substition;
                 default:
                     throw new NotSupportedException();
             }
@@ -218,12 +218,12 @@ namespace Fenmelor.Backend.ApiCruncher
         {
             switch (dtoEnum)
             {
-                case CalendarRoomDtoStatusEnum.Normal:
-                    return SubstitutionStatus.Normal;
-                case CalendarRoomDtoStatusEnum.Required:
-                    return SubstitutionStatus.Required;
-                case CalendarRoomDtoStatusEnum.Substitute:
-                    return SubstitutionStatus.Substitute;
+                case CalendarRoomDtoStatusEnum.REGULAR:
+                    return SubstitutionStatus.Regular;
+                case CalendarRoomDtoStatusEnum.REMOVED:
+                    return SubstitutionStatus.Removed;
+                case CalendarRoomDtoStatusEnum.SUBSTITUTION:
+                    return SubstitutionStatus.Substition;
                 default:
                     throw new NotSupportedException();
             }
@@ -281,24 +281,24 @@ namespace Fenmelor.Backend.ApiCruncher
         {
             switch (calendarDtoTypeEnum)
             {
-                case CalendarDtoTypeEnum.Other:
-                    return CalendarEntryType.Other;
-                case CalendarDtoTypeEnum.Exam:
+                case CalendarDtoTypeEnum.MEETING:
+                    return CalendarEntryType.Meeting;
+                case CalendarDtoTypeEnum.STANDBYPERIOD:
+                    return CalendarEntryType.StandByPeriod;
+                case CalendarDtoTypeEnum.OFFICEHOUR:
+                    return CalendarEntryType.OfficeHour;
+                case CalendarDtoTypeEnum.BREAKSUPERVISION:
+                    return CalendarEntryType.BreakSupervision;
+                case CalendarDtoTypeEnum.NORMALTEACHINGPERIOD:
+                    return CalendarEntryType.NormalTeachingPeriod;
+                case CalendarDtoTypeEnum.ADDITIONALPERIOD:
+                    return CalendarEntryType.AdditionalPeriod;
+                case CalendarDtoTypeEnum.EXAM:
                     return CalendarEntryType.Exam;
-                case CalendarDtoTypeEnum.Holiday:
-                    return CalendarEntryType.Holiday;
-                case CalendarDtoTypeEnum.Curriculum:
-                    return CalendarEntryType.Curriculum;
-                case CalendarDtoTypeEnum.Lesson:
-                    return CalendarEntryType.Lesson;
-                case CalendarDtoTypeEnum.Supervision:
-                    return CalendarEntryType.Supervision;
-                case CalendarDtoTypeEnum.Standby:
-                    return CalendarEntryType.Standby;
-                case CalendarDtoTypeEnum.AvailabilityOverride:
-                    return CalendarEntryType.AvailabilityOverride;
-                case CalendarDtoTypeEnum.Break:
-                    return CalendarEntryType.Break;
+                case CalendarDtoTypeEnum.EVENT:
+                    return CalendarEntryType.Event;
+                case CalendarDtoTypeEnum.CUSTOM:
+                    return CalendarEntryType.Custom;
                 default:
                     throw new ArgumentException("Unsupported CalendarEntry Type:" + calendarDtoTypeEnum.ToString());
             }

@@ -1,5 +1,4 @@
 using System;
-using UntisLogging;
 using Fenmelor.Backend.WebUntisCore.Mock;
 
 namespace Fenmelor.Backend.ApiCruncher

@@ -1,5 +1,5 @@
 using Fenmelor.Backend.SubstitutionPlanning.Generated.Api;
-using Fenmelor.Backend.WebPelratroCore.App.Generated.Api;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Api;
 
 namespace Fenmelor.Backend.ApiCruncher
 {

@@ -1,4 +1,4 @@
-using Fenmelor.Backend.WebPelratroCore.App.Generated.Client;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Client;
 using System;
 using System.Collections.Generic;
 using System.Net;

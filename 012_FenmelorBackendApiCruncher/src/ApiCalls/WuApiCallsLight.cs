@@ -4,12 +4,10 @@ using System.Linq;
 using Fenmelor.Backend.SubstitutionPlanning.Generated.Api;
 using Fenmelor.Backend.SubstitutionPlanning.Generated.Model;
 using Fenmelor.Backend.SubstitutionPlanning.Mock;
-using Fenmelor.Backend.WebPelratroCore.App.Generated.Api;
-using Fenmelor.Backend.WebPelratroCore.App.Generated.Model;
-using Fenmelor.Backend.WebPelratroCore.Mock;
-using Fenmelor.Common.Frameworks;
-using Fenmelor.Common.NciFramework;
-using Fenmelor.Frameworks;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Api;
+using Fenmelor.Backend.WebUntisCore.App.Generated.Model;
+using Fenmelor.Backend.WebUntisCore.Mock;
+using TeacherAbsenceDto = Fenmelor.Backend.WebUntisCore.App.Generated.Model.TeacherAbsenceDto;
 using Fenmelor.FrameworkExtensions.Configuration;
 using Fenmelor.Model.Administration;
 using NodaTime;
@@ -75,9 +73,7 @@ namespace Fenmelor.Backend.ApiCruncher.ApiCalls
                   .Select(c => ConvertEntity.FromDto(c))
                   .Where(c =>
                              c.Type == CalendarEntryType.Exam ||
-                             c.Type == CalendarEntryType.HomeSchoolingLesson ||
-                             c.Type == CalendarEntryType.InformationEvent ||
-                             c.Type == CalendarEntryType.InstructionHour)
+                             c.Type == CalendarEntryType.Event)
                   .Where(dto => dto != null)
                   .ToList();
         }
