@@ -109,7 +109,7 @@ namespace Fenmelor.Lingua
 
 		public void SendTextReplacementNotification()
 		{
-			NotificationCenter.Instance.CustomNotifications.Post("TextsChanged", CausingAction.Update, null, this);
+			NotificationCenter.Instance.CustomNotifications.Post("TextsChanged", CausingAction.Altered, null, this);
 		}
 
 		public void ClearTextReplacement(string label, bool suppressNotification = false)

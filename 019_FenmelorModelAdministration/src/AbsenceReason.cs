@@ -1,6 +1,4 @@
 using CppExport;
-using Fenmelor.FrameworkExtensions.Media;
-using Fenmelor.NciFramework.Entity;
 using System;
 using System.Drawing;
 

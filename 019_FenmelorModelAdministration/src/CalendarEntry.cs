@@ -12,7 +12,7 @@ namespace Fenmelor.Model.Administration
     /// Calendar entry whose identity is Id alone: Equals and GetHashCode ignore all content, so two
     /// entries with equal Id match even when their times or staff differ.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class CalendarEntry : IEntity
     {
         public long Id { get; set; }

@@ -2,7 +2,7 @@ using CppExport;
 
 namespace Fenmelor.Model.Administration
 {
-    [Class]
+    [CppExport.Class]
     public class CalendarEntryAttributes : IEntity
     {
         public bool Valid { get; set; } = true;

@@ -1,5 +1,4 @@
 using CppExport;
-using Fenmelor.NciFramework.Entity;
 
 namespace Fenmelor.Model.Administration
 {

@@ -6,7 +6,7 @@ using System.Text;
 
 namespace Fenmelor.Model.Administration
 {
-    [Class(true, false, true, false, false, false, false)]
+    [CppExport.Class(true, false, true, false, false, false, false)]
     public class ClientVersionInfo
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace Fenmelor.Model.Administration
     /// <summary>
     /// Lecture whose object identity is Id; LectureContentComparer provides matching by content.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class CsLecture : IEntity
     {
         public int Id { get; set; }

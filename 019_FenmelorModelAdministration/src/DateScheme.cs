@@ -17,7 +17,7 @@ namespace Fenmelor.Model.Administration
     /// <summary>
     /// A set of dates held as ranges; Add merges ranges through the merging resolver.
     /// </summary>
-    [Class(true, false, true, false, false, false, false)]
+    [CppExport.Class(true, false, true, false, false, false, false)]
     public sealed class DateScheme : IEnumerable<DateRange>    {
 
         private RangeCollection<DateRange, LocalDate> DateRanges { get; } =

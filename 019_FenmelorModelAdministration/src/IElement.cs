@@ -10,7 +10,7 @@ namespace Fenmelor.Model.Administration
     /// Außerdem ist eine Sortierschlüssel enthalten.
     /// </summary>
     [CppExport.Class(true, true, false, false, false, false, false)]
-    public interface IElement
+    public interface IElement : IEntity
     {
         /// <summary>
         /// Name serves as the equality key in the shown implementations, so it must be set before

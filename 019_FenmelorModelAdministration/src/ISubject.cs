@@ -1,4 +1,5 @@
 using Fenmelor.FrameworkExtensions.Serialization;
+using Fenmelor.FrameworkExtensions.Accounting;
 
 namespace Fenmelor.Model.Administration
 {

@@ -6,7 +6,7 @@ using Fenmelor.FrameworkExtensions.Time;
 
 namespace Fenmelor.Model.Administration
 {
-    [Class]
+    [CppExport.Class]
     public class LectureTeacherAssignment
     {
         private HashSet<uint> _sourceTTLessonIdentifiers = new HashSet<uint>();

@@ -2,10 +2,8 @@ using System;
 using NodaTime;
 using Fenmelor.FrameworkExtensions;
 using Fenmelor.FrameworkExtensions.Logging;
-using Fenmelor.NciFramework.Entity;
 using CppExport;
 using Fenmelor.FrameworkExtensions.Time;
-using Fenmelor.NciFramework;
 using Fenmelor.FrameworkExtensions.Range;
 
 namespace Fenmelor.Model.Administration
@@ -25,7 +23,7 @@ namespace Fenmelor.Model.Administration
     /// <summary>
     /// Thrown when a lesson breaks an identity rule of the model.
     /// </summary>
-    [Class(true, false, false, false, false, false, false)]
+    [CppExport.Class(true, false, false, false, false, false, false)]
     public sealed class LessonIdentityViolationException : Exception
     {
         public LessonIdentityViolationException(string message)

@@ -8,7 +8,7 @@ namespace Fenmelor.Model.Administration
     /// One concrete period instance with its actual teachers, classes and rooms plus the list of
     /// changes applied to it.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public sealed class Period
     {
         public DateTimeRange Time { get; set; }

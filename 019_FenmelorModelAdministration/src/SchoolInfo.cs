@@ -5,7 +5,7 @@ namespace Fenmelor.Model.Administration
     /// <summary>
     /// School header data; ToString shows only the name and department.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public sealed class SchoolInfo : IEntity
     {
         public string SchoolName { get; set; }

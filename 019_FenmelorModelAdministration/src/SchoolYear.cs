@@ -10,7 +10,7 @@ namespace Fenmelor.Model.Administration
     /// <summary>
     /// The school year's date range and the number of periodic weeks it uses.
     /// </summary>
-    [Class(true, false, true, false, false, false, false)]
+    [CppExport.Class(true, false, true, false, false, false, false)]
     public sealed class SchoolYear
     {
         [Member]

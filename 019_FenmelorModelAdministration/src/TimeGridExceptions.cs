@@ -9,7 +9,7 @@ namespace Fenmelor.Model.Administration
     /// <summary>
     /// Thrown when a time grid period ends before it starts.
     /// </summary>
-    [Class(true, false, false, false, false, false, false)]
+    [CppExport.Class(true, false, false, false, false, false, false)]
     public class TimeGridPeriodEndBeforeStartException : InvalidOperationException
     {
         public TimeGridPeriodEndBeforeStartException()
@@ -22,7 +22,7 @@ namespace Fenmelor.Model.Administration
     /// <summary>
     /// Thrown when a time grid period would run past midnight.
     /// </summary>
-    [Class(true, false, false, false, false, false, false)]
+    [CppExport.Class(true, false, false, false, false, false, false)]
     public class PostMidnightPeriodTimeGridException : InvalidOperationException
     {
         public PostMidnightPeriodTimeGridException()

@@ -11,7 +11,7 @@ using System.Text;
 
 namespace Fenmelor.Model.Api.WebUntis
 {
-    [Class(true, false)]
+    [CppExport.Class(true, false)]
     public class LectureCsvSerializer
     {
         /// <summary>
@@ -588,30 +588,30 @@ namespace Fenmelor.Model.Api.WebUntis
 
             // The flag letters are appended in a fixed order: the accounting letter, the subject
             // category number, then f, i, b, c, 0.
-            if (accData.LessonType == LuxembourgLessonType.Div)
+            if (accData.LessonType == LuxembourgLessonType.Vertretung)
             {
-                if (accData.AccountingType == LuxembourgAccountingType.Value)
+                if (accData.AccountingType == LuxembourgAccountingType.Verschmiert)
                 {
                     // v is the flag used by NCI for saving accounting in the db
                     // if this wouldn't be supported, the lesson would be ignored completely by WU
                     // this must also be implemented in LectureTeacherTimetable.cs::Serialize()
                     builder.Append("v");
                 }
-                else if (accData.AccountingType == LuxembourgAccountingType.Periods)
+                else if (accData.AccountingType == LuxembourgAccountingType.Spitz)
                 {
                     // w is the same thing as V, just for NCM
                     builder.Append("w");
                 }
             }
-            else if (accData.LessonType == LuxembourgLessonType.Norm)
+            else if (accData.LessonType == LuxembourgLessonType.Unterricht)
             {
-                if (accData.AccountingType == LuxembourgAccountingType.Value)
+                if (accData.AccountingType == LuxembourgAccountingType.Verschmiert)
                 {
                     builder.Append("s");
                 }
             }
 
-            if (accData.SubjectCategory != LuxembourgSubjectCategory.Null)
+            if (accData.SubjectCategory != LuxembourgSubjectCategory.Unspecified)
             {
                 // The category is written as its numeric value.
                 builder.Append((int)accData.SubjectCategory);
@@ -666,7 +666,7 @@ namespace Fenmelor.Model.Api.WebUntis
             return builder.ToString();
         }
 
-        [Class(true, false, true)]
+        [CppExport.Class(true, false, true)]
         public struct DeserializationInfo
         {
             public bool IsIstSchool;

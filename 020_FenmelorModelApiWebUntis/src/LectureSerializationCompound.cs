@@ -2,10 +2,9 @@ using System.Collections.Generic;
 using Fenmelor.FrameworkExtensions;
 using Fenmelor.Model.Administration;
 using CppExport;
-using Fenmelor.NciFramework.ValueTypes;
 
 namespace Fenmelor.Model.Api.WebUntis {
-    [Class(true, false, false, false, false, false, false)]
+    [CppExport.Class(true, false, false, false, false, false, false)]
     public sealed class LectureSerializationCompound {
         [Member]
         public CsLecture Lecture;

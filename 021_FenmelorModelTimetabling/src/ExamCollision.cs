@@ -5,7 +5,7 @@ namespace Fenmelor.Model.Timetabling
     /// <summary>
     /// Class representing an exam collision.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class ExamCollision
     {
         /// <summary>

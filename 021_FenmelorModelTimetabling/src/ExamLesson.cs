@@ -3,7 +3,7 @@ using CppExport;
 
 namespace Fenmelor.Model.Timetabling
 {
-    [Class]
+    [CppExport.Class]
     public class ExamLesson
     {
         /// <summary>

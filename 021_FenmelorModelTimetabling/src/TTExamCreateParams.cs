@@ -8,7 +8,7 @@ namespace Fenmelor.Model.Timetabling
     /// Bundles the inputs for creating an exam on Date for the given lessons and students, with
     /// per-lesson teachers and rooms.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class TTExamCreateParams
     {
         public IEnumerable<ITTLesson> TTLessons { get; set; }

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Fenmelor.Model.Timetabling
 {
-    [Class]
+    [CppExport.Class]
     public static class TTModelComparisonExtensions
     {
         /// <summary>

@@ -5,7 +5,7 @@ using NodaTime;
 
 namespace Fenmelor.Model.Timetabling
 {
-    [Class(Constructors = false)]
+    [CppExport.Class(Constructors = false)]
     public class TTPeriodElements
     {
         [Member]

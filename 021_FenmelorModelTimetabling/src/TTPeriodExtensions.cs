@@ -6,7 +6,7 @@ namespace Fenmelor.Model.Timetabling
     /// <summary>
     /// Provides extension methods to get the date scheme for periods.
     /// </summary>
-    [Class(Constructors = false)]
+    [CppExport.Class(Constructors = false)]
     public static class TTPeriodExtensions
     {
         /// <summary>

@@ -95,7 +95,7 @@ namespace Fenmelor.Model.Timetabling
     /// <summary>
     /// Provides extension methods that deal with teachers belonging to a scheduling unit.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public static class TTSchedulingUnitExtensions
     {
         /// <summary>

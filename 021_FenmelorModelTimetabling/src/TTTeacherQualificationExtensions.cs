@@ -5,7 +5,7 @@ using CppExport;
 
 namespace Fenmelor.Model.Timetabling
 {
-    [Class]
+    [CppExport.Class]
     public static class TTTeacherQualificationExtensions
     {
         /// <summary>

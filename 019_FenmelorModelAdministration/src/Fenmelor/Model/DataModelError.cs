@@ -6,7 +6,7 @@ namespace Fenmelor.Model
     /// <summary>
     /// Base exception for errors in the data model; carries only a message.
     /// </summary>
-    [Class(true, false, false, false, false, false, false)]
+    [CppExport.Class(true, false, false, false, false, false, false)]
     public class DataModelError : Exception
     {
         [Member]
