@@ -144,7 +144,7 @@ namespace Fenmelor.Util.Tracing
         }
 
         /// <codegen export="true" isMemFct="true"/>
-        public static bool TraceScopeLeave<T>(T caller, Stopwatch stopwatch,
+        public static bool TraceScopeLeave<T>(T caller, Stopwatch stopwatch = null,
             [CallerMemberName] string functName = "", [CallerFilePath] string filePath = "")
         {
             if (Instance._tracerDao == null)

@@ -9,6 +9,5 @@ namespace Fenmelor.Model.Timetabling
     [CppExport.Class(true, true, false, false, true, true, true)]
     public interface ITTDepartment : IElement
     {
-        string Description { get; }
     }
 }

@@ -118,8 +118,8 @@ namespace Fenmelor.Tests.Notification
             teacherMock.Setup(t => t.Valid).Returns(true);
             var teacher = teacherMock.Object;
 
-            _notificationCenter.EntityNotifications.Post(teacher, CausingAction.Create);
-            EntityNotification latest = _notificationCenter.GetLatestEntityNotification(typeof(ITTTeacher), CausingAction.Create);
+            _notificationCenter.EntityNotifications.Post(teacher, CausingAction.New);
+            EntityNotification latest = _notificationCenter.GetLatestEntityNotification(typeof(ITTTeacher), CausingAction.New);
 
             Assert.IsNotNull(latest, "Did not find the notificaiton in the history.");
             Assert.AreEqual(teacher, latest.Entity, "Notification contains wrong teacher.");
@@ -139,11 +139,11 @@ namespace Fenmelor.Tests.Notification
             // The plain entity is posted first, so the latest IEntity notification must be the
             // teacher; posting in the reverse order below must flip that. This shows the history
             // is kept per matching type, not per exact type.
-            _notificationCenter.EntityNotifications.Post(entity, CausingAction.Create);
-            _notificationCenter.EntityNotifications.Post(teacher, CausingAction.Create);
+            _notificationCenter.EntityNotifications.Post(entity, CausingAction.New);
+            _notificationCenter.EntityNotifications.Post(teacher, CausingAction.New);
 
-            EntityNotification tLatest = _notificationCenter.GetLatestEntityNotification(typeof(ITTTeacher), CausingAction.Create);
-            EntityNotification eLatest = _notificationCenter.GetLatestEntityNotification(typeof(IEntity), CausingAction.Create);
+            EntityNotification tLatest = _notificationCenter.GetLatestEntityNotification(typeof(ITTTeacher), CausingAction.New);
+            EntityNotification eLatest = _notificationCenter.GetLatestEntityNotification(typeof(IEntity), CausingAction.New);
 
             Assert.IsNotNull(tLatest, "Did not find a notificaiton in the history.");
             Assert.IsNotNull(eLatest, "Did not find a notificaiton in the history.");
@@ -153,11 +153,11 @@ namespace Fenmelor.Tests.Notification
             // IEntity.
             Assert.AreNotSame(entity, eLatest.Entity, "Notification contains wrong entity.");
 
-            _notificationCenter.EntityNotifications.Post(teacher, CausingAction.Create);
-            _notificationCenter.EntityNotifications.Post(entity, CausingAction.Create);
+            _notificationCenter.EntityNotifications.Post(teacher, CausingAction.New);
+            _notificationCenter.EntityNotifications.Post(entity, CausingAction.New);
 
-            tLatest = _notificationCenter.GetLatestEntityNotification(typeof(ITTTeacher), CausingAction.Create);
-            eLatest = _notificationCenter.GetLatestEntityNotification(typeof(IEntity), CausingAction.Create);
+            tLatest = _notificationCenter.GetLatestEntityNotification(typeof(ITTTeacher), CausingAction.New);
+            eLatest = _notificationCenter.GetLatestEntityNotification(typeof(IEntity), CausingAction.New);
 
             Assert.AreSame(teacher, tLatest.Entity, "Notification contains wrong entity.");
             Assert.AreSame(entity, eLatest.Entity, "Notification contains wrong entity.");
@@ -188,8 +188,8 @@ namespace Fenmelor.Tests.Notification
                 .WithType(typeof(Nixon))
                 .Subscribe((EntityNotification n) => { nixons++; });
 
-            _notificationCenter.EntityNotifications.Post(new Clinton(), CausingAction.Validate);
-            _notificationCenter.EntityNotifications.Post(new Nixon(), CausingAction.Validate);
+            _notificationCenter.EntityNotifications.Post(new Clinton(), CausingAction.Activated);
+            _notificationCenter.EntityNotifications.Post(new Nixon(), CausingAction.Activated);
 
             // Both classes implement IPresident, so the interface subscription fires twice while
             // each concrete-type subscription fires once.
@@ -197,9 +197,9 @@ namespace Fenmelor.Tests.Notification
             Assert.AreEqual(1, clintons, "One `Clinton` should have been activated");
             Assert.AreEqual(1, nixons, "One `Nixon` should have been activated");
 
-            EntityNotification nLatest = _notificationCenter.GetLatestEntityNotification(typeof(Nixon), CausingAction.Validate);
-            EntityNotification cLatest = _notificationCenter.GetLatestEntityNotification(typeof(Clinton), CausingAction.Validate);
-            EntityNotification pLatest = _notificationCenter.GetLatestEntityNotification(typeof(IPresident), CausingAction.Validate);
+            EntityNotification nLatest = _notificationCenter.GetLatestEntityNotification(typeof(Nixon), CausingAction.Activated);
+            EntityNotification cLatest = _notificationCenter.GetLatestEntityNotification(typeof(Clinton), CausingAction.Activated);
+            EntityNotification pLatest = _notificationCenter.GetLatestEntityNotification(typeof(IPresident), CausingAction.Activated);
 
             Assert.IsNotNull(nLatest, "Could not find the `Nixon` notification");
             Assert.IsNotNull(cLatest, "Could not find the `Clinton` notification");
@@ -228,7 +228,7 @@ namespace Fenmelor.Tests.Notification
                 _entityNotificationsReceived++;
             }));
 
-            _notificationCenter.EntityNotifications.Post(teacher, CausingAction.Create);
+            _notificationCenter.EntityNotifications.Post(teacher, CausingAction.New);
             
             Assert.AreEqual(1, _entityNotificationsReceived, "Did not receive the notification");
 
@@ -242,7 +242,7 @@ namespace Fenmelor.Tests.Notification
 
             _notificationCenter.CustomNotifications.Post(notificationName);
             // Both Post overloads must reach the same name filter, giving two deliveries.
-            _notificationCenter.CustomNotifications.Post(notificationName, CausingAction.Create, null);
+            _notificationCenter.CustomNotifications.Post(notificationName, CausingAction.New, null);
 
             Assert.AreEqual(2, _customNotificationsReceived, "Did not get all notifications.");
         }

@@ -165,7 +165,7 @@ namespace Fenmelor.Tests.Tracer
             int line = 1;
             const char s = 'I';
 
-            _logLevel = TracerLogLevel.Info;
+            _logLevel = TracerLogLevel.Information;
 
             Assert.AreEqual(Tracer.TraceDebug(this, 0), false);
 

@@ -36,7 +36,7 @@ namespace Fenmelor.Notification
         }
 
         [CppExport.Member]
-        public static void Post(this IObserver<EntityNotification> observer, IEntity entity, CausingAction action, object sender)
+        public static void Post(this IObserver<EntityNotification> observer, IEntity entity, CausingAction action = CausingAction.None, object sender = null)
         {
             var notification = new EntityNotification { Sender = sender, Entity = entity, Action = action };
             observer.Post(notification);
@@ -51,14 +51,14 @@ namespace Fenmelor.Notification
             observer.Post(notification);
         }
 
-        public static void Post(this IObserver<CustomNotification> observer, string name, CausingAction action, object data, object sender)
+        public static void Post(this IObserver<CustomNotification> observer, string name, CausingAction action, object data, object sender = null)
         {
             var notification = new CustomNotification { Name = name, Data = data, Action = action, Sender = sender };
             // Custom notifications are never filtered; they go straight to the subject.
             observer.OnNext(notification);
         }
 
-        public static void Post(this IObserver<CustomNotification> observer, string name, object sender)
+        public static void Post(this IObserver<CustomNotification> observer, string name, object sender = null)
         {
             // Shorthand for action None with null data.
             observer.Post(name, CausingAction.None, null, sender);

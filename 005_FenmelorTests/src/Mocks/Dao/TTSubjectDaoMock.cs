@@ -1,7 +1,6 @@
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Tests.Mocks.Data;
 using Fenmelor.Tests.Mocks.Entity;
-using Fenmelor.Persistence.Dao;
 using Moq;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,17 +13,19 @@ namespace Fenmelor.Tests.Mocks.Dao
         /// Sets up the shared dao mock from test data. Each call builds new subject mocks, which
         /// still compare equal by name.
         /// </summary>
-        public static void Create(TTSubjectDataList basicData)
+        public static Mock<ITTSubjectDao> Create(TTSubjectDataList basicData)
         {
 
-            ttSubjectDaoMock.Setup(m => m.GetAllSubjects()).Returns(() => basicData.Select(d => TTSubjectMock.Create(d).Object).ToList());
-            ttSubjectDaoMock.Setup(m => m.GetAllSubjects(It.IsAny<string>())).Returns((string name) =>
+            ttSubjectDaoMock.Setup(m => m.GetAll()).Returns(() => basicData.Select(d => TTSubjectMock.Create(d).Object).ToList());
+            ttSubjectDaoMock.Setup(m => m.GetByName(It.IsAny<string>())).Returns((string name) =>
             {
                 // Name matching is exact and case-sensitive. The first entry wins on duplicates,
                 // and no match returns null.
                 TTSubjectData data = basicData.Where(d => d.Name.Equals(name)).FirstOrDefault();
                 return (data != null) ? TTSubjectMock.Create(data).Object : null;
             });
+
+            return ttSubjectDaoMock;
         }
 
         /// <summary>
@@ -34,8 +35,8 @@ namespace Fenmelor.Tests.Mocks.Dao
         public static Mock<ITTSubjectDao> Create(List<ITTSubject> subjects)
         {
             Mock<ITTSubjectDao> dao = new Mock<ITTSubjectDao>();
-            dao.Setup(m => m.GetAllSubjects()).Returns(subjects);
-            dao.Setup(m => m.GetAllSubjects(It.IsAny<string>())).Returns((string name) => subjects.FirstOrDefault((s) => s.Name.Equals(name)));
+            dao.Setup(m => m.GetAll()).Returns(subjects);
+            dao.Setup(m => m.GetByName(It.IsAny<string>())).Returns((string name) => subjects.FirstOrDefault((s) => s.Name.Equals(name)));
 
             return dao;
         }

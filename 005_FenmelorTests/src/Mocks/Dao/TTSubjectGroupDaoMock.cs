@@ -1,7 +1,6 @@
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Tests.Mocks.Data;
 using Fenmelor.Tests.Mocks.Entity;
-using Fenmelor.Persistence.Dao;
 using Moq;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,17 +13,19 @@ namespace Fenmelor.Tests.Mocks.Dao
         /// Fresh subject group mocks are made on every call. Callers must compare them with Equals,
         /// not by reference.
         /// </summary>
-        public static void Create(TTSubjectGroupDataList basicData)
+        public static Mock<ITTSubjectGroupDao> Create(TTSubjectGroupDataList basicData)
         {
 
-            ttSubjectGroupDaoMock.Setup(m => m.GetAllSubjectGroups()).Returns(() => basicData.Select(d => TTSubjectGroupMock.Create(d).Object).ToList());
-            ttSubjectGroupDaoMock.Setup(m => m.GetAllSubjectGroups(It.IsAny<string>())).Returns((string name) =>
+            ttSubjectGroupDaoMock.Setup(m => m.GetAll()).Returns(() => basicData.Select(d => TTSubjectGroupMock.Create(d).Object).ToList());
+            ttSubjectGroupDaoMock.Setup(m => m.GetByName(It.IsAny<string>())).Returns((string name) =>
             {
                 // Only the first group with an exactly matching name is used. An unknown name
                 // yields null.
                 TTSubjectGroupData data = basicData.Where(d => d.Name.Equals(name)).FirstOrDefault();
                 return (data != null) ? TTSubjectGroupMock.Create(data).Object : null;
             });
+
+            return ttSubjectGroupDaoMock;
         }
 
         /// <summary>
@@ -34,8 +35,8 @@ namespace Fenmelor.Tests.Mocks.Dao
         public static Mock<ITTSubjectGroupDao> Create(List<ITTSubjectGroup> subjects)
         {
             Mock<ITTSubjectGroupDao> dao = new Mock<ITTSubjectGroupDao>();
-            dao.Setup(m => m.GetAllSubjectGroups()).Returns(subjects);
-            dao.Setup(m => m.GetAllSubjectGroups(It.IsAny<string>())).Returns((string name) => subjects.FirstOrDefault((s) => s.Name.Equals(name)));
+            dao.Setup(m => m.GetAll()).Returns(subjects);
+            dao.Setup(m => m.GetByName(It.IsAny<string>())).Returns((string name) => subjects.FirstOrDefault((s) => s.Name.Equals(name)));
 
             return dao;
         }

@@ -6,5 +6,8 @@ namespace Fenmelor.Tests.Mocks.Data
     public class TTDepartmentData
     {
         public string Name { get; set; }
+        public string LongName { get; set; }
+        public System.Drawing.Color? ForeColor { get; set; }
+        public System.Drawing.Color? BackColor { get; set; }
     }
 }

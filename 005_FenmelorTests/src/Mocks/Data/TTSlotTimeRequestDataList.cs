@@ -5,7 +5,6 @@ namespace Fenmelor.Tests.Mocks.Data
     using NodaTime;
     using Fenmelor.FrameworkExtensions.Time;
     using Fenmelor.Model.Timetabling;
-    using Fenmelor.Core_Services;
 
     /// <summary>
     /// Add overloads for collection-initializer rows of slot requests.

@@ -7,5 +7,7 @@ namespace Fenmelor.Tests.Mocks.Data
     {
         public string Name { get; set; }
         public string LongName { get; set; }
+        public System.Drawing.Color? ForeColor { get; set; }
+        public System.Drawing.Color? BackColor { get; set; }
     }
 }

@@ -3,7 +3,6 @@ namespace Fenmelor.Tests.Mocks.Data
     using NodaTime;
 
     using Fenmelor.Model.Timetabling;
-    using Fenmelor.Core_Services;
     using Fenmelor.FrameworkExtensions.Time;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 namespace Fenmelor.Tests.Mocks.Data
 {
     using NodaTime;
-    using Fenmelor.Core_Services;
     using Fenmelor.FrameworkExtensions.Time;
     using Fenmelor.Model.Timetabling;
 

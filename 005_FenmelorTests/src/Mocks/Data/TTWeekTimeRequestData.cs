@@ -4,7 +4,6 @@ namespace Fenmelor.Tests.Mocks.Data
 	using Fenmelor.FrameworkExtensions.Time;
 	
 	using Fenmelor.Model.Timetabling;	
-	using Fenmelor.Core_Services;
 
 	/// <summary>
 	/// Request for a week-time range with a time of day and a weight.

@@ -18,7 +18,8 @@ namespace Fenmelor.Tests.Mocks.Entity
             mock.Setup(m => m.Equals(It.IsAny<object>()))
                 .Returns((object obj) => typeof(ITTClass).IsAssignableFrom(obj.GetType()) && ((ITTClass)obj).Name.Equals(basicData.Name));
             mock.Setup(m => m.Name).Returns(basicData.Name);
-            mock.Setup(m => m.Description).Returns(basicData.Description);
+            mock.Setup(m => m.ToString()).Returns(basicData.Name);
+            mock.Setup(m => m.LongName).Returns(basicData.LongName);
             mock.Setup(m => m.GetHashCode()).Returns(() => basicData.Name.GetHashCode());
             return mock;
         }

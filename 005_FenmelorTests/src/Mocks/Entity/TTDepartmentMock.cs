@@ -20,7 +20,7 @@ namespace Fenmelor.Tests.Mocks.Entity
             mock.Setup(m => m.Name).Returns(basicData.Name);
             mock.Setup(m => m.ForeColor).Returns(basicData.ForeColor);
             mock.Setup(m => m.BackColor).Returns(basicData.BackColor);            
-            mock.Setup(m => m.Description).Returns(basicData.Description);
+            mock.Setup(m => m.LongName).Returns(basicData.LongName);
             mock.Setup(m => m.GetHashCode()).Returns(() => basicData.Name.GetHashCode());
             return mock;
         }

@@ -17,7 +17,7 @@ namespace Fenmelor.Tests.Mocks.Entity
         {
             var mock = new Mock<ITTSchedulingUnit>();
             var lessonMocks = unitData.Lessons.Select((x) => TTLessonMock.Create(x)).ToList();
-            var periodMocks = unitData.Events.Select((pd) => TTPeriodMock.Create(pd)).ToList();
+            var periodMocks = unitData.Periods.Select((pd) => TTPeriodMock.Create(pd)).ToList();
             // This setup replaces the Periods value set in TTLessonMock.Create, because Moq uses
             // the most recent matching setup.
             foreach (var lessonMock in lessonMocks)

@@ -6,7 +6,6 @@ namespace Fenmelor.Tests.Mocks.Entity
     using Fenmelor.Tests.Mocks.Data;
     using NodaTime;
     using Fenmelor.FrameworkExtensions.Time;
-    using Fenmelor.Core_Services;
 
     /// <summary>
     /// Mocks of the time grid, built either from caller data or from a fixed standard week.

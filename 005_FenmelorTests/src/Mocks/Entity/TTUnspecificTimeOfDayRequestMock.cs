@@ -8,7 +8,6 @@ namespace Fenmelor.Tests.Mocks.Entity
     using Fenmelor.Model.Timetabling;
     using Fenmelor.Tests.Mocks.Data;
     using Fenmelor.FrameworkExtensions.Time;
-    using Fenmelor.Core_Services;
 
     /// <summary>
     /// Mock of an unspecific time-of-day request: a count of slots in a time of day. Valid is

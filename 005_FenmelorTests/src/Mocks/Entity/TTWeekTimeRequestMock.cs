@@ -6,7 +6,6 @@ namespace Fenmelor.Tests.Mocks.Entity
     using Fenmelor.Model.Timetabling;
     using Fenmelor.Tests.Mocks.Data;
     using Fenmelor.FrameworkExtensions.Time;
-    using Fenmelor.Core_Services;
 
     /// <summary>
     /// Mock of a week-time request. Valid is fixed to true, and the other values come from the

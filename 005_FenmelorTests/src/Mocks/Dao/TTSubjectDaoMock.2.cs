@@ -1,0 +1,13 @@
+using Fenmelor.Model.Timetabling;
+using Moq;
+
+namespace Fenmelor.Tests.Mocks.Dao
+{
+    public static partial class TTSubjectDaoMock
+    {
+        /// <summary>
+        /// The dao mock that the data-list Create sets up and hands out.
+        /// </summary>
+        private static Mock<ITTSubjectDao> ttSubjectDaoMock = new Mock<ITTSubjectDao>();
+    }
+}
