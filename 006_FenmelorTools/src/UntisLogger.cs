@@ -78,7 +78,7 @@ namespace Fenmelor.Tools
         {
             get;
             set;
-        } = EnvironmentPaths.AppdataLocalFolder + @"\logs\";
+        } = Path.Combine(EnvironmentPaths.AppdataLocalFolder, "logs") + Path.DirectorySeparatorChar;
 
         [Member]
         public static string FilePath
