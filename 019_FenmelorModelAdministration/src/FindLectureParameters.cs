@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fenmelor.FrameworkExtensions.Serialization;
 
 namespace Fenmelor.Model.Administration
 {

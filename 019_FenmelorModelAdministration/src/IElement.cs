@@ -1,6 +1,5 @@
 using System.Drawing;
 
-using Fenmelor.FrameworkExtensions.Serialization;
 
 namespace Fenmelor.Model.Administration
 {

@@ -1,6 +1,5 @@
 using System;
 using Fenmelor.FrameworkExtensions;
-using Fenmelor.FrameworkExtensions.Serialization;
 
 namespace Fenmelor.Model.Administration
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenmelor.FrameworkExtensions.Serialization;
 
 namespace Fenmelor.Model.Administration
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenmelor.FrameworkExtensions.Serialization;
 using Fenmelor.FrameworkExtensions.Time;
 
 namespace Fenmelor.Model.Administration

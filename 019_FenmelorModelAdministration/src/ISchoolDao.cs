@@ -1,6 +1,5 @@
 using NodaTime;
 
-using Fenmelor.FrameworkExtensions.Serialization;
 using Fenmelor.FrameworkExtensions.Time;
 
 namespace Fenmelor.Model.Administration

@@ -1,4 +1,3 @@
-using Fenmelor.FrameworkExtensions.Serialization;
 using Fenmelor.FrameworkExtensions.Accounting;
 
 namespace Fenmelor.Model.Administration

@@ -1,4 +1,3 @@
-using Fenmelor.FrameworkExtensions.Serialization;
 
 namespace Fenmelor.Model.Administration
 {

@@ -1,7 +1,6 @@
 using System;
 using NodaTime;
 using Fenmelor.FrameworkExtensions;
-using Fenmelor.FrameworkExtensions.Logging;
 using CppExport;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.FrameworkExtensions.Range;

@@ -1,5 +1,4 @@
 using Fenmelor.FrameworkExtensions;
-using Fenmelor.FrameworkExtensions.Serialization;
 using Fenmelor.FrameworkExtensions.Time;
 
 namespace Fenmelor.Model.Administration

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenmelor.FrameworkExtensions.Serialization;
 
 namespace Fenmelor.Model.Administration.Accounting
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 
-using Fenmelor.FrameworkExtensions.Serialization;
 
 namespace Fenmelor.Model.Administration.Json
 {
