@@ -100,7 +100,7 @@ namespace Fenmelor.Forms.EntitySelector
             // With a department only its classes are listed; otherwise every class is.
             if (Department != null)
             {
-                classes = classService.GetClassesByDepartment(Department);
+                classes = classService.GetClassesByDepartment(Department, DepartmentRelation.DeparmentOnly);
             }
             else
             {
@@ -139,7 +139,7 @@ namespace Fenmelor.Forms.EntitySelector
             IEnumerable<ITTRoom>? rooms = null;
             if (Department != null)
             {
-                rooms = roomService.GetRoomsByDepartment(Department);
+                rooms = roomService.GetRoomsByDepartment(Department, RoomDepartmentRelation.DeparmentOnly);
             }
             else
             {
@@ -413,7 +413,7 @@ namespace Fenmelor.Forms.EntitySelector
             IEnumerable<ITTTeacher>? teachers = null;
             if (Department != null)
             {
-                teachers = teacherService.GetTeachersByDepartment(Department);
+                teachers = teacherService.GetTeachersByDepartment(Department, DepartmentRelation.DeparmentOnly);
             } else
             {
                 teachers = teacherService.GetAllTeachers();

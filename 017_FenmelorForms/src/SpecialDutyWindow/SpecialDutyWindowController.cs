@@ -445,9 +445,9 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             // Each pick list is read from the service on every call, so a change of active
             // department shows up the next time a list is requested.
             ITTDepartment activeDepartment = DepartmentService.GetActiveDepartment();
-            // DepartmentRelation.Parent is passed to the subject service together with the active
+            // DepartmentRelation.IncludeDepartmentless is passed to the subject service together with the active
             // department.
-            IEnumerable<ITTSubject> subjects = SubjectService.GetSubjectsByDepartment(activeDepartment, DepartmentRelation.Parent);
+            IEnumerable<ITTSubject> subjects = SubjectService.GetSubjectsByDepartment(activeDepartment, DepartmentRelation.IncludeDepartmentless);
             SubjectItemProvider subjItemProvider = new SubjectItemProvider();
             subjItemProvider.SetSubjects(subjects);
             return subjItemProvider;
@@ -456,7 +456,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
         public IComboBoxItemProvider GetClassItemProvider()
         {
             ITTDepartment activeDepartment = DepartmentService.GetActiveDepartment();
-            IEnumerable<ITTClass> clis = ClassService.GetClassesByDepartment(activeDepartment, DepartmentRelation.Parent);
+            IEnumerable<ITTClass> clis = ClassService.GetClassesByDepartment(activeDepartment, DepartmentRelation.IncludeDepartmentless);
             ClassItemProvider clItemProvider = new ClassItemProvider();
             clItemProvider.SetClasses(clis);
             return clItemProvider;
@@ -464,7 +464,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
         public IComboBoxItemProvider GetTeacherItemProvider()
         {
             ITTDepartment activeDepartment = DepartmentService.GetActiveDepartment();
-            IEnumerable<ITTTeacher> teachers = TeacherService.GetTeachersByDepartment(activeDepartment, DepartmentRelation.Parent);
+            IEnumerable<ITTTeacher> teachers = TeacherService.GetTeachersByDepartment(activeDepartment, DepartmentRelation.IncludeDepartmentless);
             TeacherItemProvider items = new TeacherItemProvider();
             items.SetTeachers(teachers);
             return items;
@@ -472,7 +472,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
         public IComboBoxItemProvider GetRoomItemProvider()
         {
             ITTDepartment activeDepartment = DepartmentService.GetActiveDepartment();
-            IEnumerable<ITTRoom> rs = RoomService.GetRoomsByDepartment(activeDepartment, RoomDepartmentRelation.Parent);
+            IEnumerable<ITTRoom> rs = RoomService.GetRoomsByDepartment(activeDepartment, RoomDepartmentRelation.IncludeDepartmentless);
             RoomItemProvider items = new RoomItemProvider();
             items.SetRooms(rs);
             return items;

@@ -140,7 +140,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
         private IEnumerable<ITTTeacher> GetTeachers()
         {
             TTTeacherService instance = TTTeacherService.Instance;
-            return instance.GetAllTeachers(TeacherConcreteness.Real);
+            return instance.GetAllTeachers(TeacherConcreteness.ConcreteTeachersOnly);
         }
 
         private IEnumerable<ITTTeacher> GetTeachers(ITTClass aClass)
@@ -164,7 +164,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
         {
             var classService = TTClassService.Instance;
             var activeDepartment = (TTDepartmentService.Instance as ITTDepartmentService).GetActiveDepartment();
-            return classService.GetClassesByDepartment(activeDepartment, DepartmentRelation.Flat);
+            return classService.GetClassesByDepartment(activeDepartment, DepartmentRelation.DeparmentOnly);
         }
 
         private void FillClassesCombo()
