@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Linq;
+using Fenmelor.Forms.EntitySelector;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Services.Timetabling;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Moq;
+
+namespace Fenmelor.Tests.Forms2
+{
+    [TestClass]
+    public class EntitySelectorTests
+    {
+        private static ITTTeacher Teacher(string name, bool questionMark)
+        {
+            var teacher = new Mock<ITTTeacher>();
+            teacher.Setup(t => t.Name).Returns(name);
+            teacher.Setup(t => t.IsQuestionMarkTeacher).Returns(questionMark);
+            return teacher.Object;
+        }
+
+        [TestMethod]
+        public void TeacherSelectionTest()
+        {
+            var gauss = Teacher("Gauss", false);
+            var dao = new Mock<ITTTeacherDao>();
+            dao.Setup(d => d.GetAll()).Returns(new List<ITTTeacher> { Teacher("?", true), gauss, Teacher("Curie", false) });
+            TTTeacherService.Instance.TeacherDao = dao.Object;
+
+            var provider = new EntitySelectorTTTeacherItemProvider(false);
+            var controller = new EntitySelectorController(provider) { PreviousSelection = new[] { new EntitySelectorTTTeacherItem(gauss) } };
+            var items = provider.GetItems().ToList();
+
+            // The question-mark teacher is left out; the earlier selection is found again by Id.
+            CollectionAssert.AreEqual(new[] { "Gauss", "Curie" }, items.Select(i => i.Id).ToList());
+            CollectionAssert.AreEqual(new[] { true, false }, items.Select(controller.IsItemInPreviousSelection).ToList());
+        }
+    }
+}
