@@ -77,12 +77,13 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             InitializeComponent ();
             SetTabIndices ();
             PlaceOkCancelButtons ();
-            AddDataBindings ();
-
+            // The limits are set before the bindings, which may push them into the controls at once.
             MinDate = controller.MinDate;
             MaxDate = controller.MaxDate;
             MinPeriod = controller.MinPeriod;
             MaxPeriod = controller.MaxPeriod;
+
+            AddDataBindings ();
 
             InitTexts ();
             InitGrid ();
