@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows;
+using System.Windows.Forms;
 using Fenmelor.Lingua;
 using Fenmelor.Model.Api.WebUntis;
 using Fenmelor.Model.Timetabling;
@@ -147,7 +147,7 @@ namespace Fenmelor.Forms.LecturesSync
                 // The error box appears the first time a refresh fails; after that, the early
                 // return above prevents any further message.
                 MessageBox.Show(_patcher.ErrorInfo, LingNet.Instance.GetText("LECTURE_IMPORT_ERROR_TITLE"),
-                    MessageBoxButton.OK, MessageBoxImage.Error);
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
                 _view.SetFailedState(_patcher.ErrorInfo);
             }
         }
@@ -197,7 +197,7 @@ namespace Fenmelor.Forms.LecturesSync
             if (_patcher.HasFailed)
             {
                 MessageBox.Show(_patcher.ErrorInfo, LingNet.Instance.GetText("LECTURE_IMPORT_ERROR_TITLE"),
-                    MessageBoxButton.OK, MessageBoxImage.Error);
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
                 _view.SetFailedState(_patcher.ErrorInfo);
             }
         }
