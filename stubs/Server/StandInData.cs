@@ -150,12 +150,14 @@ namespace Fenmelor.Stubs.Server
                 if (path == app + "calendar-entry")
                 {
                     DateTime from = Date(r.Arg("startDate")), to = Date(r.Arg("endDate"));
+                    if (from > to) return Refused(400, "startDate lies after endDate");
                     var onlyChanges = r.Arg("onlyTimetableDifference") == "true";
                     return Json(CalendarEntries.Where(c => DateOf(c, "startDateTime") >= from && DateOf(c, "endDateTime") <= to && (!onlyChanges || (string)c["status"] != "TAKING_PLACE")));
                 }
                 if (path == app + "teacher-absences")
                 {
                     DateTime from = Date(r.Arg("date_from")), to = Date(r.Arg("date_to"));
+                    if (from > to) return Refused(400, "date_from lies after date_to");
                     return Json(TeacherAbsences.Where(a => DateOf(a, "startDateTime") <= to && DateOf(a, "endDateTime") >= from));
                 }
                 if (path == app + "teacher-absence-reasons") return Json(AbsenceReasons);
