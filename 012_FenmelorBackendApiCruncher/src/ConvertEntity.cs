@@ -83,7 +83,7 @@ namespace Fenmelor.Backend.ApiCruncher
         /// Absence is checked before Overbooking, so a group carrying both is read as an absence. A
         /// group with neither throws.
         /// </summary>
-        internal static (TeacherAbsence, IEnumerable<CalendarEntry>) FromDto(Backend.SubstitutionPlanning.Generated.Model.PeriodGroupDto dto, Dictionary<long, long> lessonNumberMap, Dictionary<long, long> studentGroupMap)
+        internal static (TeacherAbsence teacherAbsence, IEnumerable<CalendarEntry> calendarEntries) FromDto(Backend.SubstitutionPlanning.Generated.Model.PeriodGroupDto dto, Dictionary<long, long> lessonNumberMap, Dictionary<long, long> studentGroupMap)
         {
             if (dto.Group.Absence != null)
             {
