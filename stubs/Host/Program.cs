@@ -20,6 +20,7 @@ namespace Fenmelor.Host
             Tracer.Instance.TracerDao = new FileTracerDao(Path.Combine(Folder, "Fenmelor.Host.trace.log"));
             Application.EnableVisualStyles();
             var frame = new HostFrame(Jobs.All);
+            HostLanguage.Start(frame);
             Tracer.TraceHeader(frame, "Fenmelor.Host started");
             if (args.Length > 0)
             {
@@ -32,6 +33,7 @@ namespace Fenmelor.Host
                 frame.Shown += (s, e) => frame.Run(job);
             }
             Application.Run(frame);
+            Fenmelor.Tools.UntisLogger.CloseAndFlush();
             return 0;
         }
     }
