@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Fenmelor.Backend.ApiCruncher.ApiCalls;
+using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Host.Rest;
 using Fenmelor.ImportExport.LanbeRa;
 using NodaTime;
@@ -16,6 +18,10 @@ namespace Fenmelor.Host
         {
             new HostJob("Backend", "ImportSchoolAdministration", ImportSchoolAdministration),
             new HostJob("Backend", "ExportLessons", ExportLessons),
+            new HostJob("Backend", "CalendarEntries", f => CalendarEntries(f, RestCalls(f))),
+            new HostJob("Backend", "TeacherAbsences", f => TeacherAbsences(f, RestCalls(f))),
+            new HostJob("Backend", "PeriodGroups", f => PeriodGroups(f, RestCalls(f))),
+            new HostJob("Backend", "DebugApiCalls", DebugApiCalls),
         };
 
         /// <summary>Waits for an import or export thread as the native program polled it: progress up to its maximum, or an error.</summary>
@@ -81,6 +87,56 @@ namespace Fenmelor.Host
             f.Report("Exported (" + results.Progress + "/" + results.MaxProgress + "). Lessons at the service now:");
             foreach (var l in server.Data.Lessons)
                 f.Report("  " + l["date"] + " " + l["startTime"] + "-" + l["endTime"] + " course " + l["subjectCourseId"]);
+        }
+
+        private static readonly LocalDate WeekStart = new LocalDate(2025, 9, 1), WeekEnd = new LocalDate(2025, 9, 5);
+
+        /// <summary>The backend calls with the real clients, against the stand-in server.</summary>
+        private static WuApiCallsLight RestCalls(HostFrame f)
+        {
+            f.Report("Stand-in server at " + RestSettings.Server.BaseUrl);
+            return WuApiCallsLight.CreateApiCalls(RestSettings.WebUntis);
+        }
+
+        private static string Range(DateTimeRange r) => r == null ? "-" : r.Start.ToString("yyyy-MM-dd HH:mm", null) + "-" + r.End.ToString("HH:mm", null);
+
+        private static void CalendarEntries(HostFrame f, WuApiCallsLight calls)
+        {
+            var entries = calls.GetCalendarEntries(WeekStart, WeekEnd, false);
+            f.Report("Calendar entries (exams and events) " + WeekStart.ToString("yyyy-MM-dd", null) + " to " + WeekEnd.ToString("yyyy-MM-dd", null) + ": " + entries.Count);
+            foreach (var e in entries)
+                f.Report("  " + e.Id + " " + e.Type + " " + Range(e.Duration) + " teachers " + string.Join(",", e.CurrentTeachers) + " rooms " + string.Join(",", e.CurrentRooms) + " " + e.Text);
+        }
+
+        private static void TeacherAbsences(HostFrame f, WuApiCallsLight calls)
+        {
+            var absences = calls.GetTeacherAbsences(WeekStart, WeekEnd);
+            f.Report("Teacher absences: " + absences.Count);
+            foreach (var a in absences)
+                f.Report("  teacher " + a.AbsentTeacherId + " " + Range(a.DateTimeRange) + " " + a.AbsenceReason + " (" + a.Text + ")");
+        }
+
+        private static void PeriodGroups(HostFrame f, WuApiCallsLight calls)
+        {
+            var groups = calls.GetPeriodGroups(WeekStart, WeekEnd);
+            f.Report("Period groups: " + groups.Count);
+            foreach (var g in groups)
+            {
+                f.Report("  absence " + g.TeacherAbsence?.Id + " of teacher " + g.TeacherAbsence?.AbsentTeacherId + " reason " + g.TeacherAbsence?.AbsenceReasonId + " (" + g.TeacherAbsence?.Text + ")");
+                foreach (var e in g.CalendarEntries)
+                    f.Report("    period " + e.Id + " lesson " + e.LessonNumber + " " + Range(e.Duration) + (e.Cancelled ? " cancelled" : "") + " teachers " + string.Join(",", e.CurrentTeachers) + " replacing " + string.Join(",", e.TeacherReplacements.Select(p => p.Key + " for " + p.Value)));
+            }
+        }
+
+        /// <summary>The same three reads through the debug clients, from the JSON files beside the host.</summary>
+        private static void DebugApiCalls(HostFrame f)
+        {
+            var folder = Path.Combine(Program.Folder, "Rest", "Debug");
+            f.Report("Debug data from " + folder);
+            var calls = WuApiCallsLight.CreateDebugApiCalls(name => Path.Combine(folder, name));
+            CalendarEntries(f, calls);
+            TeacherAbsences(f, calls);
+            PeriodGroups(f, calls);
         }
     }
 }
