@@ -101,8 +101,6 @@ namespace Fenmelor.Backend.WebUntisCore.App.Generated.Client
             RawContent = rawContent;
         }
 
-        public ApiResponse(HttpStatusCode statusCode, T data) : this(statusCode, new Multimap<string, string>(), data, null) { }
-
         public T Data { get; set; }
         public Type ResponseType => typeof(T);
         public object Content => Data;

@@ -81,12 +81,9 @@ namespace Fenmelor.Api.LanbeRa.Programmes.Generated.Client
     /// <summary>Status, headers and raw text of an answer.</summary>
     public interface IApiResponse
     {
-        Type ResponseType { get; }
-        object Content { get; }
         HttpStatusCode StatusCode { get; }
         Multimap<string, string> Headers { get; }
         string ErrorText { get; set; }
-        List<Cookie> Cookies { get; set; }
         string RawContent { get; }
     }
 
@@ -101,15 +98,10 @@ namespace Fenmelor.Api.LanbeRa.Programmes.Generated.Client
             RawContent = rawContent;
         }
 
-        public ApiResponse(HttpStatusCode statusCode, T data) : this(statusCode, new Multimap<string, string>(), data, null) { }
-
         public T Data { get; set; }
-        public Type ResponseType => typeof(T);
-        public object Content => Data;
         public HttpStatusCode StatusCode { get; }
         public Multimap<string, string> Headers { get; }
         public string ErrorText { get; set; }
-        public List<Cookie> Cookies { get; set; }
         public string RawContent { get; }
     }
 

@@ -53,8 +53,7 @@ namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client
             foreach (var h in response.Headers) headers.Add(h.Name, h.Value?.ToString());
             var result = new ApiResponse<T>(response.StatusCode, headers, default(T), response.Content)
             {
-                ErrorText = response.ErrorMessage,
-                Cookies = response.Cookies.Select(c => new Cookie(c.Name, c.Value, c.Path, c.Domain)).ToList()
+                ErrorText = response.ErrorMessage
             };
             if (response.IsSuccessful && !string.IsNullOrEmpty(response.Content))
             {
@@ -78,15 +77,9 @@ namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client
 
         public ApiResponse<T> Get<T>(string path, RequestOptions options, IReadableConfiguration configuration = null) => Exec<T>(NewRequest(Method.GET, path, options, configuration), configuration);
         public ApiResponse<T> Post<T>(string path, RequestOptions options, IReadableConfiguration configuration = null) => Exec<T>(NewRequest(Method.POST, path, options, configuration), configuration);
-        public ApiResponse<T> Put<T>(string path, RequestOptions options, IReadableConfiguration configuration = null) => Exec<T>(NewRequest(Method.PUT, path, options, configuration), configuration);
-        public ApiResponse<T> Delete<T>(string path, RequestOptions options, IReadableConfiguration configuration = null) => Exec<T>(NewRequest(Method.DELETE, path, options, configuration), configuration);
-        public ApiResponse<T> Patch<T>(string path, RequestOptions options, IReadableConfiguration configuration = null) => Exec<T>(NewRequest(Method.PATCH, path, options, configuration), configuration);
 
         public Task<ApiResponse<T>> GetAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default) => ExecAsync<T>(NewRequest(Method.GET, path, options, configuration), configuration, cancellationToken);
         public Task<ApiResponse<T>> PostAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default) => ExecAsync<T>(NewRequest(Method.POST, path, options, configuration), configuration, cancellationToken);
-        public Task<ApiResponse<T>> PutAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default) => ExecAsync<T>(NewRequest(Method.PUT, path, options, configuration), configuration, cancellationToken);
-        public Task<ApiResponse<T>> DeleteAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default) => ExecAsync<T>(NewRequest(Method.DELETE, path, options, configuration), configuration, cancellationToken);
-        public Task<ApiResponse<T>> PatchAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default) => ExecAsync<T>(NewRequest(Method.PATCH, path, options, configuration), configuration, cancellationToken);
     }
 
     /// <summary>Blocking HTTP verbs the API classes call.</summary>
@@ -94,9 +87,6 @@ namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client
     {
         ApiResponse<T> Get<T>(string path, RequestOptions options, IReadableConfiguration configuration = null);
         ApiResponse<T> Post<T>(string path, RequestOptions options, IReadableConfiguration configuration = null);
-        ApiResponse<T> Put<T>(string path, RequestOptions options, IReadableConfiguration configuration = null);
-        ApiResponse<T> Delete<T>(string path, RequestOptions options, IReadableConfiguration configuration = null);
-        ApiResponse<T> Patch<T>(string path, RequestOptions options, IReadableConfiguration configuration = null);
     }
 
     /// <summary>Awaitable HTTP verbs the API classes call.</summary>
@@ -104,9 +94,6 @@ namespace Fenmelor.Api.LanbeRa.SchoolAdministration.Generated.Client
     {
         Task<ApiResponse<T>> GetAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default);
         Task<ApiResponse<T>> PostAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default);
-        Task<ApiResponse<T>> PutAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default);
-        Task<ApiResponse<T>> DeleteAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default);
-        Task<ApiResponse<T>> PatchAsync<T>(string path, RequestOptions options, IReadableConfiguration configuration = null, CancellationToken cancellationToken = default);
     }
 
     /// <summary>Path, query, header and body parts of one request.</summary>
