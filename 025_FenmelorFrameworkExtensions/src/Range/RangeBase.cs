@@ -63,11 +63,14 @@ namespace Fenmelor.FrameworkExtensions.Range
                 || EqualityComparer<T>.Default.Equals(otherRange.After, Start);
         }
 
+        /// <summary>
+        /// Equal to any range over the same type with the same bounds.
+        /// </summary>
         public override bool Equals(object obj)
         {
-            return obj != null && obj.GetType() == GetType()
-                && EqualityComparer<T>.Default.Equals(Start, ((RangeBase<T>)obj).Start)
-                && EqualityComparer<T>.Default.Equals(End, ((RangeBase<T>)obj).End);
+            return obj is IRange<T> other
+                && EqualityComparer<T>.Default.Equals(Start, other.Start)
+                && EqualityComparer<T>.Default.Equals(End, other.End);
         }
 
         public override int GetHashCode() => StrongHash.Create(Start, End);

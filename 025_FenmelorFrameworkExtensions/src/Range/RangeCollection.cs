@@ -7,7 +7,7 @@ namespace Fenmelor.FrameworkExtensions.Range
     /// <summary>
     /// A set of ranges kept resolved by a <see cref="IRangeResolver{TRange, T}"/>: on Add the
     /// touching ranges, on Remove the intersecting ranges are handed to the resolver and replaced by
-    /// what it returns.
+    /// what it returns. The ranges are kept in the order of their starts.
     /// </summary>
     public class RangeCollection<TRange, T> : IEnumerable<TRange> where TRange : IRange<T> where T : struct
     {
@@ -27,6 +27,7 @@ namespace Fenmelor.FrameworkExtensions.Range
             var resolved = _resolver.OnAdd(range, touching).ToList();
             _ranges.RemoveAll(r => touching.Contains(r));
             _ranges.AddRange(resolved);
+            SortByStart();
         }
 
         /// <summary>
@@ -35,6 +36,7 @@ namespace Fenmelor.FrameworkExtensions.Range
         public void AddWithoutIntegration(TRange range)
         {
             _ranges.Add(range);
+            SortByStart();
         }
 
         public void Remove(TRange range)
@@ -43,6 +45,12 @@ namespace Fenmelor.FrameworkExtensions.Range
             var resolved = _resolver.OnRemove(range, intersecting).ToList();
             _ranges.RemoveAll(r => intersecting.Contains(r));
             _ranges.AddRange(resolved);
+            SortByStart();
+        }
+
+        private void SortByStart()
+        {
+            _ranges.Sort((a, b) => Comparer<T>.Default.Compare(a.Start, b.Start));
         }
 
         public IEnumerator<TRange> GetEnumerator() => _ranges.GetEnumerator();

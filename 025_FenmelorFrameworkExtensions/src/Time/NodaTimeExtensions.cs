@@ -39,6 +39,14 @@ namespace Fenmelor.FrameworkExtensions.Time
             return (int)dayOfWeek;
         }
 
+        /// <summary>
+        /// The ISO number of the day, as for <see cref="IsoDayOfWeek"/>: Monday is 1, Sunday 7.
+        /// </summary>
+        public static int AsInt(this DayOfWeek dayOfWeek)
+        {
+            return dayOfWeek.ToIsoDayOfWeek().AsInt();
+        }
+
         private static OffsetDateTimePattern[] CreateExtendedPatterns()
         {
             var times = new[] { "HH':'mm':'ss", "HH':'mm" };
