@@ -572,7 +572,7 @@ namespace C1.Win.C1FlexGrid
             }
             if (col < Cols.Fixed) return new HitTestInfo(HitTestTypeEnum.RowHeader, row, col, pt);
             var cell = GetCellRect(row, col);
-            if (col == Tree.Column && Rows[row].IsNode && TreeSymbolRect(row, cell).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.OutlineTree, row, col, pt);
+            if (col == Tree.Column && Rows[row].IsNode && Rows[row]._node.EndIndex() > row + 1 && TreeSymbolRect(row, cell).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.OutlineTree, row, col, pt);
             if (HasCheckBox(row, col) && CheckBoxRect(row, col, cell).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.Checkbox, row, col, pt);
             return new HitTestInfo(HitTestTypeEnum.Cell, row, col, pt);
         }
@@ -1119,7 +1119,7 @@ namespace C1.Win.C1FlexGrid
                 var content = Rectangle.FromLTRB(bounds.Left + 2, bounds.Top + 1, bounds.Right - 2, bounds.Bottom - 1);
                 if (col == Tree.Column && row >= Rows.Fixed)
                 {
-                    if (Rows[row].IsNode && (Tree.Style & TreeStyleFlags.Symbols) != 0)
+                    if (Rows[row].IsNode && (Tree.Style & TreeStyleFlags.Symbols) != 0 && Rows[row]._node.EndIndex() > row + 1)
                     {
                         var sym = TreeSymbolRect(row, bounds);
                         using (var p = new Pen(Tree.LineColor)) g.DrawRectangle(p, sym);
@@ -1146,7 +1146,8 @@ namespace C1.Win.C1FlexGrid
                 {
                     var ir = AlignImage(image.Size, content, style.ImageAlign);
                     g.DrawImage(image, ir);
-                    if (display == DisplayEnum.Stack)
+                    // Text goes beside an image aligned left or right, over one that is centred or stretched.
+                    if (display == DisplayEnum.Stack || (display == DisplayEnum.Overlay && (style.ImageAlign.ToString().StartsWith("Left") || style.ImageAlign.ToString().StartsWith("Right"))))
                     {
                         if (ir.Left - content.Left > content.Right - ir.Right) content = Rectangle.FromLTRB(content.Left, content.Top, ir.Left - 2, content.Bottom);
                         else content = Rectangle.FromLTRB(ir.Right + 2, content.Top, content.Right, content.Bottom);

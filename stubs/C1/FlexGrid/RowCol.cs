@@ -220,8 +220,6 @@ namespace C1.Win.C1FlexGrid
         internal RowCollection(C1FlexGridBase grid) : base(grid) { }
         internal override Row Create() { return new Row(Grid); }
 
-        public Row Add() { return Insert(Count); }
-
         /// <summary>Inserts a node row at index with the given outline level.</summary>
         public Node InsertNode(int index, int level)
         {
@@ -246,7 +244,8 @@ namespace C1.Win.C1FlexGrid
 
         public Column this[string name] => Items.FirstOrDefault(c => c.Name == name);
 
-        public Column Add() { return Insert(Count); }
+        /// <summary>Appends count columns.</summary>
+        public void Add(int count) { Count += count; }
 
         /// <summary>The column layout as text: one "name:width:visible" entry per column, separated by '|'.</summary>
         public string BuildString(bool includeFixedCols)
