@@ -262,7 +262,7 @@ namespace Fenmelor.Forms.UntisGrid
         /// <summary>
         /// Covers 0 through Cols - 1, fixed columns included.
         /// </summary>
-        public void AutoSizeAllColumns(bool bWithHeader)
+        public void AutoSizeAllColumns(bool bWithHeader = true)
         {
             AutoSizeColumns(0, this.Cols - 1, bWithHeader);
         }

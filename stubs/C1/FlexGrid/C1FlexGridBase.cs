@@ -302,18 +302,25 @@ namespace C1.Win.C1FlexGrid
 
         public void Clear() { Clear(ClearFlags.All); }
 
-        public void Clear(ClearFlags flags)
+        public void Clear(ClearFlags flags) { Clear(flags, 0, 0, Rows.Count - 1, Cols.Count - 1); }
+
+        /// <summary>Clears content, styles and/or user data of the cells (and row/column user data) in the block.</summary>
+        public void Clear(ClearFlags flags, int row1, int col1, int row2, int col2)
         {
-            foreach (var row in Rows)
+            for (int r = Math.Max(0, row1); r <= Math.Min(row2, Rows.Count - 1); r++)
             {
+                var row = Rows[r];
                 if ((flags & ClearFlags.UserData) != 0) row.UserData = null;
-                foreach (var ci in row.Cells.Values)
+                for (int c = Math.Max(0, col1); c <= Math.Min(col2, Cols.Count - 1); c++)
                 {
+                    var ci = row.Cell(Cols[c], false);
+                    if (ci == null) continue;
                     if ((flags & ClearFlags.Content) != 0) { ci.Data = null; ci.Image = null; ci.Check = CheckEnum.None; }
                     if ((flags & ClearFlags.Style) != 0) ci.Style = null;
                 }
             }
-            if ((flags & ClearFlags.UserData) != 0) foreach (var col in Cols) col.UserData = null;
+            if ((flags & ClearFlags.UserData) != 0)
+                for (int c = Math.Max(0, col1); c <= Math.Min(col2, Cols.Count - 1); c++) Cols[c].UserData = null;
             Invalidate();
         }
 
