@@ -302,18 +302,25 @@ namespace C1.Win.C1FlexGrid
 
         public void Clear() { Clear(ClearFlags.All); }
 
-        public void Clear(ClearFlags flags)
+        public void Clear(ClearFlags flags) { Clear(flags, 0, 0, Rows.Count - 1, Cols.Count - 1); }
+
+        /// <summary>Clears content, styles and/or user data of the cells (and row/column user data) in the block.</summary>
+        public void Clear(ClearFlags flags, int row1, int col1, int row2, int col2)
         {
-            foreach (var row in Rows)
+            for (int r = Math.Max(0, row1); r <= Math.Min(row2, Rows.Count - 1); r++)
             {
+                var row = Rows[r];
                 if ((flags & ClearFlags.UserData) != 0) row.UserData = null;
-                foreach (var ci in row.Cells.Values)
+                for (int c = Math.Max(0, col1); c <= Math.Min(col2, Cols.Count - 1); c++)
                 {
+                    var ci = row.Cell(Cols[c], false);
+                    if (ci == null) continue;
                     if ((flags & ClearFlags.Content) != 0) { ci.Data = null; ci.Image = null; ci.Check = CheckEnum.None; }
                     if ((flags & ClearFlags.Style) != 0) ci.Style = null;
                 }
             }
-            if ((flags & ClearFlags.UserData) != 0) foreach (var col in Cols) col.UserData = null;
+            if ((flags & ClearFlags.UserData) != 0)
+                for (int c = Math.Max(0, col1); c <= Math.Min(col2, Cols.Count - 1); c++) Cols[c].UserData = null;
             Invalidate();
         }
 
@@ -572,7 +579,7 @@ namespace C1.Win.C1FlexGrid
             }
             if (col < Cols.Fixed) return new HitTestInfo(HitTestTypeEnum.RowHeader, row, col, pt);
             var cell = GetCellRect(row, col);
-            if (col == Tree.Column && Rows[row].IsNode && TreeSymbolRect(row, cell).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.OutlineTree, row, col, pt);
+            if (col == Tree.Column && Rows[row].IsNode && Rows[row]._node.EndIndex() > row + 1 && TreeSymbolRect(row, cell).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.OutlineTree, row, col, pt);
             if (HasCheckBox(row, col) && CheckBoxRect(row, col, cell).Contains(pt)) return new HitTestInfo(HitTestTypeEnum.Checkbox, row, col, pt);
             return new HitTestInfo(HitTestTypeEnum.Cell, row, col, pt);
         }
@@ -1119,7 +1126,7 @@ namespace C1.Win.C1FlexGrid
                 var content = Rectangle.FromLTRB(bounds.Left + 2, bounds.Top + 1, bounds.Right - 2, bounds.Bottom - 1);
                 if (col == Tree.Column && row >= Rows.Fixed)
                 {
-                    if (Rows[row].IsNode && (Tree.Style & TreeStyleFlags.Symbols) != 0)
+                    if (Rows[row].IsNode && (Tree.Style & TreeStyleFlags.Symbols) != 0 && Rows[row]._node.EndIndex() > row + 1)
                     {
                         var sym = TreeSymbolRect(row, bounds);
                         using (var p = new Pen(Tree.LineColor)) g.DrawRectangle(p, sym);
@@ -1146,7 +1153,8 @@ namespace C1.Win.C1FlexGrid
                 {
                     var ir = AlignImage(image.Size, content, style.ImageAlign);
                     g.DrawImage(image, ir);
-                    if (display == DisplayEnum.Stack)
+                    // Text goes beside an image aligned left or right, over one that is centred or stretched.
+                    if (display == DisplayEnum.Stack || (display == DisplayEnum.Overlay && (style.ImageAlign.ToString().StartsWith("Left") || style.ImageAlign.ToString().StartsWith("Right"))))
                     {
                         if (ir.Left - content.Left > content.Right - ir.Right) content = Rectangle.FromLTRB(content.Left, content.Top, ir.Left - 2, content.Bottom);
                         else content = Rectangle.FromLTRB(ir.Right + 2, content.Top, content.Right, content.Bottom);
