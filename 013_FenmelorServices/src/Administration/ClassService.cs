@@ -5,7 +5,7 @@ using Fenmelor.Model.Administration;
 namespace Fenmelor.Services.Administration
 {
   /// <summary>
-  /// Class lookup and creation, each DAO call run on a thread-pool thread.
+  /// Class lookup and creation through the DAO.
   /// </summary>
   public sealed class ClassService : IClassService
   {
@@ -43,23 +43,15 @@ namespace Fenmelor.Services.Administration
     }
 
 
-    public async Task<IEnumerable<IClass>> GetAllClasss()
+    public IEnumerable<IClass> GetAllClasss()
     {
-      var classes = await Task<IEnumerable<IClass>>.Run(() =>
-      {
-        return _classDao.GetAll();
-      }
-      );
+      var classes = _classDao.GetAll();
       return classes;
     }
 
-    public async Task<IClass> GetClassByName(string name)
+    public IClass GetClassByName(string name)
     {
-      var clas = await Task<IClass>.Run(() =>
-      {
-        return _classDao.GetByName(name);
-      }
-      );
+      var clas = _classDao.GetByName(name);
       return clas;
     }
 
@@ -67,13 +59,9 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     /// Returns whatever the DAO returns from Create, not the passed-in object.
     /// </summary>
-    public async Task<IClass> CreateClass(IClass clazz)
+    public IClass CreateClass(IClass clazz)
     {
-      var teacher = await Task<IClass>.Run(() =>
-      {
-        return _classDao.Create(clazz);
-      }
-      );
+      var teacher = _classDao.Create(clazz);
       return teacher;
     }
   }

@@ -52,10 +52,10 @@ namespace Fenmelor.Services.Administration
 
         #endregion
 
-        public async Task<Epoch> GetEpoch()
+        public Epoch GetEpoch()
         {
-            // The blocking data access call runs on a thread pool thread.
-            return await Task.Run(() => _epochDao.Get());
+            // The data access call.
+            return _epochDao.Get();
         }
     }
 }

@@ -12,11 +12,11 @@ namespace Fenmelor.Services.Administration
         /// <summary>
         /// Returns every class, including those created with CreateClass.
         /// </summary>
-        Task<IEnumerable<IClass>> GetAllClasss();
-        Task<IClass> GetClassByName(string name);
+        IEnumerable<IClass> GetAllClasss();
+        IClass GetClassByName(string name);
         /// <summary>
         /// Returns the class as stored.
         /// </summary>
-        Task<IClass> CreateClass(IClass clazz);
+        IClass CreateClass(IClass clazz);
     }
 }

@@ -12,6 +12,6 @@ namespace Fenmelor.Services.Administration
         /// Retrieves the <see cref="Epoch"/> instance.
         /// </summary>
         /// <returns>Retrieved instance.</returns>
-        Task<Epoch> GetEpoch();
+        Epoch GetEpoch();
     }
 }

@@ -9,11 +9,11 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public interface IReductionReasonService
     {
-        Task<IEnumerable<IReductionReason>> GetAllReductionReasons();
-        Task<IReductionReason> GetReductionReasonByName(string name);
+        IEnumerable<IReductionReason> GetAllReductionReasons();
+        IReductionReason GetReductionReasonByName(string name);
         /// <summary>
         /// Takes just a name, unlike the other Create methods, which take a whole object.
         /// </summary>
-        Task<IReductionReason> CreateReductionReason(string name);
+        IReductionReason CreateReductionReason(string name);
     }
 }

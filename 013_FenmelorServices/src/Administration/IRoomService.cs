@@ -12,7 +12,7 @@ namespace Fenmelor.Services.Administration
         /// <summary>
         /// Looks a room up by its name.
         /// </summary>
-        Task<IRoom> GetRoom(string name);
-        Task<IEnumerable<IRoom>> GetAllRooms();
+        IRoom GetRoom(string name);
+        IEnumerable<IRoom> GetAllRooms();
     }
 }

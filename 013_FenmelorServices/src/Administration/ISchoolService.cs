@@ -11,7 +11,7 @@ namespace Fenmelor.Services.Administration
         /// <summary>
         /// Returns the school year that is current at the time of the call.
         /// </summary>
-        Task<SchoolYear> GetCurrentSchoolYear();
-        Task<SchoolInfo> GetSchoolInfo();
+        SchoolYear GetCurrentSchoolYear();
+        SchoolInfo GetSchoolInfo();
     }
 }

@@ -9,11 +9,11 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public interface IStudentGroupService
     {
-        Task<IEnumerable<IStudentGroup>> GetAllStudentGroups();
+        IEnumerable<IStudentGroup> GetAllStudentGroups();
         /// <summary>
         /// Looks a group up by its name.
         /// </summary>
-        Task<IStudentGroup> GetStudentGroupByName(string name);
-        Task<IStudentGroup> CreateStudentGroup(IStudentGroup studentGroup);
+        IStudentGroup GetStudentGroupByName(string name);
+        IStudentGroup CreateStudentGroup(IStudentGroup studentGroup);
     }
 }

@@ -9,12 +9,12 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public interface IStudentService
     {
-        Task<IStudent> GetStudent(string name);
-        Task<IEnumerable<IStudent>> GetAllStudents();
+        IStudent GetStudent(string name);
+        IEnumerable<IStudent> GetAllStudents();
         /// <summary>
         /// Checks the given lessons together for the student; lessons can be fetched with
         /// GetLessonsByStudent.
         /// </summary>
-        Task<bool> HasConflictsInLessonAssignment(IStudent student, IEnumerable<Lesson> lessons);
+        bool HasConflictsInLessonAssignment(IStudent student, IEnumerable<Lesson> lessons);
     }
 }

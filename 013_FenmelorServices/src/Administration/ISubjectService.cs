@@ -9,11 +9,11 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public interface ISubjectService
     {
-        Task<IEnumerable<ISubject>> GetAllSubjects();
+        IEnumerable<ISubject> GetAllSubjects();
         /// <summary>
         /// Looks a subject up by its name.
         /// </summary>
-        Task<ISubject> GetSubjectByName(string name);
-        Task<ISubject> CreateSubject(ISubject subject);
+        ISubject GetSubjectByName(string name);
+        ISubject CreateSubject(ISubject subject);
     }
 }

@@ -9,11 +9,11 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public interface ITeacherService
     {
-        Task<IEnumerable<ITeacher>> GetAllTeachers();
+        IEnumerable<ITeacher> GetAllTeachers();
         /// <summary>
         /// Looks a teacher up by its name.
         /// </summary>
-        Task<ITeacher> GetTeacherByName(string name);
-        Task<ITeacher> CreateTeacher(ITeacher teacher);
+        ITeacher GetTeacherByName(string name);
+        ITeacher CreateTeacher(ITeacher teacher);
     }
 }

@@ -13,6 +13,6 @@ namespace Fenmelor.Services.Administration
         /// <summary>
         /// Returns the periods of a single lesson.
         /// </summary>
-        Task<IEnumerable<Period>> GetPeriodsForLesson(Lesson lesson);
+        IEnumerable<Period> GetPeriodsForLesson(Lesson lesson);
     }
 }

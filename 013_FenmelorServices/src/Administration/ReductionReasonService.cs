@@ -48,36 +48,24 @@ namespace Fenmelor.Services.Administration
 
 
     /// <summary>
-    /// Each DAO call runs on a thread-pool thread via Task.Run so the caller is not blocked.
+    /// Each method calls the DAO directly.
     /// </summary>
-    public async Task<IEnumerable<IReductionReason>> GetAllReductionReasons()
+    public IEnumerable<IReductionReason> GetAllReductionReasons()
     {
-      var ReductionReasons = await Task<IEnumerable<IReductionReason>>.Run(() =>
-      {
-        return _ReductionReasonDao.GetAll();
-      }
-      );
+      var ReductionReasons = _ReductionReasonDao.GetAll();
       return ReductionReasons;
     }
 
-    public async Task<IReductionReason> GetReductionReasonByName(string name)
+    public IReductionReason GetReductionReasonByName(string name)
     {
-      var teacher = await Task<IReductionReason>.Run(() =>
-      {
-        return _ReductionReasonDao.GetByName(name);
-      }
-      );
+      var teacher = _ReductionReasonDao.GetByName(name);
       return teacher;
     }
 
 
-    public async Task<IReductionReason> CreateReductionReason(string name)
+    public IReductionReason CreateReductionReason(string name)
     {
-      var teacher = await Task<IReductionReason>.Run(() =>
-      {
-        return _ReductionReasonDao.Create( name);
-      }
-      );
+      var teacher = _ReductionReasonDao.Create( name);
       return teacher;
     }
   }

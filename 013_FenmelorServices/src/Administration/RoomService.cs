@@ -41,25 +41,17 @@ namespace Fenmelor.Services.Administration
       }
     }
     /// <summary>
-    /// Looks a room up by name on a thread-pool thread; the DAO's result is returned as is.
+    /// Looks a room up by name; the DAO's result is returned as is.
     /// </summary>
-    public async Task<IRoom> GetRoom(string name)
+    public IRoom GetRoom(string name)
     {
-      var room = await Task<IRoom>.Run(() =>
-      {
-        return _roomDao.GetByName(name);
-      }
-      );
+      var room = _roomDao.GetByName(name);
       return room;
     }
 
-    public async Task<IEnumerable<IRoom>> GetAllRooms()
+    public IEnumerable<IRoom> GetAllRooms()
     {
-      var rooom= await Task<IEnumerable<IRoom>>.Run(() =>
-      {
-        return _roomDao.GetAll();
-      }
-      );
+      var rooom= _roomDao.GetAll();
       return rooom;
     }
   }

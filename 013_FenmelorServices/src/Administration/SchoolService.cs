@@ -27,16 +27,16 @@ namespace Fenmelor.Services.Administration
         public ISchoolDao SchoolDao { set { _schoolDao = value; } }
 
         /// <summary>
-        /// The DAO call runs on the thread pool so the calling thread is not blocked.
+        /// The DAO's result is returned as is.
         /// </summary>
-        public async Task<SchoolYear> GetCurrentSchoolYear()
+        public SchoolYear GetCurrentSchoolYear()
         {
-            return await Task.Run(() => _schoolDao.GetCurrentSchoolYear());
+            return _schoolDao.GetCurrentSchoolYear();
         }
 
-        public async Task<SchoolInfo> GetSchoolInfo()
+        public SchoolInfo GetSchoolInfo()
         {
-            return await Task.Run(() => _schoolDao.GetSchoolInfo());
+            return _schoolDao.GetSchoolInfo();
         }
     }
 }

@@ -44,26 +44,18 @@ namespace Fenmelor.Services.Administration
 
 
     /// <summary>
-    /// Runs the DAO query on a thread-pool thread so the caller's thread stays free while it loads.
+    /// Runs the DAO query.
     /// </summary>
-    public async Task<IEnumerable<IStudentGroup>> GetAllStudentGroups()
+    public IEnumerable<IStudentGroup> GetAllStudentGroups()
     {
-      var studentGroups = await Task<IEnumerable<IStudentGroup>>.Run(() =>
-      {
-        return _studentGroupDao.GetAll();
-      }
-      );
+      var studentGroups = _studentGroupDao.GetAll();
       return studentGroups;
     }
 
 
-    public async Task<IStudentGroup> GetStudentGroupByName(string name)
+    public IStudentGroup GetStudentGroupByName(string name)
     {
-      var studentGroup = await Task<IStudentGroup>.Run(() =>
-      {
-        return _studentGroupDao.GetByName(name);
-      }
-      );
+      var studentGroup = _studentGroupDao.GetByName(name);
       return studentGroup;
     }
 
@@ -71,13 +63,9 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     /// Returns the object the DAO hands back from Create rather than the argument.
     /// </summary>
-    public async Task<IStudentGroup> CreateStudentGroup(IStudentGroup studentGroup)
+    public IStudentGroup CreateStudentGroup(IStudentGroup studentGroup)
     {
-      var teacher = await Task<IStudentGroup>.Run(() =>
-      {
-        return _studentGroupDao.Create( studentGroup);
-      }
-      );
+      var teacher = _studentGroupDao.Create( studentGroup);
       return teacher;
     }
   }

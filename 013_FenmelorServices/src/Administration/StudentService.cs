@@ -41,19 +41,15 @@ namespace Fenmelor.Services.Administration
         return _instance;
       }
     }
-    public async Task<IStudent> GetStudent(string name)
+    public IStudent GetStudent(string name)
     {
-      var student = await Task<IStudent>.Run(() =>
-      {
-        return _studentDao.GetByName(name);
-      }
-      );
+      var student = _studentDao.GetByName(name);
       return student;
     }
 
-    public async Task<IEnumerable<IStudent>> GetAllStudents()
+    public IEnumerable<IStudent> GetAllStudents()
     {
-      var students = await Task<IEnumerable<IStudent>>.Run(() => _studentDao.GetAll());
+      var students = _studentDao.GetAll();
       return students;
     }
 
@@ -62,13 +58,12 @@ namespace Fenmelor.Services.Administration
     /// Returns true when more than one of the given lessons is already among the student's lessons,
     /// compared with ==.
     /// </summary>
-    public async Task<bool> HasConflictsInLessonAssignment(IStudent student, IEnumerable<Lesson> lessons)
+    public bool HasConflictsInLessonAssignment(IStudent student, IEnumerable<Lesson> lessons)
     {
       //get lessons of student...
-      var lessonsOfStudent = await LessonService.Instance.GetLessonsByStudent(student);
+      var lessonsOfStudent = LessonService.Instance.GetLessonsByStudent(student);
 
-      // The student's lessons are loaded first; only the count then runs on a thread-pool thread.
-      return await Task<bool>.Run(() =>
+      // The student's lessons are loaded first, then counted.
       {
         //get lessons from selection in lessons...
         if (lessons.Where(l => lessonsOfStudent.Any(x => x == l)).Count() > 1)
@@ -77,7 +72,6 @@ namespace Fenmelor.Services.Administration
         }
         return false;
       }
-      );
     }
   }
 }

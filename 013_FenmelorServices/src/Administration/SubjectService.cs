@@ -44,25 +44,17 @@ namespace Fenmelor.Services.Administration
 
 
     /// <summary>
-    /// Runs the DAO query on a thread-pool thread so the caller is not blocked.
+    /// Runs the DAO query.
     /// </summary>
-    public async Task<IEnumerable<ISubject>> GetAllSubjects()
+    public IEnumerable<ISubject> GetAllSubjects()
     {
-      var subjects = await Task<IEnumerable<ISubject>>.Run(() =>
-      {
-        return _subjectDao.GetAll();
-      }
-      );
+      var subjects = _subjectDao.GetAll();
       return subjects;
     }
 
-    public async Task<ISubject> GetSubjectByName(string name)
+    public ISubject GetSubjectByName(string name)
     {
-      var subject = await Task<ISubject>.Run(() =>
-      {
-        return _subjectDao.GetByName(name);
-      }
-      );
+      var subject = _subjectDao.GetByName(name);
       return subject;
     }
 
@@ -70,13 +62,9 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     /// Returns the object the DAO hands back from Create rather than the argument.
     /// </summary>
-    public async Task<ISubject> CreateSubject(ISubject subject)
+    public ISubject CreateSubject(ISubject subject)
     {
-      var teacher = await Task<ISubject>.Run(() =>
-      {
-        return _subjectDao.Create( subject);
-      }
-      );
+      var teacher = _subjectDao.Create( subject);
       return teacher;
     }
   }

@@ -44,25 +44,17 @@ namespace Fenmelor.Services.Administration
 
 
     /// <summary>
-    /// Runs the DAO query on a thread-pool thread so the caller is not blocked.
+    /// Runs the DAO query.
     /// </summary>
-    public async Task<IEnumerable<ITeacher>> GetAllTeachers()
+    public IEnumerable<ITeacher> GetAllTeachers()
     {
-      var groups = await Task<IEnumerable<ITeacher>>.Run(() =>
-      {
-        return _teacherDao.GetAll();
-      }
-      );
+      var groups = _teacherDao.GetAll();
       return groups;
     }
 
-    public async Task<ITeacher> GetTeacherByName(string name)
+    public ITeacher GetTeacherByName(string name)
     {
-      var teacher = await Task<ITeacher>.Run(() =>
-      {
-        return _teacherDao.GetByName(name);
-      }
-      );
+      var teacher = _teacherDao.GetByName(name);
       return teacher;
     }
 
@@ -70,13 +62,9 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     /// Returns the object the DAO hands back from Create rather than the argument.
     /// </summary>
-    public async Task<ITeacher> CreateTeacher(ITeacher teacher)
+    public ITeacher CreateTeacher(ITeacher teacher)
     {
-      var teacher2 = await Task<ITeacher>.Run(() =>
-      {
-        return _teacherDao.Create(teacher);
-      }
-      );
+      var teacher2 = _teacherDao.Create(teacher);
       return teacher2;
     }
 

@@ -46,10 +46,10 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     /// <param name="lesson"></param>
     /// <returns></returns>
-    public async Task<IEnumerable<Period>> GetPeriodsForLesson(Lesson lesson)
+    public IEnumerable<Period> GetPeriodsForLesson(Lesson lesson)
     {
-      // The DAO call runs on a thread-pool thread; its result is passed through unchanged.
-      return await Task<IEnumerable<Period>>.Run(() => _periodDao.GetByLesson(lesson));
+      // The DAO's result is passed through unchanged.
+      return _periodDao.GetByLesson(lesson);
     }
   }
 }

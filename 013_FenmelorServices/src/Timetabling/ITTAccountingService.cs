@@ -13,15 +13,15 @@ namespace Fenmelor.Services.Timetabling
         /// Each value comes back in the unit that is passed in, so results can be compared only
         /// within one unit.
         /// </summary>
-        Task<IValue> GetFixedLessonValue(ITTLesson lesson, IValueUnit unit);
-        Task<IValue> GetTotalLessonFactor(ITTLesson lesson, IValueUnit unit);
-        Task<IValue> GetLessonValueForTeacher(ITTLesson lesson, ITTTeacher teacher, IValueUnit unit);
-        Task<IValue> GetLessonValueForClass(ITTLesson lesson, ITTClass aClass, IValueUnit unit);
+        IValue GetFixedLessonValue(ITTLesson lesson, IValueUnit unit);
+        IValue GetTotalLessonFactor(ITTLesson lesson, IValueUnit unit);
+        IValue GetLessonValueForTeacher(ITTLesson lesson, ITTTeacher teacher, IValueUnit unit);
+        IValue GetLessonValueForClass(ITTLesson lesson, ITTClass aClass, IValueUnit unit);
         /// <summary>
         /// Totals are taken across all lessons of the teacher, and reductions are kept as a
         /// separate total.
         /// </summary>
-        Task<IValue> GetTotalLessonValueForTeacher(ITTTeacher teacher, IValueUnit unit);
-        Task<IValue> GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit);
+        IValue GetTotalLessonValueForTeacher(ITTTeacher teacher, IValueUnit unit);
+        IValue GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit);
     }
 }

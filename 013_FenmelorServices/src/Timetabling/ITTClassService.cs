@@ -9,13 +9,13 @@ namespace Fenmelor.Services.Timetabling
     /// </summary>
     public interface ITTClassService
     {
-        Task<ITTClass> GetClassByName(string name);
-        Task<ITTClass> CreateClass(ITTClass clazz);
-        Task<IReadOnlyList<ITTClass>> GetAllClasses();
+        ITTClass GetClassByName(string name);
+        ITTClass CreateClass(ITTClass clazz);
+        IReadOnlyList<ITTClass> GetAllClasses();
         /// <summary>
         /// The relation chooses whether classes with no department are included as well.
         /// </summary>
-        Task<IEnumerable<ITTClass>> GetClassesByDepartment(ITTDepartment department, DepartmentRelation relation);
-        Task DeleteClass(ITTClass aClass);
+        IEnumerable<ITTClass> GetClassesByDepartment(ITTDepartment department, DepartmentRelation relation);
+        void DeleteClass(ITTClass aClass);
     }
 }

@@ -9,13 +9,13 @@ namespace Fenmelor.Services.Timetabling
     /// </summary>
     public interface ITTDepartmentService
     {
-        Task<ITTDepartment> GetDepartment(string name);
-        Task<IReadOnlyList<ITTDepartment>> GetAllDepartments();
-        Task DeleteDepartment(ITTDepartment aDepartment);
+        ITTDepartment GetDepartment(string name);
+        IReadOnlyList<ITTDepartment> GetAllDepartments();
+        void DeleteDepartment(ITTDepartment aDepartment);
         /// <summary>
         /// Gives the department set by ActivateDepartment.
         /// </summary>
-        Task<ITTDepartment> GetActiveDepartment();
-        Task ActivateDepartment(ITTDepartment department);
+        ITTDepartment GetActiveDepartment();
+        void ActivateDepartment(ITTDepartment department);
     }
 }

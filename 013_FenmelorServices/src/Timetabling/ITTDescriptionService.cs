@@ -9,11 +9,11 @@ namespace Fenmelor.Services.Timetabling
     /// </summary>
     public interface ITTDescriptionService
     {
-        Task<IReadOnlyList<ITTDescription>> GetAllDescriptions();
-        Task<ITTDescription> GetDescription(string name);
+        IReadOnlyList<ITTDescription> GetAllDescriptions();
+        ITTDescription GetDescription(string name);
         /// <summary>
         /// Filters the descriptions to those for one target.
         /// </summary>
-        Task<IEnumerable<ITTDescription>> GetDescriptionsByTarget(DescriptionTarget target);
+        IEnumerable<ITTDescription> GetDescriptionsByTarget(DescriptionTarget target);
     }
 }

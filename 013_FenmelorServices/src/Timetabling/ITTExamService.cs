@@ -13,15 +13,15 @@ namespace Fenmelor.Services.Timetabling
         /// <summary>
         /// The flag sets whether the exam is created active.
         /// </summary>
-        Task<ITTExam> CreateExam(TTExamCreateParams param, bool active);
-        Task<ITTExam> GetExam(string name);
-        Task<IReadOnlyList<ITTExam>> GetAllExams();
-        Task DeleteExam(ITTExam anExam);
+        ITTExam CreateExam(TTExamCreateParams param, bool active);
+        ITTExam GetExam(string name);
+        IReadOnlyList<ITTExam> GetAllExams();
+        void DeleteExam(ITTExam anExam);
 
         /// <summary>
         /// From and to bound the range checked for collisions on the given date for the student.
         /// </summary>
-        Task<IEnumerable<ExamCollision>> GetCollisionsByStudent(
+        IEnumerable<ExamCollision> GetCollisionsByStudent(
             LocalDate date, int from, int to, ITTStudent student);
     }
 }

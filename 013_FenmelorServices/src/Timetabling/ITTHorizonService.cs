@@ -9,12 +9,12 @@ namespace Fenmelor.Services.Timetabling
     /// </summary>
     public interface ITTHorizonService
     {
-        Task<IEnumerable<ITTHorizon>> GetAllHorizons();
-        Task<ITTHorizon> GetHorizonByName(string name);
+        IEnumerable<ITTHorizon> GetAllHorizons();
+        ITTHorizon GetHorizonByName(string name);
         /// <summary>
         /// Gives the horizon set by ActivateHorizon.
         /// </summary>
-        Task<ITTHorizon> GetActiveHorizon();
-        Task ActivateHorizon(ITTHorizon horizon);
+        ITTHorizon GetActiveHorizon();
+        void ActivateHorizon(ITTHorizon horizon);
     }
 }

@@ -11,8 +11,7 @@ using System.Threading.Tasks;
 namespace Fenmelor.Services.Timetabling {
     /// <summary>
     /// Contract for reading, generating, changing and deleting timetabling lessons and the
-    /// scheduling units they belong to. Every member is asynchronous and returns a Task, so callers
-    /// must await the result before using it. Lookups by id may yield null, while the collection
+    /// scheduling units they belong to. Lookups by id may yield null, while the collection
     /// queries yield an empty sequence rather than null when nothing matches. Lessons can be
     /// generated from an administration Lesson, and the generate and delete members for that case
     /// work on the whole set produced from one admin lesson at a time.
@@ -25,27 +24,27 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="id">The id of the lesson.</param>
         /// <returns>The lesson with the given id.</returns>
-        Task<ITTLesson> GetLessonById(int id);
+        ITTLesson GetLessonById(int id);
 
         /// <summary>
         /// Return all lessons available. Can be empty if none.
         /// </summary>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        Task<IEnumerable<ITTLesson>> GetAllLessons();
+        IEnumerable<ITTLesson> GetAllLessons();
 
         /// <summary>
         /// Return all lessons in the given horizon. Can be empty if none.
         /// </summary>
         /// <param name="horizon">Only lessons within this horizon will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        Task<IEnumerable<ITTLesson>> GetLessonsByHorizon(ITTHorizon horizon);
+        IEnumerable<ITTLesson> GetLessonsByHorizon(ITTHorizon horizon);
 
         /// <summary>
         /// Return all lessons which the given teacher is teaching. Can be empty if none.
         /// </summary>
         /// <param name="teacher">Only lessons that this teacher is teaching will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        Task<IEnumerable<ITTLesson>> GetLessonsByTeacher(ITTTeacher teacher);
+        IEnumerable<ITTLesson> GetLessonsByTeacher(ITTTeacher teacher);
 
         /// <summary>
         /// Return all lessons which the given teacher is teaching that are also within the given period. Can be empty if none.
@@ -53,21 +52,21 @@ namespace Fenmelor.Services.Timetabling {
         /// <param name="teacher">Only lessons that this teacher is teaching will be returned.</param>
         /// <param name="horizon">Only lessons within this horizon will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        Task<IEnumerable<ITTLesson>> GetLessonsByTeacherAndHorizon(ITTTeacher teacher, ITTHorizon horizon);
+        IEnumerable<ITTLesson> GetLessonsByTeacherAndHorizon(ITTTeacher teacher, ITTHorizon horizon);
 
         /// <summary>
         /// Return all lessons which the given class is in. Can be empty if none.
         /// </summary>
         /// <param name="aClass">Only lessons that this class is in will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        Task<IEnumerable<ITTLesson>> GetLessonsByClass(ITTClass aClass);
+        IEnumerable<ITTLesson> GetLessonsByClass(ITTClass aClass);
 
         /// <summary>
         /// Return all lessons that resulted from the given admin lesson. Can be empty if none.
         /// </summary>
         /// <param name="lesson">Only lessons that were generated from this admin lesson will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        Task<IEnumerable<ITTLesson>> GetLessonsByAdminLesson(Lesson lesson);
+        IEnumerable<ITTLesson> GetLessonsByAdminLesson(Lesson lesson);
 
         /// <summary>
         /// Return all lessons that resulted from the given admin lesson and which aren't outside of the given horizon.
@@ -76,7 +75,7 @@ namespace Fenmelor.Services.Timetabling {
         /// <param name="lesson">Only lessons that were generated from this admin lesson will be returned.</param>
         /// <param name="horizon">Only lessons within this horizon will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        Task<IEnumerable<ITTLesson>> GetLessonsByAdminLessonAndHorizon(Lesson lesson, ITTHorizon horizon);
+        IEnumerable<ITTLesson> GetLessonsByAdminLessonAndHorizon(Lesson lesson, ITTHorizon horizon);
 
         /// <summary>
         /// Return all lessons created for the given class that are within the period. Can be empty if none.
@@ -84,7 +83,7 @@ namespace Fenmelor.Services.Timetabling {
         /// <param name="clazz">Only lessons that were created for this class will be returned.</param>
         /// <param name="horizon">Only lessons within this horizon will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        Task<IEnumerable<ITTLesson>> GetLessonsByClassAndHorizon(ITTClass clazz, ITTHorizon horizon);
+        IEnumerable<ITTLesson> GetLessonsByClassAndHorizon(ITTClass clazz, ITTHorizon horizon);
         #endregion
 
         #region Create
@@ -93,36 +92,33 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="lesson">The admin lesson.</param>
         /// <returns>An <c>Enumerable</c> of the created lessons.</returns>
-        Task<IEnumerable<ITTLesson>> CreateLessonsForAdminLesson(Lesson lesson);
+        IEnumerable<ITTLesson> CreateLessonsForAdminLesson(Lesson lesson);
 
         /// <summary>
         /// Create a new lesson based on the given one.
         /// </summary>
         /// <param name="lesson">The lesson to serve as template.</param>
         /// <returns>The new lesson.</returns>
-        Task<ITTLesson> CreateLesson(ITTLesson lesson);
+        ITTLesson CreateLesson(ITTLesson lesson);
         #endregion
 
         /// <summary>
         /// Remove the lesson from the database.
         /// </summary>
         /// <param name="lesson">The lesson to delete.</param>
-        /// <returns>A <c>Task</c> so this method can be awaited.</returns>
-        Task DeleteLesson(ITTLesson lesson);
+        void DeleteLesson(ITTLesson lesson);
 
         /// <summary>
         /// Delete all located lessons of an admin lesson.
         /// </summary>
         /// <param name="lesson">The admin lesson.</param>
-        /// <returns>A <c>Task</c> to wait for.</returns>
-        Task DeleteLessonsOfAdminLesson(Lesson lesson);
+        void DeleteLessonsOfAdminLesson(Lesson lesson);
 
         /// <summary>
         /// Update a generated <see cref="TTLesson"/>
         /// </summary>
         /// <param name="ttLesson">The updated <see cref="TTLesson"/></param>
-        /// <returns>A <c>Task</c> that can be awaited.</returns>
-        Task UpdateLesson(ITTLesson ttLesson);
+        void UpdateLesson(ITTLesson ttLesson);
         #endregion
 
         #region SchedulingUnit Methods
@@ -133,13 +129,13 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="id">The id of the scheduling unit.</param>
         /// <returns>The scheduling unit with the given id.</returns>
-        Task<ITTSchedulingUnit> GetSchedulingUnitById(int id);
+        ITTSchedulingUnit GetSchedulingUnitById(int id);
 
         /// <summary>
         /// Return all scheduling units. Can be empty if none.
         /// </summary>
         /// <returns>An <c>IEnumerable</c> of all scheduling units.</returns>
-        Task<IReadOnlyList<ITTSchedulingUnit>> GetAllSchedulingUnits();
+        IReadOnlyList<ITTSchedulingUnit> GetAllSchedulingUnits();
         #endregion
 
         #region Create
@@ -148,22 +144,20 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="unit">The created scheduling unit to save.</param>
         /// <returns>The created scheduling unit including the correct id.</returns>
-        Task<ITTSchedulingUnit> CreateSchedulingUnit(ITTSchedulingUnit unit);
+        ITTSchedulingUnit CreateSchedulingUnit(ITTSchedulingUnit unit);
         #endregion
 
         /// <summary>
         /// Remove the scheduling unit from the database.
         /// </summary>
         /// <param name="unit">The scheduling unit to delete.</param>
-        /// <returns>A <c>Task</c> so this method can be awaited.</returns>
-        Task DeleteSchedulingUnit(ITTSchedulingUnit unit);
+        void DeleteSchedulingUnit(ITTSchedulingUnit unit);
 
         /// <summary>
         /// Updates an <see cref="ITTSchedulingUnit"/>
         /// </summary>
         /// <param name="unit">The <see cref="ITTSchedulingUnit"/> to be updated</param>
-        /// <returns>A <see cref="Task"/> that can be awaited</returns>
-        Task UpdateSchedulingUnit(ITTSchedulingUnit unit);
+        void UpdateSchedulingUnit(ITTSchedulingUnit unit);
 
         /// <summary>
         /// Despite its name this member returns lessons, not scheduling units, so callers should
@@ -172,7 +166,7 @@ namespace Fenmelor.Services.Timetabling {
         /// list. The contract does not say whether an unknown student yields an empty sequence or
         /// null, so callers should handle both.
         /// </summary>
-        Task<IEnumerable<ITTLesson>> GetSchedulingUnitByStudent(ITTStudent student);
+        IEnumerable<ITTLesson> GetSchedulingUnitByStudent(ITTStudent student);
 
         #endregion
     }

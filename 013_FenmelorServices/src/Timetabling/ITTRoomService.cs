@@ -18,16 +18,16 @@ namespace Fenmelor.Services.Timetabling {
         /// Rooms are looked up by name rather than by a numeric id, unlike lessons and scheduling
         /// units.
         /// </summary>
-        Task<ITTRoom> GetRoom(string name);
+        ITTRoom GetRoom(string name);
         /// <summary>
         /// Returns a read-only list, so callers cannot add to or remove from the returned
         /// collection.
         /// </summary>
-        Task<IReadOnlyList<ITTRoom>> GetAllRooms();
+        IReadOnlyList<ITTRoom> GetAllRooms();
         /// <summary>
         /// Deletion is keyed on the room object itself, not on its name.
         /// </summary>
-        Task DeleteRoom(ITTRoom room);
+        void DeleteRoom(ITTRoom room);
         #endregion
 
         #region Room Group
@@ -35,9 +35,9 @@ namespace Fenmelor.Services.Timetabling {
         /// <summary>
         /// Room groups are also identified by name.
         /// </summary>
-        Task<ITTRoomGroup> GetRoomGroup(string name);
-        Task<IReadOnlyList<ITTRoomGroup>> GetAllRoomGroups();
-        Task DeleteRoomGroup(ITTRoomGroup roomGroup);
+        ITTRoomGroup GetRoomGroup(string name);
+        IReadOnlyList<ITTRoomGroup> GetAllRoomGroups();
+        void DeleteRoomGroup(ITTRoomGroup roomGroup);
         #endregion
 
         #endregion
@@ -50,7 +50,7 @@ namespace Fenmelor.Services.Timetabling {
         /// <param name="department">The department to search for.</param>
         /// <param name="relation">If and how to include department independent rooms.</param>
         /// <returns>All rooms of a department.</returns>
-        Task<IEnumerable<ITTRoom>> GetRoomsByDepartment(ITTDepartment department, RoomDepartmentRelation relation);
+        IEnumerable<ITTRoom> GetRoomsByDepartment(ITTDepartment department, RoomDepartmentRelation relation);
         #endregion
     }
 

@@ -16,12 +16,12 @@ namespace Fenmelor.Services.Timetabling {
         /// Get all scheduling sequence rules available.
         /// </summary>
         /// <returns>The list of all scheduling sequence rules available.</returns>
-        Task<IReadOnlyList<ITTSchedulingSequenceRule>> GetAllTTSchedulingSequenceRules();
+        IReadOnlyList<ITTSchedulingSequenceRule> GetAllTTSchedulingSequenceRules();
 
         /// <summary>
         /// Get all scheduling sequence rules of one type available.
         /// </summary>
         /// <returns>The list of all scheduling sequence rules of one type available.</returns>
-        Task<IReadOnlyList<ITTSchedulingSequenceRule>> GetAllTTSchedulingSequenceRulesByType(SchedulingSequenceRuleType type);
+        IReadOnlyList<ITTSchedulingSequenceRule> GetAllTTSchedulingSequenceRulesByType(SchedulingSequenceRuleType type);
     }
 }

@@ -20,20 +20,20 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="name">The name of the student.</param>
         /// <returns>The student with the given name.</returns>
-        Task<ITTStudent> GetStudentByName(string name);
+        ITTStudent GetStudentByName(string name);
 
         /// <summary>
         /// Return all students available. Can be empty if none.
         /// </summary>
         /// <returns>An <c>IEnumerable</c> of all students.</returns>
-        Task<IReadOnlyList<ITTStudent>> GetAllStudents();
+        IReadOnlyList<ITTStudent> GetAllStudents();
 
         /// <summary>
         /// Return all students of the given class. Can be empty if none.
         /// </summary>
         /// <param name="aClass">The class to search for.</param>
         /// <returns>An <c>IEnumerable</c> of all students of the class.</returns>
-        Task<IEnumerable<ITTStudent>> GetStudentsByClass(ITTClass aClass);
+        IEnumerable<ITTStudent> GetStudentsByClass(ITTClass aClass);
         #endregion
 
         #region Delete
@@ -41,8 +41,7 @@ namespace Fenmelor.Services.Timetabling {
         /// Removes the student from the database.
         /// </summary>
         /// <param name="student">The student to delete.</param>
-        /// <returns>A <c>Task</c> so this method can be awaited.</returns>
-        Task DeleteStudent(ITTStudent student);
+        void DeleteStudent(ITTStudent student);
         #endregion
         #endregion
 
@@ -53,13 +52,13 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="name">The name of the studentGroup.</param>
         /// <returns>The studentGroup with the given name.</returns>
-        Task<ITTStudentGroup> GetStudentGroupByName(string name);
+        ITTStudentGroup GetStudentGroupByName(string name);
 
         /// <summary>
         /// Return all studentGroups available. Can be empty if none.
         /// </summary>
         /// <returns>An <c>IEnumerable</c> of all studentGroups.</returns>
-        Task<IReadOnlyList<ITTStudentGroup>> GetAllStudentGroups();
+        IReadOnlyList<ITTStudentGroup> GetAllStudentGroups();
         #endregion
 
         #region Create
@@ -69,7 +68,7 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="studentGroup">The given student group</param>
         /// <returns>The created student group.</returns>
-        Task<ITTStudentGroup> CreateStudentGroup(ITTStudentGroup studentGroup);
+        ITTStudentGroup CreateStudentGroup(ITTStudentGroup studentGroup);
         #endregion
 
         #region Delete
@@ -77,8 +76,7 @@ namespace Fenmelor.Services.Timetabling {
         /// Removes the studentGroup from the database.
         /// </summary>
         /// <param name="studentGroup">The studentGroup to delete.</param>
-        /// <returns>A <c>Task</c> so this method can be awaited.</returns>
-        Task DeleteStudentGroup(ITTStudentGroup studentGroup);
+        void DeleteStudentGroup(ITTStudentGroup studentGroup);
         #endregion
         #endregion
         #endregion
@@ -90,7 +88,7 @@ namespace Fenmelor.Services.Timetabling {
         /// The result of that is true if a repeatly assigned lesson or two lessons in the same time span are defined.
         /// Important: Thereby the same lessons will be clear. (Criteria: Containing same teacher, subject group, scheduling unit)
         /// </summary>
-        Task<bool> HasConflictsInLessonAssignment(ITTStudent student, IEnumerable<ITTLesson> lessons);
+        bool HasConflictsInLessonAssignment(ITTStudent student, IEnumerable<ITTLesson> lessons);
         #endregion
     }
 }

@@ -21,13 +21,13 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="name">The name of the subject.</param>
         /// <returns>The subject with the given name.</returns>
-        Task<ITTSubject> GetSubjectByName(string name);
+        ITTSubject GetSubjectByName(string name);
 
         /// <summary>
         /// Return all subjects available. Can be empty if none.
         /// </summary>
         /// <returns>An <c>IEnumerable</c> of all subjects.</returns>
-        Task<IReadOnlyList<ITTSubject>> GetAllSubjects();
+        IReadOnlyList<ITTSubject> GetAllSubjects();
 
         /// <summary>
         /// Return all subjects of a certain department. Can be empty if none.
@@ -35,7 +35,7 @@ namespace Fenmelor.Services.Timetabling {
         /// <param name="department">The department to filter subjects by.</param>
         /// <param name="relation">Whether to return all subjects related to this department or all department independent subjects</param>
         /// <returns>An <c>IEnumerable</c> of all subjects of the department.</returns>
-        Task<IEnumerable<ITTSubject>> GetSubjectsByDepartment(ITTDepartment department, DepartmentRelation relation);
+        IEnumerable<ITTSubject> GetSubjectsByDepartment(ITTDepartment department, DepartmentRelation relation);
         #endregion
 
         #region Create
@@ -45,7 +45,7 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="subject">The subject to create.</param>
         /// <returns>The created subject.</returns>
-        Task<ITTSubject> CreateSubject(ITTSubject subject);
+        ITTSubject CreateSubject(ITTSubject subject);
         #endregion
 
         #region Delete
@@ -53,8 +53,7 @@ namespace Fenmelor.Services.Timetabling {
         /// Removes the subject from the database.
         /// </summary>
         /// <param name="subject">The subject to delete.</param>
-        /// <returns>A <c>Task</c> so this method can be awaited.</returns>
-        Task DeleteSubject(ITTSubject subject);
+        void DeleteSubject(ITTSubject subject);
         #endregion
         #endregion
 
@@ -65,20 +64,20 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="name">The name of the subject group.</param>
         /// <returns>The subject group with the given name.</returns>
-        Task<ITTSubjectGroup> GetSubjectGroupByName(string name);
+        ITTSubjectGroup GetSubjectGroupByName(string name);
 
         /// <summary>
         /// Return all subject groups available. Can be empty if none.
         /// </summary>
         /// <returns>An <c>IEnumerable</c> of all subject groups.</returns>
-        Task<IReadOnlyList<ITTSubjectGroup>> GetAllSubjectGroups();
+        IReadOnlyList<ITTSubjectGroup> GetAllSubjectGroups();
 
         /// <summary>
         /// Return all subject groups of the given subject. Can be empty if none.
         /// </summary>
         /// <param name="subject">The subject to search for.</param>
         /// <returns>An <c>IEnumerable</c> of all subject groups of the subject.</returns>
-        Task<IEnumerable<ITTSubjectGroup>> GetSubjectGroupsBySubject(ITTSubject subject);
+        IEnumerable<ITTSubjectGroup> GetSubjectGroupsBySubject(ITTSubject subject);
 
         /// <summary>
         /// Return all subject groups that contain both of the given subjects. Can be empty if none.
@@ -86,7 +85,7 @@ namespace Fenmelor.Services.Timetabling {
         /// <param name="first">The first subject.</param>
         /// <param name="second">The second subject.</param>
         /// <returns>An <c>IEnumerable</c> of all common subject groups.</returns>
-        Task<IEnumerable<ITTSubjectGroup>> GetMutualSubjectGroups(ITTSubject first, ITTSubject second);
+        IEnumerable<ITTSubjectGroup> GetMutualSubjectGroups(ITTSubject first, ITTSubject second);
         #endregion
 
         #region Delete
@@ -94,8 +93,7 @@ namespace Fenmelor.Services.Timetabling {
         /// Removes the subject group from the database.
         /// </summary>
         /// <param name="subjectGroup">The subject group to delete.</param>
-        /// <returns>A <c>Task</c> so this method can be awaited.</returns>
-        Task DeleteSubjectGroup(ITTSubjectGroup subjectGroup);
+        void DeleteSubjectGroup(ITTSubjectGroup subjectGroup);
         #endregion
         #endregion
         #endregion

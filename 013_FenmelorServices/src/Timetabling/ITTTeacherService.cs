@@ -15,13 +15,13 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="name">The name of the teacher.</param>
         /// <returns>The teacher with the given name.</returns>
-        Task<ITTTeacher> GetTeacherByName(string name);
+        ITTTeacher GetTeacherByName(string name);
 
         /// <summary>
         /// Return all teachers available. Can be empty if none.
         /// </summary>
         /// <returns>An <c>IEnumerable</c> of all teachers.</returns>
-        Task<IReadOnlyList<ITTTeacher>> GetAllTeachers();
+        IReadOnlyList<ITTTeacher> GetAllTeachers();
 
         /// <summary>
         /// Return all teachers belonging to a certain department.
@@ -29,36 +29,36 @@ namespace Fenmelor.Services.Timetabling {
         /// <param name="department">The department to filter the teachers by.</param>
         /// <param name="relation">Whether the teachers should be related to the department or be unrelated.</param>
         /// <returns>All the teachers belonging to the passed in department.</returns>
-        Task<IEnumerable<ITTTeacher>> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation);
+        IEnumerable<ITTTeacher> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation);
 
         /// <summary>
         /// Returns the teachers qualified for the subject, with no filter on level.
         /// </summary>
-        Task<IEnumerable<ITTTeacher>> GetTeachersQualifiedForSubject(ITTSubject subject);
+        IEnumerable<ITTTeacher> GetTeachersQualifiedForSubject(ITTSubject subject);
 
         /// <summary>
         /// Narrows the result to qualifications at the listed levels. The contract does not state
         /// what an empty list of levels selects.
         /// </summary>
-        Task<IEnumerable<ITTTeacher>> GetTeachersQualifiedForSubject(ITTSubject subject, IEnumerable<int> levels);
+        IEnumerable<ITTTeacher> GetTeachersQualifiedForSubject(ITTSubject subject, IEnumerable<int> levels);
 
         /// <summary>
         /// Returns the qualification records held by one teacher.
         /// </summary>
-        Task<IEnumerable<ITTTeacherQualification>> GetTeacherQualifications(ITTTeacher teacher);
+        IEnumerable<ITTTeacherQualification> GetTeacherQualifications(ITTTeacher teacher);
 
         /// <summary>
         /// Get all time requests related to one specific teacher
         /// </summary>
         /// <param name="teacher">Teacher the time requests should belong to</param>
         /// <returns>All time requests belonging to one teacher</returns>
-        Task<TTTimeRequests> GetTeacherTimeRequests(ITTTeacher teacher);
+        TTTimeRequests GetTeacherTimeRequests(ITTTeacher teacher);
 
         /// <summary>
         /// Returns the unspecific kind of time request, which is a separate type from the
         /// TTTimeRequests returned by GetTeacherTimeRequests.
         /// </summary>
-        Task<TTUnspecificTimeRequests> GetUnspecificTeacherTimeRequests(ITTTeacher teacher);
+        TTUnspecificTimeRequests GetUnspecificTeacherTimeRequests(ITTTeacher teacher);
         #endregion
 
         #region Create
@@ -67,8 +67,8 @@ namespace Fenmelor.Services.Timetabling {
         /// Store the given teacher in the repository.
         /// </summary>
         /// <param name="teacher">Teacher to be saved</param>
-        /// <returns>A task that supplies the newly saved item with a generated key</returns>
-        Task<ITTTeacher> CreateTeacher(ITTTeacher teacher);
+        /// <returns>The newly saved item with a generated key</returns>
+        ITTTeacher CreateTeacher(ITTTeacher teacher);
         #endregion
 
         #region Delete
@@ -77,8 +77,7 @@ namespace Fenmelor.Services.Timetabling {
         /// This method overrides the producer's CanChangeOrDelete() method and accessibility-based checks are therefore not conducted.
         /// </summary>
         /// <param name="teacher">The teacher to delete.</param>
-        /// <returns>A <c>Task</c> so this method can be awaited.</returns>
-        Task DeleteTeacher(ITTTeacher teacher);
+        void DeleteTeacher(ITTTeacher teacher);
         #endregion
 
         #endregion

@@ -17,26 +17,26 @@ namespace Fenmelor.Services.Timetabling {
         /// The four period queries share the PeriodResultSet result type and differ only in the
         /// party they take.
         /// </summary>
-        Task<PeriodResultSet> GetPeriodsByTeacher(ITTTeacher teacher, TTRegularTime regularTime);
+        PeriodResultSet GetPeriodsByTeacher(ITTTeacher teacher, TTRegularTime regularTime);
 
-        Task<PeriodResultSet> GetPeriodsByRoom(ITTRoom room, TTRegularTime regularTime);
+        PeriodResultSet GetPeriodsByRoom(ITTRoom room, TTRegularTime regularTime);
 
-        Task<PeriodResultSet> GetPeriodsByStudent(ITTStudent student, TTRegularTime regularTime);
+        PeriodResultSet GetPeriodsByStudent(ITTStudent student, TTRegularTime regularTime);
 
-        Task<PeriodResultSet> GetPeriodsByClass(ITTClass aClass, TTRegularTime regularTime);
+        PeriodResultSet GetPeriodsByClass(ITTClass aClass, TTRegularTime regularTime);
         #endregion
         #region Validation
         /// <summary>
         /// The four availability checks share one pattern: each answers whether its party is free
         /// at the given regular time.
         /// </summary>
-        Task<bool> IsTeacherAvailable(ITTTeacher teacher, TTRegularTime regularTime);
+        bool IsTeacherAvailable(ITTTeacher teacher, TTRegularTime regularTime);
 
-        Task<bool> IsRoomAvailable(ITTRoom room, TTRegularTime regularTime);
+        bool IsRoomAvailable(ITTRoom room, TTRegularTime regularTime);
 
-        Task<bool> IsStudentAvailable(ITTStudent student, TTRegularTime regularTime);
+        bool IsStudentAvailable(ITTStudent student, TTRegularTime regularTime);
 
-        Task<bool> IsClassAvailable(ITTClass aClass, TTRegularTime regularTime);
+        bool IsClassAvailable(ITTClass aClass, TTRegularTime regularTime);
 
         #endregion
     }

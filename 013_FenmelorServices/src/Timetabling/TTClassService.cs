@@ -34,24 +34,23 @@ namespace Fenmelor.Services.Timetabling
 
     #endregion
 
-    public async Task<ITTClass> GetClassByName(string name)
+    public ITTClass GetClassByName(string name)
     {
-      return await Task.Run(() => _classDao.GetByName(name));
+      return _classDao.GetByName(name);
     }
 
-    public async Task<IReadOnlyList<ITTClass>> GetAllClasses()
+    public IReadOnlyList<ITTClass> GetAllClasses()
     {
-      return await Task.Run(() => _classDao.GetAll());
+      return _classDao.GetAll();
     }
 
-    public async Task<IEnumerable<ITTClass>> GetClassesByDepartment(ITTDepartment department, DepartmentRelation relation)
+    public IEnumerable<ITTClass> GetClassesByDepartment(ITTDepartment department, DepartmentRelation relation)
     {
       // A null department means no filter, so every class is returned.
       if (department == null)
       {
-        return await GetAllClasses();
+        return GetAllClasses();
       }
-      var result = await Task.Run(() =>
       {
         // One read; both filters below run over this same list.
         var classes = _classDao.GetAll();
@@ -72,19 +71,18 @@ namespace Fenmelor.Services.Timetabling
           // Any other relation yields an empty result rather than an error.
           return Enumerable.Empty<ITTClass>();
         }
-      });
-      return result;
+      }
     }
 
-    public async Task DeleteClass(ITTClass aClass)
+    public void DeleteClass(ITTClass aClass)
     {
-      await Task.Run(() => _classDao.Delete(aClass));
+      _classDao.Delete(aClass);
       NotificationCenter.Instance.EntityNotifications.Post(aClass, CausingAction.Deleted, this);
     }
 
-    public async Task<ITTClass> CreateClass(ITTClass clazz)
+    public ITTClass CreateClass(ITTClass clazz)
     {
-      var created = await Task.Run(() => _classDao.Create(clazz));
+      var created = _classDao.Create(clazz);
       // The notification carries the object the DAO returned, not the argument passed in.
       NotificationCenter.Instance.EntityNotifications.Post(created, CausingAction.New, this);
       return created;

@@ -9,7 +9,7 @@ using Fenmelor.Model.Administration;
 namespace Fenmelor.Services.Timetabling
 {
   /// <summary>
-  /// Reads and changes departments through the DAO on a pool thread and announces changes
+  /// Reads and changes departments through the DAO and announces changes
   /// afterwards.
   /// </summary>
   public sealed class TTDepartmentService : ITTDepartmentService
@@ -40,32 +40,32 @@ namespace Fenmelor.Services.Timetabling
     }
     #endregion
 
-    public async Task<ITTDepartment> GetDepartment(string name)
+    public ITTDepartment GetDepartment(string name)
     {
-      return await Task.Run(() => _departmentDao.GetByName(name));
+      return _departmentDao.GetByName(name);
     }
 
-    public async Task<IReadOnlyList<ITTDepartment>> GetAllDepartments()
+    public IReadOnlyList<ITTDepartment> GetAllDepartments()
     {
-      return await Task.Run(() => _departmentDao.GetAll());
+      return _departmentDao.GetAll();
     }
 
-    public async Task DeleteDepartment(ITTDepartment aDepartment)
+    public void DeleteDepartment(ITTDepartment aDepartment)
     {
-      await Task.Run(() => _departmentDao.Delete(aDepartment));
+      _departmentDao.Delete(aDepartment);
       // Posted only after the delete completes; if the DAO throws, no notification goes out.
       NotificationCenter.Instance.EntityNotifications.Post(aDepartment, CausingAction.Deleted, this);
     }
 
-    public async Task<ITTDepartment> GetActiveDepartment()
+    public ITTDepartment GetActiveDepartment()
     {
-      return await Task.Run(() => _departmentDao.GetActiveDepartment());
+      return _departmentDao.GetActiveDepartment();
     }
 
 
-    public async Task ActivateDepartment(ITTDepartment department)
+    public void ActivateDepartment(ITTDepartment department)
     {
-      await Task.Run(() => _departmentDao.SetActiveDepartment(department));
+      _departmentDao.SetActiveDepartment(department);
       // Listeners hear of the activation only once the DAO has stored it.
       NotificationCenter.Instance.EntityNotifications.Post(department, CausingAction.Activated, this);
     }

@@ -7,7 +7,7 @@ using Fenmelor.Model.Timetabling;
 namespace Fenmelor.Services.Timetabling
 {
   /// <summary>
-  /// Reads descriptions through the DAO on a pool thread so callers do not block.
+  /// Reads descriptions through the DAO.
   /// </summary>
   public sealed class TTDescriptionService : ITTDescriptionService
   {
@@ -37,22 +37,22 @@ namespace Fenmelor.Services.Timetabling
     }
     #endregion
 
-    public async Task<ITTDescription> GetDescription(string name)
+    public ITTDescription GetDescription(string name)
     {
-      return await Task.Run(() => _descriptionDao.GetByName(name));
+      return _descriptionDao.GetByName(name);
     }
 
-    public async Task<IReadOnlyList<ITTDescription>> GetAllDescriptions()
+    public IReadOnlyList<ITTDescription> GetAllDescriptions()
     {
-      return await Task.Run(() => _descriptionDao.GetAll());
+      return _descriptionDao.GetAll();
     }
 
     /// <summary>
     /// The filtering by target is left to the DAO.
     /// </summary>
-    public async Task<IEnumerable<ITTDescription>> GetDescriptionsByTarget(DescriptionTarget target)
+    public IEnumerable<ITTDescription> GetDescriptionsByTarget(DescriptionTarget target)
     {
-      return await Task.Run(() => _descriptionDao.GetByTarget(target));
+      return _descriptionDao.GetByTarget(target);
     }
   }
 }

@@ -7,8 +7,8 @@ using Fenmelor.Notification;
 namespace Fenmelor.Services.Timetabling
 {
     /// <summary>
-    /// Singleton. TTExamDao must be assigned before any method is called, because every DAO call
-    /// runs inside Task.Run.
+    /// Singleton. TTExamDao must be assigned before any method is called, because every method
+    /// calls the DAO.
     /// </summary>
     public sealed class TTExamService : ITTExamService
     {
@@ -36,41 +36,35 @@ namespace Fenmelor.Services.Timetabling
         }
 
         /// <summary>
-        /// The DAO work runs on the thread pool. The New notification is posted after the await
+        /// The New notification is posted after the DAO call,
         /// with this service as sender, and Post drops it if the exam is null or invalid.
         /// </summary>
-        public async Task<ITTExam> CreateExam(TTExamCreateParams param, bool active)
+        public ITTExam CreateExam(TTExamCreateParams param, bool active)
         {
-            ITTExam exam = await Task.Run(() =>
-            {
-                return _ttExamDao.Create(param, active);
-            });
+            ITTExam exam = _ttExamDao.Create(param, active);
             NotificationCenter.Instance.EntityNotifications.Post(exam, CausingAction.New, this);
             return exam;
         }
 
-        public async Task DeleteExam(ITTExam anExam)
+        public void DeleteExam(ITTExam anExam)
         {
-            await Task.Run(() =>
             {
                 _ttExamDao.Delete(anExam);
-            });
+            }
         }
 
-        public async Task<System.Collections.Generic.IReadOnlyList<ITTExam>> GetAllExams()
+        public System.Collections.Generic.IReadOnlyList<ITTExam> GetAllExams()
         {
-            return await Task.Run(() =>
             {
                 return _ttExamDao.GetAll();
-            });
+            }
         }
 
-        public async Task<ITTExam> GetExam(string name)
+        public ITTExam GetExam(string name)
         {
-            return await Task.Run(() =>
             {
                 return _ttExamDao.GetByName(name);
-            });
+            }
         }
 
         /// <summary>
@@ -78,9 +72,8 @@ namespace Fenmelor.Services.Timetabling
         /// 660, an exam from 630 to 700 on that date gives ExamSameDayCollisionInPeriod, and one
         /// from 500 to 590 gives ExamSameDayCollision.
         /// </summary>
-        public async Task<System.Collections.Generic.IEnumerable<ExamCollision>> GetCollisionsByStudent(LocalDate date, int from, int to, ITTStudent student)
+        public System.Collections.Generic.IEnumerable<ExamCollision> GetCollisionsByStudent(LocalDate date, int from, int to, ITTStudent student)
         {
-            return await Task.Run(() =>
             {
                 System.Collections.Generic.List<ExamCollision> result = new System.Collections.Generic.List<ExamCollision>();
                 foreach (var exam in _ttExamDao.GetAll())
@@ -117,7 +110,7 @@ namespace Fenmelor.Services.Timetabling
                     }
                 }
                 return result;
-            });
+            }
         }
 
         private static TTExamService _instance;

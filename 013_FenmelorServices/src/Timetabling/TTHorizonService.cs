@@ -36,31 +36,31 @@ namespace Fenmelor.Services.Timetabling
     }
     #endregion
 
-    public async Task<IEnumerable<ITTHorizon>> GetAllHorizons()
+    public IEnumerable<ITTHorizon> GetAllHorizons()
     {
-      return await Task.Run(() => _horizonDao.GetAll());
+      return _horizonDao.GetAll();
     }
-    public async Task<ITTHorizon> GetActiveHorizon()
+    public ITTHorizon GetActiveHorizon()
     {
-      return await Task.Run(() => _horizonDao.GetActiveHorizon());
+      return _horizonDao.GetActiveHorizon();
     }
-    public async Task ActivateHorizon(ITTHorizon horizon)
+    public void ActivateHorizon(ITTHorizon horizon)
     {
-      await Task.Run(() => _horizonDao.SetActiveHorizon(horizon));
+      _horizonDao.SetActiveHorizon(horizon);
       // The notification carries no sender, while the class and department services pass
       // themselves.
       NotificationCenter.Instance.EntityNotifications.Post(horizon, CausingAction.Activated, null);
     }
-    public async Task<ITTHorizon> GetHorizonByName(string name)
+    public ITTHorizon GetHorizonByName(string name)
     {
-      return await Task.Run(() => _horizonDao.GetByName(name));
+      return _horizonDao.GetByName(name);
     }
 
-    public async Task<ITTHorizon> GetHorizonByDate(LocalDate date)
+    public ITTHorizon GetHorizonByDate(LocalDate date)
     {
       // Loads all horizons and filters in memory; where ranges overlap, the first in DAO order
       // wins, and null comes back when none contains the date.
-      return await Task.Run(() => _horizonDao.GetAll().Where(horizon => horizon.DateRange.Contains(date)).FirstOrDefault());
+      return _horizonDao.GetAll().Where(horizon => horizon.DateRange.Contains(date)).FirstOrDefault();
     }
   }
 }

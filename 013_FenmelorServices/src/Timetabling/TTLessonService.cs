@@ -67,20 +67,18 @@ namespace Fenmelor.Services.Timetabling
 
         #region ITTLesson methods
 
-        public async Task<ITTLesson> GetLessonById(int id)
+        public ITTLesson GetLessonById(int id)
         {
-            return await Task.Run(() =>
             {
                 return _ttLessonDao.GetById(id);
-            });
+            }
         }
 
-        public async Task<IEnumerable<ITTLesson>> GetAllLessons()
+        public IEnumerable<ITTLesson> GetAllLessons()
         {
-            return await Task.Run(() =>
             {
                 return _ttLessonDao.GetAll();
-            });
+            }
         }
 
         /// <summary>
@@ -88,12 +86,11 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         /// <param name="horizon">horizon for which to return lessons</param>
         /// <returns>all timetable lessons in the given horizon</returns>
-        public async Task<IEnumerable<ITTLesson>> GetLessonsByHorizon(ITTHorizon horizon)
+        public IEnumerable<ITTLesson> GetLessonsByHorizon(ITTHorizon horizon)
         {
-            return await Task.Run(() =>
             {
                 return _ttLessonDao.GetAllByHorizon(horizon);
-            });
+            }
         }
 
         /// <summary>
@@ -101,22 +98,20 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         /// <param name="teacher">person the lesson is taught by</param>
         /// <returns>all timetable lessons attributed to the given teacher</returns>
-        public async Task<IEnumerable<ITTLesson>> GetLessonsByTeacher(ITTTeacher teacher)
+        public IEnumerable<ITTLesson> GetLessonsByTeacher(ITTTeacher teacher)
         {
-            return await Task.Run(() =>
             {
                 // Lessons with no teacher never match. All lessons are loaded and filtered in
-                // memory, and ToList makes the filter run on the worker thread.
+                // memory, and ToList makes the filter run here.
                 return _ttLessonDao.GetAll().Where(ls => ls.Teacher != null && ls.Teacher.Equals(teacher)).ToList();
-            });
+            }
         }
 
-        public async Task<IEnumerable<ITTLesson>> GetLessonsByTeacherAndHorizon(ITTTeacher teacher, ITTHorizon horizon)
+        public IEnumerable<ITTLesson> GetLessonsByTeacherAndHorizon(ITTTeacher teacher, ITTHorizon horizon)
         {
-            return await Task.Run(() =>
             {
                 return _ttLessonDao.GetAllByHorizon(horizon).Where(ls => ls.Teacher != null && ls.Teacher.Equals(teacher)).ToList();
-            });
+            }
         }
 
         /// <summary>
@@ -124,13 +119,12 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         /// <param name="aClass">class that is taught</param>
         /// <returns>all timetable lessons that teach the given class</returns>
-        public async Task<IEnumerable<ITTLesson>> GetLessonsByClass(ITTClass aClass)
+        public IEnumerable<ITTLesson> GetLessonsByClass(ITTClass aClass)
         {
-            return await Task.Run(() =>
             {
                 // Contains on Classes depends on how timetable classes compare for equality.
                 return _ttLessonDao.GetAll().Where(ls => ls.Classes.Contains(aClass)).ToList();
-            });
+            }
         }
 
         /// <summary>
@@ -139,14 +133,13 @@ namespace Fenmelor.Services.Timetabling
         /// <param name="lesson">the administration lesson</param>
         /// <param name="horizon">the horizon to limit the search</param>
         /// <returns>set of timetable lessons in the given timetable horizon which are recycled versions of the given admin lesson</returns>
-        public async Task<IEnumerable<ITTLesson>> GetLessonsByAdminLessonAndHorizon(Lesson lesson, ITTHorizon horizon)
+        public IEnumerable<ITTLesson> GetLessonsByAdminLessonAndHorizon(Lesson lesson, ITTHorizon horizon)
         {
-            return await Task.Run(() =>
             {
                 // The call is made on the given lesson, so a null lesson throws, while timetable
                 // lessons with no admin lesson simply do not match.
                 return _ttLessonDao.GetAllByHorizon(horizon).Where(ls => lesson.Equals(ls.Lesson)).ToList();
-            });
+            }
         }
 
         /// <summary>
@@ -155,25 +148,21 @@ namespace Fenmelor.Services.Timetabling
         /// <param name="clazz">class that is taught</param>
         /// <param name="horizon">the horizon to limit the search</param>
         /// <returns>all timetable lessons that teach the given class within the given horizon</returns>
-        public async Task<IEnumerable<ITTLesson>> GetLessonsByClassAndHorizon(ITTClass clazz, ITTHorizon horizon)
+        public IEnumerable<ITTLesson> GetLessonsByClassAndHorizon(ITTClass clazz, ITTHorizon horizon)
         {
-            return await Task.Run(() =>
             {
                 return _ttLessonDao.GetAllByHorizon(horizon).Where(ls => ls.Classes.Contains(clazz)).ToList();
-            });
+            }
         }
 
         /// <summary>
         /// Creates the specified <paramref name="lesson"/>.
         /// </summary>
         /// <param name="lesson">timetable lesson to create</param>
-        public async Task<ITTLesson> CreateLesson(ITTLesson lesson)
+        public ITTLesson CreateLesson(ITTLesson lesson)
         {
             ITTLesson newLesson;
-            newLesson = await Task.Run(() =>
-            {
-                return _ttLessonDao.Create(lesson);
-            });
+            newLesson = _ttLessonDao.Create(lesson);
             // The New notification carries the stored lesson returned by the DAO, not the
             // argument.
             NotificationCenter.Instance.EntityNotifications.Post(newLesson, CausingAction.New, this);
@@ -184,28 +173,27 @@ namespace Fenmelor.Services.Timetabling
         /// Initial distributes administration lesson into timetabling horizons
         /// </summary>
         /// <param name="lesson">the administration lesson to distribute</param>
-        public async Task<IEnumerable<ITTLesson>> CreateLessonsForAdminLesson(Lesson lesson)
+        public IEnumerable<ITTLesson> CreateLessonsForAdminLesson(Lesson lesson)
         {
             // The lesson is reloaded by Id and only its Id is used from the argument. An Id with
             // no stored lesson throws before anything is created.
-            var myLesson = await _lessonService.GetLessonById(lesson.Id);
+            var myLesson = _lessonService.GetLessonById(lesson.Id);
             if (myLesson == null) throw new ArgumentException($"Unknown admin lesson with ID: {lesson.Id}");
 
-            var assignments = await _lessonService.GetTeacherAssignmentsByLesson(myLesson);
-            var horizons = await _ttHorizonService.GetAllHorizons();
+            var assignments = _lessonService.GetTeacherAssignmentsByLesson(myLesson);
+            var horizons = _ttHorizonService.GetAllHorizons();
 
-            return await Task.Run(async () =>
             {
 
                 var ttLessons = new List<ITTLesson>();
-                var ttClasses = await GetOrCreateTimetableClasses(myLesson.Classes);
-                var ttSubject = await GetOrCreateTimetableSubject(myLesson.Subject);
+                var ttClasses = GetOrCreateTimetableClasses(myLesson.Classes);
+                var ttSubject = GetOrCreateTimetableSubject(myLesson.Subject);
                 // Lessons without a student group get a null group rather than an empty one.
-                var ttStudentGroup = myLesson.StudentGroup != null ? await GetOrCreateTimetableStudentGroup(myLesson.StudentGroup) : null;
+                var ttStudentGroup = myLesson.StudentGroup != null ? GetOrCreateTimetableStudentGroup(myLesson.StudentGroup) : null;
 
                 foreach (var assigment in assignments)
                 {
-                    var ttTeacher = await GetOrCreateTimetableTeacher(assigment.Teacher);
+                    var ttTeacher = GetOrCreateTimetableTeacher(assigment.Teacher);
 
                     // Weekly and yearly chains are tracked separately. A horizon that creates no
                     // weekly lesson leaves the weekly Id unchanged for the next horizon.
@@ -240,7 +228,7 @@ namespace Fenmelor.Services.Timetabling
                                     Subject = ttSubject,
                                     Teacher = ttTeacher
                                 };
-                                var createdWeeklyLesson = await CreateTimetableLessonWithSchedulingUnit(weeklyLesson, assigment.WeeklyPeriods, 0, latestWeeklyUnitId);
+                                var createdWeeklyLesson = CreateTimetableLessonWithSchedulingUnit(weeklyLesson, assigment.WeeklyPeriods, 0, latestWeeklyUnitId);
                                 latestWeeklyUnitId = createdWeeklyLesson.SchedulingUnit.Id;
                                 ttLessons.Add(createdWeeklyLesson);
                             }
@@ -257,7 +245,7 @@ namespace Fenmelor.Services.Timetabling
                                     Subject = ttSubject,
                                     Teacher = ttTeacher
                                 };
-                                var createdYearlyLesson = await CreateTimetableLessonWithSchedulingUnit(yearlyLesson, 0, assigment.YearlyPeriods, latestYearlyUnitId);
+                                var createdYearlyLesson = CreateTimetableLessonWithSchedulingUnit(yearlyLesson, 0, assigment.YearlyPeriods, latestYearlyUnitId);
                                 latestYearlyUnitId = createdYearlyLesson.SchedulingUnit.Id;
                                 ttLessons.Add(createdYearlyLesson);
                             }
@@ -265,7 +253,7 @@ namespace Fenmelor.Services.Timetabling
                     }
                 }
                 return ttLessons;
-            });
+            }
         }
 
         /// <summary>
@@ -273,21 +261,19 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         /// <param name="lesson">the administration lesson as base</param>
         /// <returns>the timetable lessons based on the administration lesson</returns>
-        public async Task<IEnumerable<ITTLesson>> GetLessonsByAdminLesson(Lesson lesson)
+        public IEnumerable<ITTLesson> GetLessonsByAdminLesson(Lesson lesson)
         {
-            return await Task.Run(() =>
             {
                 return _ttLessonDao.GetByLesson(lesson);
-            });
+            }
         }
 
-        public async Task UpdateLesson(ITTLesson ttLesson)
+        public void UpdateLesson(ITTLesson ttLesson)
         {
             bool bUpdated = false;
-            await Task.Run(() =>
             {
                 // Saving is refused when the linked admin lesson has a different identity. The
-                // exception leaves the task before Update runs, so nothing is saved or announced.
+                // exception is thrown before Update runs, so nothing is saved or announced.
                 // A null link skips the check.
                 if (ttLesson.Lesson != null && !ttLesson.IdentityEquals(ttLesson.Lesson))
                 {
@@ -295,19 +281,18 @@ namespace Fenmelor.Services.Timetabling
                 }
                 _ttLessonDao.Update(ttLesson);
                 bUpdated = true;
-            });
+            }
             if (bUpdated)
             {
                 NotificationCenter.Instance.EntityNotifications.Post(ttLesson, CausingAction.Altered, this);
             }
         }
 
-        public async Task DeleteLesson(ITTLesson lesson)
+        public void DeleteLesson(ITTLesson lesson)
         {
-            await Task.Run(() =>
             {
                 _ttLessonDao.Delete(lesson);
-            });
+            }
             // The Deleted notification is posted only after the DAO delete returns. If the delete
             // throws, nothing is posted.
             NotificationCenter.Instance.EntityNotifications.Post(lesson, CausingAction.Deleted, this);
@@ -317,9 +302,8 @@ namespace Fenmelor.Services.Timetabling
         /// Delete timetable lessons that are mapped to the specified administration lesson
         /// </summary>
         /// <param name="lesson">the administration lesson</param>
-        public async Task DeleteLessonsOfAdminLesson(Lesson lesson)
+        public void DeleteLessonsOfAdminLesson(Lesson lesson)
         {
-            await Task.Run(() =>
             {
                 var ttLessons = _ttLessonDao.GetByLesson(lesson);
                 foreach (var ttLesson in ttLessons)
@@ -327,9 +311,9 @@ namespace Fenmelor.Services.Timetabling
                     _ttLessonDao.Delete(ttLesson);
                 }
                 // One notification is posted for the whole collection, not one per lesson. It is
-                // posted from inside the worker task and is sent even when nothing matched.
+                // sent even when nothing matched.
                 NotificationCenter.Instance.EntityNotifications.Post(ttLessons, CausingAction.Deleted, this);
-            });
+            }
         }
 
 
@@ -337,66 +321,58 @@ namespace Fenmelor.Services.Timetabling
 
         #region SchedulingUnit methods
 
-        public async Task<ITTSchedulingUnit> GetSchedulingUnitById(int id)
+        public ITTSchedulingUnit GetSchedulingUnitById(int id)
         {
-            return await Task.Run(() =>
             {
                 return _ttSchedulingUnitDao.GetById(id);
-            });
+            }
         }
 
-        public async Task<IReadOnlyList<ITTSchedulingUnit>> GetAllSchedulingUnits()
+        public IReadOnlyList<ITTSchedulingUnit> GetAllSchedulingUnits()
         {
-            return await Task.Run(() =>
             {
                 return _ttSchedulingUnitDao.GetAll();
-            });
+            }
         }
 
-        public async Task<ITTSchedulingUnit> CreateSchedulingUnit(ITTSchedulingUnit unit)
+        public ITTSchedulingUnit CreateSchedulingUnit(ITTSchedulingUnit unit)
         {
             ITTSchedulingUnit newUnit;
-            newUnit = await Task.Run(() =>
-            {
-                return _ttSchedulingUnitDao.Create(unit);
-            });
+            newUnit = _ttSchedulingUnitDao.Create(unit);
             NotificationCenter.Instance.EntityNotifications.Post(newUnit, CausingAction.New, this);
             return newUnit;
         }
 
-        public async Task DeleteSchedulingUnit(ITTSchedulingUnit unit)
+        public void DeleteSchedulingUnit(ITTSchedulingUnit unit)
         {
-            await Task.Run(() =>
             {
                 _ttSchedulingUnitDao.Delete(unit);
-            });
+            }
             NotificationCenter.Instance.EntityNotifications.Post(unit, CausingAction.Deleted, this);
         }
 
-        public async Task UpdateSchedulingUnit(ITTSchedulingUnit unit)
+        public void UpdateSchedulingUnit(ITTSchedulingUnit unit)
         {
-            await Task.Run(() =>
             {
                 _ttSchedulingUnitDao.Update(unit);
-            });
+            }
             NotificationCenter.Instance.EntityNotifications.Post(unit, CausingAction.Altered, this);
         }
 
-        public async Task<IEnumerable<ITTLesson>> GetSchedulingUnitByStudent(ITTStudent student)
+        public IEnumerable<ITTLesson> GetSchedulingUnitByStudent(ITTStudent student)
         {
-            return await Task.Run(() =>
             {
                 // This returns timetable lessons, not scheduling units: those whose student group
                 // includes the student. Lessons without a group are skipped.
                 return _ttLessonDao.GetAll().Where(l => l.StudentGroup != null && l.StudentGroup.Students.Contains(student)).ToList();
-            });
+            }
         }
 
         #endregion
 
         #region Private methods
 
-        private async Task<IEnumerable<ITTClass>> GetOrCreateTimetableClasses(IEnumerable<IClass> adminClasses)
+        private IEnumerable<ITTClass> GetOrCreateTimetableClasses(IEnumerable<IClass> adminClasses)
         {
             // Duplicates collapse in the set, so two admin classes with the same name map to a
             // single timetable class.
@@ -405,52 +381,52 @@ namespace Fenmelor.Services.Timetabling
             {
                 // Admin and timetable entities are matched only by name. Renaming an admin class
                 // later makes the next call create a new timetable class.
-                ITTClass ttClass = await _ttClassService.GetClassByName(clazz.Name);
+                ITTClass ttClass = _ttClassService.GetClassByName(clazz.Name);
                 if (ttClass == null)
                 {
                     ttClass = new TTClass() { Name = clazz.Name };
-                    ttClass = await _ttClassService.CreateClass(ttClass);
+                    ttClass = _ttClassService.CreateClass(ttClass);
                 }
                 ttClasses.Add(ttClass);
             }
             return ttClasses;
         }
 
-        private async Task<ITTSubject> GetOrCreateTimetableSubject(ISubject adminSubject)
+        private ITTSubject GetOrCreateTimetableSubject(ISubject adminSubject)
         {
-            var ttSubject = await _ttSubjectService.GetSubjectByName(adminSubject.Name);
+            var ttSubject = _ttSubjectService.GetSubjectByName(adminSubject.Name);
             if (ttSubject == null)
             {
                 ttSubject = new TTSubject() { Name = adminSubject.Name };
-                ttSubject = await _ttSubjectService.CreateSubject(ttSubject);
+                ttSubject = _ttSubjectService.CreateSubject(ttSubject);
             }
             return ttSubject;
         }
 
-        private async Task<ITTTeacher> GetOrCreateTimetableTeacher(ITeacher adminTeacher)
+        private ITTTeacher GetOrCreateTimetableTeacher(ITeacher adminTeacher)
         {
             // Each assignment's teacher is resolved again even if an earlier assignment had the
             // same teacher. The name lookup then returns the existing one.
-            var ttTeacher = await _ttTeacherService.GetTeacherByName(adminTeacher.Name);
+            var ttTeacher = _ttTeacherService.GetTeacherByName(adminTeacher.Name);
             if (ttTeacher == null)
             {
                 ttTeacher = new TTTeacher() { Name = adminTeacher.Name };
-                ttTeacher = await _ttTeacherService.CreateTeacher(ttTeacher);
+                ttTeacher = _ttTeacherService.CreateTeacher(ttTeacher);
             }
             return ttTeacher;
         }
-        private async Task<ITTStudentGroup> GetOrCreateTimetableStudentGroup(IStudentGroup adminStudentGroup)
+        private ITTStudentGroup GetOrCreateTimetableStudentGroup(IStudentGroup adminStudentGroup)
         {
-            var ttStudentGroup = await _ttStudentService.GetStudentGroupByName(adminStudentGroup.Name);
+            var ttStudentGroup = _ttStudentService.GetStudentGroupByName(adminStudentGroup.Name);
             if (ttStudentGroup == null)
             {
                 ttStudentGroup = new TTStudentGroup() { Name = adminStudentGroup.Name };
-                ttStudentGroup = await _ttStudentService.CreateStudentGroup(ttStudentGroup);
+                ttStudentGroup = _ttStudentService.CreateStudentGroup(ttStudentGroup);
             }
             return ttStudentGroup;
         }
 
-        private async Task<ITTLesson> CreateTimetableLessonWithSchedulingUnit(TTLesson ttLesson, decimal weeklyPeriods, int yearlyPeriods, int schedulingUnitId = 0)
+        private ITTLesson CreateTimetableLessonWithSchedulingUnit(TTLesson ttLesson, decimal weeklyPeriods, int yearlyPeriods, int schedulingUnitId = 0)
         {
             // Callers pass 0 for the count they do not use, so any positive weekly count means
             // Weekly and everything else means Yearly. Weekly is decimal, so a value such as 1.5
@@ -468,10 +444,10 @@ namespace Fenmelor.Services.Timetabling
             };
             // The unit is created first because the lesson stores a reference to it. Listeners
             // therefore see the unit's New notification before the lesson's.
-            unit = await CreateSchedulingUnit(unit);
+            unit = CreateSchedulingUnit(unit);
             ttLesson.SchedulingUnit = unit;
 
-            return await CreateLesson(ttLesson);
+            return CreateLesson(ttLesson);
         }
 
         #endregion

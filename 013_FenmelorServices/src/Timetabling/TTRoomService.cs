@@ -36,40 +36,40 @@ namespace Fenmelor.Services.Timetabling
             } 
         }
 
-        public async Task<ITTRoom> GetRoom(string name)
+        public ITTRoom GetRoom(string name)
         {
-            return await Task.Run (() => _roomDao.GetByName(name));
+            return _roomDao.GetByName(name);
         }
 
-        public async Task<IReadOnlyList<ITTRoom>> GetAllRooms()
+        public IReadOnlyList<ITTRoom> GetAllRooms()
         {
-            return await Task.Run(() => _roomDao.GetAll());
+            return _roomDao.GetAll();
         }
 
         /// <summary>
         /// Listeners hear of the deletion only after the DAO delete has completed; if it throws,
         /// nothing is posted.
         /// </summary>
-        public async Task DeleteRoom(ITTRoom room)
+        public void DeleteRoom(ITTRoom room)
         {
-            await Task.Run(() => _roomDao.Delete(room));
+            _roomDao.Delete(room);
             NotificationCenter.Instance.EntityNotifications.Post(room, CausingAction.Deleted, this);
         }
 
         
-        public async Task<ITTRoomGroup> GetRoomGroup(string name)
+        public ITTRoomGroup GetRoomGroup(string name)
         {
-            return await Task.Run(() => _roomGroupDao.GetByName(name));
+            return _roomGroupDao.GetByName(name);
         }
 
-        public async Task<IReadOnlyList<ITTRoomGroup>> GetAllRoomGroups()
+        public IReadOnlyList<ITTRoomGroup> GetAllRoomGroups()
         {
-            return await Task.Run(() => _roomGroupDao.GetAll());
+            return _roomGroupDao.GetAll();
         }
 
-        public async Task DeleteRoomGroup(ITTRoomGroup roomGroup)
+        public void DeleteRoomGroup(ITTRoomGroup roomGroup)
         {
-            await Task.Run(() => _roomGroupDao.Delete(roomGroup));
+            _roomGroupDao.Delete(roomGroup);
             NotificationCenter.Instance.EntityNotifications.Post(roomGroup, CausingAction.Deleted, this);
         }
 
@@ -77,9 +77,8 @@ namespace Fenmelor.Services.Timetabling
         /// A null department returns every room whatever the relation; otherwise the relation
         /// decides which rooms are kept.
         /// </summary>
-        public async Task<IEnumerable<ITTRoom>> GetRoomsByDepartment(ITTDepartment department, RoomDepartmentRelation relation)
+        public IEnumerable<ITTRoom> GetRoomsByDepartment(ITTDepartment department, RoomDepartmentRelation relation)
         {
-            return await Task.Run(() =>
             {
                 var choices = _roomDao.GetAll();
 
@@ -107,7 +106,7 @@ namespace Fenmelor.Services.Timetabling
 
                 // Wrong combination -> no rooms
                 return Enumerable.Empty<ITTRoom>();
-            });
+            }
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Fenmelor.Services.Timetabling
 {
     /// <summary>
     /// Singleton. TTSchedulingSequenceRuleDao must be assigned before any method is called, because
-    /// each DAO call runs inside Task.Run.
+    /// each method calls the DAO.
     /// </summary>
     public sealed class TTSchedulingSequenceRuleService : ITTSchedulingSequenceRuleService
     {
@@ -35,23 +35,20 @@ namespace Fenmelor.Services.Timetabling
             }
         }
 
-        public async Task<IReadOnlyList<ITTSchedulingSequenceRule>> GetAllTTSchedulingSequenceRules()
+        public IReadOnlyList<ITTSchedulingSequenceRule> GetAllTTSchedulingSequenceRules()
         {
-            return await Task.Run(() =>
             {
                 return _ttSchedulingSequenceRuleDao.GetAll();
-            });
+            }
         }
 
-        public async Task<IReadOnlyList<ITTSchedulingSequenceRule>> GetAllTTSchedulingSequenceRulesByType(SchedulingSequenceRuleType type)
+        public IReadOnlyList<ITTSchedulingSequenceRule> GetAllTTSchedulingSequenceRulesByType(SchedulingSequenceRuleType type)
         {
-            return await Task.Run(() =>
             {
                 // Loads every rule and filters in memory, keeping the order from GetAll. ToList
-                // builds the list inside the task, so the returned list is complete when the task
-                // finishes.
+                // builds the list, so the returned list is complete when the method returns.
                 return (from r in _ttSchedulingSequenceRuleDao.GetAll() where r.Type == type select r).ToList();
-            });
+            }
         }
     }
 }

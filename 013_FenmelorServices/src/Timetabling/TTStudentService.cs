@@ -36,42 +36,42 @@ namespace Fenmelor.Services.Timetabling
             }
         }
 
-        public async Task<ITTStudent> GetStudentByName(string name)
+        public ITTStudent GetStudentByName(string name)
         {
-            return await Task.Run(() => _studentDao.GetByName(name));
+            return _studentDao.GetByName(name);
         }
 
-        public async Task<IReadOnlyList<ITTStudent>> GetAllStudents()
+        public IReadOnlyList<ITTStudent> GetAllStudents()
         {
-            return await Task.Run(() => _studentDao.GetAll());
+            return _studentDao.GetAll();
         }
 
-        public async Task<IEnumerable<ITTStudent>> GetStudentsByClass(ITTClass aClass)
+        public IEnumerable<ITTStudent> GetStudentsByClass(ITTClass aClass)
         {
             // Equals is called on each student's Class, so every student must have a non-null
             // Class here.
-            return await Task.Run(() =>  _studentDao.GetAll().Where(s => s.Class.Equals(aClass)).ToList());
+            return _studentDao.GetAll().Where(s => s.Class.Equals(aClass)).ToList();
         }
 
-        public async Task DeleteStudent(ITTStudent student)
+        public void DeleteStudent(ITTStudent student)
         {
-            await Task.Run(() => _studentDao.Delete(student));
+            _studentDao.Delete(student);
             NotificationCenter.Instance.EntityNotifications.Post(student, CausingAction.Deleted, this);
         }
 
-        public async Task<ITTStudentGroup> GetStudentGroupByName(string name)
+        public ITTStudentGroup GetStudentGroupByName(string name)
         {
-            return await Task.Run(() => _studentGroupDao.GetByName(name));
+            return _studentGroupDao.GetByName(name);
         }
 
-        public async Task<IReadOnlyList<ITTStudentGroup>> GetAllStudentGroups()
+        public IReadOnlyList<ITTStudentGroup> GetAllStudentGroups()
         {
-            return await Task.Run(() => _studentGroupDao.GetAll());
+            return _studentGroupDao.GetAll();
         }
 
-        public async Task DeleteStudentGroup(ITTStudentGroup studentGroup)
+        public void DeleteStudentGroup(ITTStudentGroup studentGroup)
         {
-            await Task.Run(() => _studentGroupDao.Delete(studentGroup));
+            _studentGroupDao.Delete(studentGroup);
             NotificationCenter.Instance.EntityNotifications.Post(studentGroup, CausingAction.Deleted, this);
         }
 
@@ -79,27 +79,25 @@ namespace Fenmelor.Services.Timetabling
         /// True only when more than one of the given lessons is already among the student's
         /// lessons; a single match is no conflict.
         /// </summary>
-        public async Task<bool> HasConflictsInLessonAssignment(ITTStudent student, IEnumerable<ITTLesson> ttLessons)
+        public bool HasConflictsInLessonAssignment(ITTStudent student, IEnumerable<ITTLesson> ttLessons)
         {
-            var ttLessonsOfStudent = await TTLessonService.Instance.GetSchedulingUnitByStudent(student);
-            return await Task.Run (() =>
+            var ttLessonsOfStudent = TTLessonService.Instance.GetSchedulingUnitByStudent(student);
             {
                 // Example: the student has L1 and L2; given {L1, L2, L3} there are 2 matches, so
                 // true; {L1, L3} gives 1, so false. A lesson listed twice counts twice.
                 return ttLessons.Where(l => ttLessonsOfStudent.Any(x => x.Equals(l))).Count() > 1;
-            });
+            }
         }
 
-        public async Task<ITTStudentGroup> CreateStudentGroup(ITTStudentGroup studentGroup)
+        public ITTStudentGroup CreateStudentGroup(ITTStudentGroup studentGroup)
         {
-            return await Task.Run(() =>
             {
                 // The notification carries the group returned by the DAO, not the argument, and is
-                // posted on the pool thread before the task completes.
+                // posted before the group is returned.
                 var group = _studentGroupDao.Create(studentGroup);
                 NotificationCenter.Instance.EntityNotifications.Post(group, CausingAction.New, this);
                 return group;
-            });
+            }
         }
     }
 }

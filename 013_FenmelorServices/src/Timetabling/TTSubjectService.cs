@@ -20,8 +20,7 @@ namespace Fenmelor.Services.Timetabling
 
         /// <summary>
         /// Both DAOs must be assigned before any query or change. An unset DAO throws
-        /// NullReferenceException inside the worker task, and it surfaces when the returned task is
-        /// awaited.
+        /// NullReferenceException.
         /// </summary>
         public ITTSubjectDao SubjectDao { set { _subjectDao = value; } }
         public ITTSubjectGroupDao SubjectGroupDao { set { _subjectGroupDao = value; } }
@@ -46,38 +45,35 @@ namespace Fenmelor.Services.Timetabling
         /// <summary>
         /// Retrieves a subject by its name. If no subject could be found, null is returned.
         /// </summary>
-        public async Task<ITTSubject> GetSubjectByName(string name)
+        public ITTSubject GetSubjectByName(string name)
         {
-            return await Task.Run(() =>
             {
                 return _subjectDao.GetByName(name);
-            });
+            }
         }
 
         /// <summary>
         /// Retrieves all subjects that exist in the system.
         /// </summary>
-        public async Task<IReadOnlyList<ITTSubject>> GetAllSubjects()
+        public IReadOnlyList<ITTSubject> GetAllSubjects()
         {
-            return await Task.Run(() =>
             {
                 return _subjectDao.GetAll();
-            });
+            }
         }
 
         /// <summary>
         /// Retrieves all subjects that match the specified department filter.
         /// </summary>
-        public async Task<IEnumerable<ITTSubject>> GetSubjectsByDepartment(ITTDepartment department, DepartmentRelation relation)
+        public IEnumerable<ITTSubject> GetSubjectsByDepartment(ITTDepartment department, DepartmentRelation relation)
         {
             // A null department ignores relation and returns every subject.
             if (department == null)
             {
-                return await GetAllSubjects();
+                return GetAllSubjects();
             }
             else
             {
-                IEnumerable<ITTSubject> departmentSet = await Task.Run(() =>
                 {
                     IReadOnlyList<ITTSubject> allSubjects = _subjectDao.GetAll();
 
@@ -96,7 +92,7 @@ namespace Fenmelor.Services.Timetabling
                     // IncludeDepartmentless gives [A, B], department subjects first.
                     if (relation.Equals(DepartmentRelation.DeparmentOnly))
                     {
-                        // Materialized inside the worker task so filtering happens there rather
+                        // Materialized so filtering happens here rather
                         // than when the caller enumerates.
                         return subjectsWithDep.ToList();
                     }
@@ -109,20 +105,18 @@ namespace Fenmelor.Services.Timetabling
                         // Any other relation value yields an empty result.
                         return Enumerable.Empty<ITTSubject>();
                     }
-                });
-                return departmentSet;
+                }
             }
         }
 
         /// <summary>
         /// Deletes the specified subject.
         /// </summary>
-        public async Task DeleteSubject(ITTSubject subject)
+        public void DeleteSubject(ITTSubject subject)
         {
-            await Task.Run(() =>
             {
                 _subjectDao.Delete(subject);
-            });
+            }
             // Posted only after the delete finished without throwing; a failed delete announces
             // nothing.
             NotificationCenter.Instance.EntityNotifications.Post(subject, CausingAction.Deleted, this);
@@ -131,45 +125,40 @@ namespace Fenmelor.Services.Timetabling
         /// <summary>
         /// Retrieves a subject group by its name. If no subject group could be found, null is returned.
         /// </summary>
-        public async Task<ITTSubjectGroup> GetSubjectGroupByName(string name)
+        public ITTSubjectGroup GetSubjectGroupByName(string name)
         {
-            return await Task.Run(() =>
             {
                 return _subjectGroupDao.GetByName(name);
-            });
+            }
         }
 
         /// <summary>
         /// Retrieves all subject groups that exist in the system.
         /// </summary>
-        public async Task<IReadOnlyList<ITTSubjectGroup>> GetAllSubjectGroups()
+        public IReadOnlyList<ITTSubjectGroup> GetAllSubjectGroups()
         {
-            return await Task.Run(() =>
             {
                 return _subjectGroupDao.GetAll();
-            });
+            }
         }
 
         /// <summary>
         /// Retrieves all subject groups the specified subject is part of.
         /// </summary>
-        public async Task<IEnumerable<ITTSubjectGroup>> GetSubjectGroupsBySubject(ITTSubject subject)
+        public IEnumerable<ITTSubjectGroup> GetSubjectGroupsBySubject(ITTSubject subject)
         {
-            List<ITTSubjectGroup> list = await Task.Run(() =>
-            {
-                return _subjectGroupDao.GetAll()
+            List<ITTSubjectGroup> list = _subjectGroupDao.GetAll()
                     .Where(sg => sg.Subjects.Contains(subject)).ToList();
-            });
             return list;
         }
 
         /// <summary>
         /// Retrieves all subject groups that both specified subjects are part of.
         /// </summary>
-        public async Task<IEnumerable<ITTSubjectGroup>> GetMutualSubjectGroups(ITTSubject first, ITTSubject second)
+        public IEnumerable<ITTSubjectGroup> GetMutualSubjectGroups(ITTSubject first, ITTSubject second)
         {
-            IReadOnlyList<ITTSubjectGroup> allSubjectGroups = await GetAllSubjectGroups();
-            // Filtering runs after the await rather than in a worker task. Passing the same
+            IReadOnlyList<ITTSubjectGroup> allSubjectGroups = GetAllSubjectGroups();
+            // Filtering runs over the loaded list. Passing the same
             // subject twice returns every group containing it.
             return allSubjectGroups.Where(sg => sg.Subjects.Contains(first)).Where(sg => sg.Subjects.Contains(second)).ToList();
         }
@@ -177,12 +166,11 @@ namespace Fenmelor.Services.Timetabling
         /// <summary>
         /// Deletes the specified subject group.
         /// </summary>
-        public async Task DeleteSubjectGroup(ITTSubjectGroup subjectGroup)
+        public void DeleteSubjectGroup(ITTSubjectGroup subjectGroup)
         {
-            await Task.Run(() =>
             {
                 _subjectGroupDao.Delete(subjectGroup);
-            });
+            }
             NotificationCenter.Instance.EntityNotifications.Post(subjectGroup, CausingAction.Deleted, this);
         }
 
@@ -190,16 +178,15 @@ namespace Fenmelor.Services.Timetabling
         /// Creates the specified subject through the subject DAO and posts a notification
         /// for the created subject.
         /// </summary>
-        public async Task<ITTSubject> CreateSubject(ITTSubject subject)
+        public ITTSubject CreateSubject(ITTSubject subject)
         {
-            return await Task.Run(() =>
             {
                 ITTSubject s = _subjectDao.Create(subject);
-                // Posts the object returned by the DAO, not the argument, from the worker thread
+                // Posts the object returned by the DAO, not the argument,
                 // before the caller receives it. A throwing Create posts nothing.
                 NotificationCenter.Instance.EntityNotifications.Post(s, CausingAction.New, this);
                 return s;
-            });
+            }
         }
     }
 }

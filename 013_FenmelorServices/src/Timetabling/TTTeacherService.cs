@@ -20,8 +20,7 @@ namespace Fenmelor.Services.Timetabling
         private static TTTeacherService _instance;
 
         /// <summary>
-        /// All three DAOs must be assigned before use. An unset one throws NullReferenceException
-        /// inside the worker task, and it surfaces when the task is awaited.
+        /// All three DAOs must be assigned before use. An unset one throws NullReferenceException.
         /// </summary>
         public ITTTeacherDao TeacherDao { set { _teacherDao = value; } }
         public ITTTeacherQualificationDao TeacherQualificationDao { set { _teacherQualificationDao = value; } }
@@ -46,38 +45,35 @@ namespace Fenmelor.Services.Timetabling
         /// <summary>
         /// Retrieves a teacher by its name. If no teacher could be found, null is returned.
         /// </summary>
-        public async Task<ITTTeacher> GetTeacherByName(string name)
+        public ITTTeacher GetTeacherByName(string name)
         {
-            return await Task.Run(() =>
             {
                 return _teacherDao.GetByName(name);
-            });
+            }
         }
 
         /// <summary>
         /// Retrieves all teachers that exist in the system.
         /// </summary>
-        public async Task<IReadOnlyList<ITTTeacher>> GetAllTeachers()
+        public IReadOnlyList<ITTTeacher> GetAllTeachers()
         {
-            return await Task.Run(() =>
             {
                 return _teacherDao.GetAll();
-            });
+            }
         }
 
         /// <summary>
         /// Retrieves all teachers that match the specified department filter.
         /// </summary>
-        public async Task<IEnumerable<ITTTeacher>> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation)
+        public IEnumerable<ITTTeacher> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation)
         {
             // A null department ignores relation and returns every teacher.
             if (department == null)
             {
-                return await GetAllTeachers();
+                return GetAllTeachers();
             }
             else
             {
-                IEnumerable<ITTTeacher> departmentSet = await Task.Run(() =>
                 {
                     IReadOnlyList<ITTTeacher> allTeachers = _teacherDao.GetAll();
 
@@ -104,19 +100,18 @@ namespace Fenmelor.Services.Timetabling
                         // Any relation other than the two handled yields an empty result.
                         return Enumerable.Empty<ITTTeacher>();
                     }
-                });
-                return departmentSet;
+                }
             }
         }
 
         /// <summary>
         /// Retrieves the teachers that are qualified for the given subject.
         /// </summary>
-        public async Task<IEnumerable<ITTTeacher>> GetTeachersQualifiedForSubject(ITTSubject subject)
+        public IEnumerable<ITTTeacher> GetTeachersQualifiedForSubject(ITTSubject subject)
         {
             // Passes an empty level list, so the outcome depends on what QualifiesForLevels
             // returns for no levels.
-            var retVal = await GetTeachersQualifiedForSubject(subject, Enumerable.Empty<int>());
+            var retVal = GetTeachersQualifiedForSubject(subject, Enumerable.Empty<int>());
             return retVal;
         }
 
@@ -125,9 +120,8 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         /// <param name="subject">Subject that teachers must be qualified for</param>
         /// <param name="levels">Levels that teachers must be qualified for</param>
-        public async Task<IEnumerable<ITTTeacher>> GetTeachersQualifiedForSubject(ITTSubject subject, IEnumerable<int> levels)
+        public IEnumerable<ITTTeacher> GetTeachersQualifiedForSubject(ITTSubject subject, IEnumerable<int> levels)
         {
-            List<ITTTeacher> retVal = await Task.Run(() =>
             {
                 // A teacher matches only if one single qualification covers both the subject and
                 // the levels. With Q1 covering only the subject and Q2 only the levels, the
@@ -135,67 +129,57 @@ namespace Fenmelor.Services.Timetabling
                 // teachers cause 30 lookups.
                 return _teacherDao.GetAll()
                     .Where(t => _teacherQualificationDao.GetQualificationsForTeacher(t).Where(q => q.QualifiesForSubject(subject)).Where(q => q.QualifiesForLevels(levels)).Any()).ToList();
-            });
-            return retVal;
+            }
         }
 
         /// <summary>
         /// Retrieves the teacher qualifications for the specified teacher.
         /// </summary>
-        public async Task<IEnumerable<ITTTeacherQualification>> GetTeacherQualifications(ITTTeacher teacher)
+        public IEnumerable<ITTTeacherQualification> GetTeacherQualifications(ITTTeacher teacher)
         {
-            IEnumerable<ITTTeacherQualification> qualification = await Task.Run(() =>
-            {
-                return _teacherQualificationDao.GetQualificationsForTeacher(teacher);
-            });
+            IEnumerable<ITTTeacherQualification> qualification = _teacherQualificationDao.GetQualificationsForTeacher(teacher);
             return qualification;
         }
 
         /// <summary>
         /// Retrieves the slot and week time requests of the specified teacher.
         /// </summary>
-        public async Task<TTTimeRequests> GetTeacherTimeRequests(ITTTeacher teacher)
+        public TTTimeRequests GetTeacherTimeRequests(ITTTeacher teacher)
         {
-            TTTimeRequests timeRequests = await Task.Run(() =>
             {
-                // Slot requests are fetched before week requests, one after the other on the same
-                // worker task.
+                // Slot requests are fetched before week requests, one after the other.
                 return new TTTimeRequests()
                 {
                     SlotTimeRequests = _timeRequestDao.GetSlotTimeRequestsByTeacher(teacher),
                     WeekTimeRequests = _timeRequestDao.GetWeekTimeRequestsByTeacher(teacher)
                 };
-            });
-            return timeRequests;
+            }
         }
 
         /// <summary>
         /// Retrieves the unspecific slot and time of day requests of the specified teacher.
         /// </summary>
-        public async Task<TTUnspecificTimeRequests> GetUnspecificTeacherTimeRequests(ITTTeacher teacher)
+        public TTUnspecificTimeRequests GetUnspecificTeacherTimeRequests(ITTTeacher teacher)
         {
-            TTUnspecificTimeRequests unspecificTimeRequests = await Task.Run(() =>
             {
-                // Both unspecific request kinds come from the same worker task, slot requests
+                // Both unspecific request kinds are read one after the other, slot requests
                 // first.
                 return new TTUnspecificTimeRequests()
                 {
                     UnspecificSlotTimeRequests = _timeRequestDao.GetUnspecificSlotTimeRequestsByTeacher(teacher),
                     UnspecificTimeOfDayRequests = _timeRequestDao.GetUnspecificTimeOfDayRequestsByTeacher(teacher)
                 };
-            });
-            return unspecificTimeRequests;
+            }
         }
 
         /// <summary>
         /// Deletes the specified teacher.
         /// </summary>
-        public async Task DeleteTeacher(ITTTeacher teacher)
+        public void DeleteTeacher(ITTTeacher teacher)
         {
-            await Task.Run(() =>
             {
                 _teacherDao.Delete(teacher);
-            });
+            }
             // Posted only after the delete completed without throwing; a failed delete announces
             // nothing.
             NotificationCenter.Instance.EntityNotifications.Post(teacher, CausingAction.Deleted, this);
@@ -205,16 +189,15 @@ namespace Fenmelor.Services.Timetabling
         /// Creates the specified teacher through the teacher DAO and posts a notification
         /// for the created teacher.
         /// </summary>
-        public async Task<ITTTeacher> CreateTeacher(ITTTeacher teacher)
+        public ITTTeacher CreateTeacher(ITTTeacher teacher)
         {
-            return await Task.Run(() =>
             {
                 ITTTeacher t = _teacherDao.Create(teacher);
-                // Posts the teacher returned by the DAO from the worker thread before the caller
+                // Posts the teacher returned by the DAO before the caller
                 // gets it. If Create throws, nothing is posted.
                 NotificationCenter.Instance.EntityNotifications.Post(t, CausingAction.New, this);
                 return t;
-            });
+            }
         }
     }
 }

@@ -45,12 +45,11 @@ namespace Fenmelor.Services.Timetabling
             }
         }
 
-        public async Task<PeriodResultSet> GetPeriodsByTeacher(ITTTeacher teacher, TTRegularTime regularTime)
+        public PeriodResultSet GetPeriodsByTeacher(ITTTeacher teacher, TTRegularTime regularTime)
         {
-            var teacherLessons = await _lessonService.GetLessonsByTeacher(teacher);
+            var teacherLessons = _lessonService.GetLessonsByTeacher(teacher);
 
-            return await Task.Run(
-                () =>
+            {
                 {
                     // Lessons sharing a scheduling unit yield that unit once, so its periods are
                     // not listed once per lesson.
@@ -64,15 +63,14 @@ namespace Fenmelor.Services.Timetabling
 
                     return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
                 }
-                );
+            }
         }
 
-        public async Task<PeriodResultSet> GetPeriodsByClass(ITTClass aClass, TTRegularTime regularTime)
+        public PeriodResultSet GetPeriodsByClass(ITTClass aClass, TTRegularTime regularTime)
         {
-            var classLessons = await _lessonService.GetLessonsByClass(aClass);
+            var classLessons = _lessonService.GetLessonsByClass(aClass);
 
-            return await Task.Run(
-                () =>
+            {
                 {
                     var schedulingUnits = classLessons.Select((l) => l.SchedulingUnit).Distinct();
                     var periods = schedulingUnits.SelectMany((u) => u.Periods)
@@ -82,7 +80,7 @@ namespace Fenmelor.Services.Timetabling
 
                     return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
                 }
-                );
+            }
         }
 
         /// <summary>
@@ -90,25 +88,20 @@ namespace Fenmelor.Services.Timetabling
         /// their time requests don't make it Forbidden. A clash returns false before the time
         /// requests are read.
         /// </summary>
-        public async Task<bool> IsTeacherAvailable(ITTTeacher teacher, TTRegularTime regularTime)
+        public bool IsTeacherAvailable(ITTTeacher teacher, TTRegularTime regularTime)
         {
-            var periodResult = await GetPeriodsByTeacher(teacher, regularTime);
-            var res = await Task.Run(
-                () =>
-                {
-                    var periodTeacherRegularTime = periodResult.Periods.Select((p) => p.GetRegularTimeForTeacher(teacher));
-                    var minutPeriodTeacherRegularTime = periodResult.MinutPeriods.Select((p) => p.GetRegularTimeForTeacher(teacher));
+            var periodResult = GetPeriodsByTeacher(teacher, regularTime);
+            var periodTeacherRegularTime = periodResult.Periods.Select((p) => p.GetRegularTimeForTeacher(teacher));
+            var minutPeriodTeacherRegularTime = periodResult.MinutPeriods.Select((p) => p.GetRegularTimeForTeacher(teacher));
 
-                    return periodTeacherRegularTime.Concat(minutPeriodTeacherRegularTime).Where((t) => t.IntersectsWith(regularTime)).Any();
-                }
-                );
+            var res = periodTeacherRegularTime.Concat(minutPeriodTeacherRegularTime).Where((t) => t.IntersectsWith(regularTime)).Any();
 
             if (res == true)
             {
                 return false;
             }
 
-            var teacherTimeRequests = await _teacherService.GetTeacherTimeRequests(teacher);
+            var teacherTimeRequests = _teacherService.GetTeacherTimeRequests(teacher);
             // Only a Forbidden minimum weight blocks the time; any other weight leaves the teacher
             // available.
             if (teacherTimeRequests.GetMinimumWeightForRegularTime(regularTime) == TTTimeRequestWeight.Forbidden)
