@@ -1,4 +1,5 @@
 using Fenmelor.Model.Administration;
+using NodaTime;
 using System.Threading.Tasks;
 
 namespace Fenmelor.Services.Administration
@@ -13,5 +14,9 @@ namespace Fenmelor.Services.Administration
         /// </summary>
         SchoolYear GetCurrentSchoolYear();
         SchoolInfo GetSchoolInfo();
+        DateScheme GetHolidays();
+        LocalDate GetSchoolStartLux();
+        LocalDate GetMondayFirstFullWeek();
+        bool IsDayOffFromSchool(LocalDate date);
     }
 }

@@ -11,8 +11,8 @@ namespace Fenmelor.Services.Administration
     public interface ITimetableService
     {
         /// <summary>
-        /// Returns the periods of a single lesson.
+        /// Returns the periods of a single lecture.
         /// </summary>
-        IEnumerable<Period> GetPeriodsForLesson(Lesson lesson);
+        IEnumerable<Period> GetPeriodsForLecture(CsLecture lecture, bool forWuExport);
     }
 }

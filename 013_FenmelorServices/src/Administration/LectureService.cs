@@ -81,13 +81,13 @@ namespace Fenmelor.Services.Administration
         /// through a RangeCollection with the chosen resolver, which decides how that teacher's
         /// date ranges are combined. The result can therefore hold fewer entries than lessons.
         /// </summary>
-        public IEnumerable<LectureTeacherAssignment> GetTeacherAssignmentsByLecture(CsLecture lecture, bool luxAccountingMode = false, bool forWebPelratroExport = false, bool sendIgnoredTeacherAssignments = false)
+        public IEnumerable<LectureTeacherAssignment> GetTeacherAssignmentsByLecture(CsLecture lecture, bool useLuxembourgAccounting = false, bool forWebPelratroExport = false, bool sendIgnoredTeacherAssignments = false)
         {
             IRangeResolver<LectureTeacherAssignmentRange, LocalDate> resolver;
             
             // Both resolvers receive sendIgnoredTeacherAssignments. Only the mode decides which
             // resolver is used.
-            if (luxAccountingMode)
+            if (useLuxembourgAccounting)
             {
                 resolver = new LuxembourgAccountingTeacherRangeResolver(sendIgnoredTeacherAssignments);
             }
@@ -129,7 +129,7 @@ namespace Fenmelor.Services.Administration
                         Teacher = teacher,
                         WeeklyPeriods = ttLesson.SchedulingUnit.WeeklyPeriods,
                         YearlyPeriods = ttLesson.SchedulingUnit.YearlyPeriods,
-                        LuxembourgAccounting = luxAccountingMode ? ttLesson.LuxembourgAccounting : null,
+                        LuxembourgAccounting = useLuxembourgAccounting ? ttLesson.LuxembourgAccounting : null,
                         SourceKoppzeilenIds = new[] { ttLesson.Id }
                     };
                     
@@ -242,7 +242,7 @@ namespace Fenmelor.Services.Administration
     /// Options for the web export of local lecture data, exported to C++ and C#.
     /// </summary>
     [Export(Target = ExportTarget.CSharp | ExportTarget.Cpp)]
-    public struct GetLocalLectureDataForWebPelratroOptions
+    public struct GetLocalLectureDataForWebUntisOptions
     {
         /// <summary>
         /// This field carries no Export attribute; SetStartDate is the exported way to set it.

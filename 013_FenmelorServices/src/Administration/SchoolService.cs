@@ -1,4 +1,5 @@
 using Fenmelor.Model.Administration;
+using NodaTime;
 using System.Threading.Tasks;
 
 namespace Fenmelor.Services.Administration
@@ -38,5 +39,13 @@ namespace Fenmelor.Services.Administration
         {
             return _schoolDao.GetSchoolInfo();
         }
+
+        public DateScheme GetHolidays() => _schoolDao.GetHolidays();
+
+        public LocalDate GetSchoolStartLux() => _schoolDao.GetSchoolStartLux();
+
+        public LocalDate GetMondayFirstFullWeek() => _schoolDao.GetMondayOfFirstFullWeek();
+
+        public bool IsDayOffFromSchool(LocalDate date) => _schoolDao.IsDayOffFromSchool(date);
     }
 }

@@ -31,7 +31,7 @@ namespace Fenmelor.Services.Administration
     }
 
     /// <summary>
-    /// Must be set before GetPeriodsForLesson is called; the method reads _periodDao directly.
+    /// Must be set before GetPeriodsForLecture is called; the method reads _periodDao directly.
     /// </summary>
     public IPeriodDao PeriodDao
     {
@@ -42,14 +42,14 @@ namespace Fenmelor.Services.Administration
     }
 
     /// <summary>
-    /// Gets all periods for a specific lesson
+    /// Gets all periods for a specific lecture
     /// </summary>
-    /// <param name="lesson"></param>
+    /// <param name="lecture"></param>
     /// <returns></returns>
-    public IEnumerable<Period> GetPeriodsForLesson(Lesson lesson)
+    public IEnumerable<Period> GetPeriodsForLecture(CsLecture lecture, bool forWuExport)
     {
       // The DAO's result is passed through unchanged.
-      return _periodDao.GetByLesson(lesson);
+      return _periodDao.GetByLessonAndDateRange(lecture, lecture.DateRange, forWuExport);
     }
   }
 }

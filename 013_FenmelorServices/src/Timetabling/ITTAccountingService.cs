@@ -15,8 +15,8 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         IValue GetFixedLessonValue(ITTLesson lesson, IValueUnit unit);
         IValue GetTotalLessonFactor(ITTLesson lesson, IValueUnit unit);
-        IValue GetLessonValueForTeacher(ITTLesson lesson, ITTTeacher teacher, IValueUnit unit);
-        IValue GetLessonValueForClass(ITTLesson lesson, ITTClass aClass, IValueUnit unit);
+        IValue GetLessonValueForTeacher(ITTLesson lesson, ITTTeacher teacher, IValueUnit unit, bool nurAktuelleWoche);
+        IValue GetLessonValueForClass(ITTLesson lesson, ITTClass aClass, IValueUnit unit, bool nurAktuelleWoche, bool valueForClass);
         /// <summary>
         /// Totals are taken across all lessons of the teacher, and reductions are kept as a
         /// separate total.

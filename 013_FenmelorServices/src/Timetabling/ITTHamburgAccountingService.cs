@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Fenmelor.Model.Administration;
+using Fenmelor.Model.Timetabling;
 using Fenmelor.FrameworkExtensions.Accounting;
 
 namespace Fenmelor.Services.Timetabling
@@ -9,7 +11,7 @@ namespace Fenmelor.Services.Timetabling
 	/// </summary>
 	public interface ITTHamburgAccountingService
 	{
-		IValue GetRealValue(LessonTeacherAssignment lessonTeacherAssignment);
-		IValue GetRealPeriods(LessonTeacherAssignment lessonTeacherAssignment);
+		IValue GetRealValue(LectureTeacherAssignment lessonTeacherAssignment, IEnumerable<ITTLesson> ttLessons);
+		IValue GetRealPeriods(LectureTeacherAssignment lessonTeacherAssignment, IEnumerable<ITTLesson> ttLessons);
 	}
 }

@@ -24,6 +24,8 @@ namespace Fenmelor.Services.Timetabling {
         PeriodResultSet GetPeriodsByStudent(ITTStudent student, TTRegularTime regularTime);
 
         PeriodResultSet GetPeriodsByClass(ITTClass aClass, TTRegularTime regularTime);
+
+        PeriodResultSet GetPeriodsByLesson(ITTLesson lesson, TTRegularTime regularTime);
         #endregion
         #region Validation
         /// <summary>

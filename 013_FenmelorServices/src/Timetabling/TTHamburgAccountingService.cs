@@ -19,8 +19,8 @@ namespace Fenmelor.Services.Timetabling
 
 		private static TTHamburgAccountingService _instance;
 
-		private ILessonService _lessonService;
-		public ILessonService LessonService
+		private ILectureService _lessonService;
+		public ILectureService LessonService
 		{
 			set { this._lessonService = value; }
 		}
@@ -61,9 +61,8 @@ namespace Fenmelor.Services.Timetabling
 		/// </summary>
 		/// <param name="lessonTeacherAssignment"></param>
 		/// <returns>The number of periods a lesson is scheduled per week in minutes as ValueInMinutes.</returns>
-		public IValue GetRealPeriods(LessonTeacherAssignment lessonTeacherAssignment)
+		public IValue GetRealPeriods(LectureTeacherAssignment lessonTeacherAssignment, IEnumerable<ITTLesson> ttLessons)
 		{
-			IEnumerable<ITTLesson> ttLessons = this._ttLessonService.GetLessonsByAdminLesson(lessonTeacherAssignment.Lesson);
 			//The accounting starts on the first monday of a year.
 
 			LocalDate firstMonday = _schoolService.GetMondayFirstFullWeek();
@@ -88,11 +87,11 @@ namespace Fenmelor.Services.Timetabling
 		/// </summary>
 		/// <param name="lessonTeacherAssignment"></param>
 		/// <returns>The real value the teacher teaches.</returns>
-		public IValue GetRealValue(LessonTeacherAssignment lessonTeacherAssignment)
+		public IValue GetRealValue(LectureTeacherAssignment lessonTeacherAssignment, IEnumerable<ITTLesson> ttLessons)
 		{
-			IValue numPeriods = this.GetRealPeriods(lessonTeacherAssignment);
+			IValue numPeriods = this.GetRealPeriods(lessonTeacherAssignment, ttLessons);
 
-			IValue subjectFactor = lessonTeacherAssignment.Lesson.Subject.Factor;
+			IValue subjectFactor = _lessonService.GetLectureById(lessonTeacherAssignment.LectureId).Subject.Factor;
 
 			// The subject factor scales the norm periods: 4 periods with factor 1.5 give 6.
 			return numPeriods.Multiply(subjectFactor);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Fenmelor.Model.Administration;
@@ -13,7 +14,7 @@ namespace Fenmelor.Services.Timetabling
     /// </summary>
     public sealed class TTTimetableService : ITTTimetableService
     {
-        public ITTLessonService LessonService
+        public ITTLessonService LectureService
         {
             set
             {
@@ -110,6 +111,58 @@ namespace Fenmelor.Services.Timetabling
             }
 
             return true;
+        }
+
+        public PeriodResultSet GetPeriodsByRoom(ITTRoom room, TTRegularTime regularTime)
+        {
+            var lessons = _lessonService.GetAllLessons().Where(l => l.RoomRequirements.Any(r => room.Equals(r.HomeRoom) || room.Equals(r.SubjectRoom)));
+            var schedulingUnits = _lessonService.GetAllLessons().Select(l => l.SchedulingUnit).Where(u => u != null).Distinct();
+            // A period names its rooms per lesson; minute periods carry no rooms, so those of the
+            // lessons that require the room are taken.
+            var periods = schedulingUnits.SelectMany(u => u.Periods)
+                                         .Where(p => p.ElementsPerLesson.Values.Any(e => e.Rooms.Contains(room)))
+                                         .Where(p => p.GetRegularTime().IntersectsWith(regularTime));
+            var minutPeriods = lessons.Select(l => l.SchedulingUnit).Where(u => u != null).Distinct().SelectMany(u => u.MinutPeriods)
+                                      .Where(p => p.GetRegularTime().IntersectsWith(regularTime));
+            return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
+        }
+
+        public PeriodResultSet GetPeriodsByStudent(ITTStudent student, TTRegularTime regularTime)
+        {
+            return GetPeriodsByLessons(_lessonService.GetSchedulingUnitByStudent(student), regularTime);
+        }
+
+        public PeriodResultSet GetPeriodsByLesson(ITTLesson lesson, TTRegularTime regularTime)
+        {
+            return GetPeriodsByLessons(new[] { lesson }, regularTime);
+        }
+
+        public bool IsRoomAvailable(ITTRoom room, TTRegularTime regularTime)
+        {
+            var periodResult = GetPeriodsByRoom(room, regularTime);
+            return !periodResult.Periods.Any() && !periodResult.MinutPeriods.Any();
+        }
+
+        public bool IsStudentAvailable(ITTStudent student, TTRegularTime regularTime)
+        {
+            var periodResult = GetPeriodsByStudent(student, regularTime);
+            return !periodResult.Periods.Any() && !periodResult.MinutPeriods.Any();
+        }
+
+        public bool IsClassAvailable(ITTClass aClass, TTRegularTime regularTime)
+        {
+            var periodResult = GetPeriodsByClass(aClass, regularTime);
+            return !periodResult.Periods.Any() && !periodResult.MinutPeriods.Any();
+        }
+
+        private PeriodResultSet GetPeriodsByLessons(IEnumerable<ITTLesson> lessons, TTRegularTime regularTime)
+        {
+            var schedulingUnits = lessons.Select((l) => l.SchedulingUnit).Distinct();
+            var periods = schedulingUnits.SelectMany((u) => u.Periods)
+                                         .Where((p) => p.GetRegularTime().IntersectsWith(regularTime));
+            var minutPeriods = schedulingUnits.SelectMany((u) => u.MinutPeriods)
+                                              .Where((p) => p.GetRegularTime().IntersectsWith(regularTime));
+            return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
         }
 
         private ITTLessonService _lessonService;

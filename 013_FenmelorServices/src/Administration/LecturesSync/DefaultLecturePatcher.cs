@@ -148,7 +148,7 @@ namespace Fenmelor.Services.Administration.LecturesSync
         }
 
 
-        public virtual List<(LecturePatchChangeType, LecturePatch)> UpdatePatches(IEnumerable<LectureAssignments> modifiedLocalLectures, IEnumerable<int> removedLocalLectures)
+        public virtual List<(LecturePatchChangeType, LecturePatch)> UpdatePatches(IEnumerable<LectureAssignments> modifiedLocalLectures, IEnumerable<int> removedLocalLectures = null)
         {
             var patches = new List<(LecturePatchChangeType, LecturePatch)>();
 
