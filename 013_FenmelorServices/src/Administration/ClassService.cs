@@ -59,7 +59,7 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     /// Returns whatever the DAO returns from Create, not the passed-in object.
     /// </summary>
-    public IClass CreateClass(IClass clazz)
+    public IClass CreateClass(string clazz)
     {
       var teacher = _classDao.Create(clazz);
       return teacher;

@@ -17,6 +17,6 @@ namespace Fenmelor.Services.Administration
         /// <summary>
         /// Returns the class as stored.
         /// </summary>
-        IClass CreateClass(IClass clazz);
+        IClass CreateClass(string clazz);
     }
 }

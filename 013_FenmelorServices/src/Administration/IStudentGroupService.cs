@@ -14,6 +14,6 @@ namespace Fenmelor.Services.Administration
         /// Looks a group up by its name.
         /// </summary>
         IStudentGroup GetStudentGroupByName(string name);
-        IStudentGroup CreateStudentGroup(IStudentGroup studentGroup);
+        IStudentGroup CreateStudentGroup(string studentGroup, IEnumerable<IClass> classes);
     }
 }

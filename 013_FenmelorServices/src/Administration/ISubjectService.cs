@@ -14,6 +14,6 @@ namespace Fenmelor.Services.Administration
         /// Looks a subject up by its name.
         /// </summary>
         ISubject GetSubjectByName(string name);
-        ISubject CreateSubject(ISubject subject);
+        ISubject CreateSubject(string subject);
     }
 }

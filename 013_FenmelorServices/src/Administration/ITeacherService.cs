@@ -14,6 +14,6 @@ namespace Fenmelor.Services.Administration
         /// Looks a teacher up by its name.
         /// </summary>
         ITeacher GetTeacherByName(string name);
-        ITeacher CreateTeacher(ITeacher teacher);
+        ITeacher CreateTeacher(string teacher);
     }
 }

@@ -63,9 +63,9 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     /// Returns the object the DAO hands back from Create rather than the argument.
     /// </summary>
-    public IStudentGroup CreateStudentGroup(IStudentGroup studentGroup)
+    public IStudentGroup CreateStudentGroup(string studentGroup, IEnumerable<IClass> classes)
     {
-      var teacher = _studentGroupDao.Create( studentGroup);
+      var teacher = _studentGroupDao.Create( studentGroup, classes);
       return teacher;
     }
   }

@@ -62,7 +62,7 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     /// Returns the object the DAO hands back from Create rather than the argument.
     /// </summary>
-    public ISubject CreateSubject(ISubject subject)
+    public ISubject CreateSubject(string subject)
     {
       var teacher = _subjectDao.Create( subject);
       return teacher;

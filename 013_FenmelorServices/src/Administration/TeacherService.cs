@@ -62,7 +62,7 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     /// Returns the object the DAO hands back from Create rather than the argument.
     /// </summary>
-    public ITeacher CreateTeacher(ITeacher teacher)
+    public ITeacher CreateTeacher(string teacher)
     {
       var teacher2 = _teacherDao.Create(teacher);
       return teacher2;

@@ -10,7 +10,7 @@ namespace Fenmelor.Services.Timetabling
     public interface ITTClassService
     {
         ITTClass GetClassByName(string name);
-        ITTClass CreateClass(ITTClass clazz);
+        ITTClass CreateClass(string clazz);
         IReadOnlyList<ITTClass> GetAllClasses();
         /// <summary>
         /// The relation chooses whether classes with no department are included as well.

@@ -66,7 +66,9 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="lesson">Only lessons that were generated from this admin lesson will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        IEnumerable<ITTLesson> GetLessonsByAdminLesson(Lesson lesson);
+        IEnumerable<ITTLesson> GetTTLessonsByLecture(int lectureId);
+
+        IEnumerable<ITTLesson> GetLessonsByAdminLesson(CsLecture lesson);
 
         /// <summary>
         /// Return all lessons that resulted from the given admin lesson and which aren't outside of the given horizon.
@@ -75,7 +77,7 @@ namespace Fenmelor.Services.Timetabling {
         /// <param name="lesson">Only lessons that were generated from this admin lesson will be returned.</param>
         /// <param name="horizon">Only lessons within this horizon will be returned.</param>
         /// <returns>An <c>IEnumerable</c> of all lessons.</returns>
-        IEnumerable<ITTLesson> GetLessonsByAdminLessonAndHorizon(Lesson lesson, ITTHorizon horizon);
+        IEnumerable<ITTLesson> GetLessonsByAdminLessonAndHorizon(CsLecture lesson, ITTHorizon horizon);
 
         /// <summary>
         /// Return all lessons created for the given class that are within the period. Can be empty if none.
@@ -92,7 +94,7 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="lesson">The admin lesson.</param>
         /// <returns>An <c>Enumerable</c> of the created lessons.</returns>
-        IEnumerable<ITTLesson> CreateLessonsForAdminLesson(Lesson lesson);
+        IEnumerable<ITTLesson> CreateLessonsForAdminLesson(CsLecture lesson);
 
         /// <summary>
         /// Create a new lesson based on the given one.
@@ -112,7 +114,7 @@ namespace Fenmelor.Services.Timetabling {
         /// Delete all located lessons of an admin lesson.
         /// </summary>
         /// <param name="lesson">The admin lesson.</param>
-        void DeleteLessonsOfAdminLesson(Lesson lesson);
+        void DeleteLessonsOfAdminLesson(CsLecture lesson);
 
         /// <summary>
         /// Update a generated <see cref="TTLesson"/>

@@ -68,7 +68,7 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="studentGroup">The given student group</param>
         /// <returns>The created student group.</returns>
-        ITTStudentGroup CreateStudentGroup(ITTStudentGroup studentGroup);
+        ITTStudentGroup CreateStudentGroup(string studentGroup, IEnumerable<ITTClass> classes);
         #endregion
 
         #region Delete

@@ -45,7 +45,7 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="subject">The subject to create.</param>
         /// <returns>The created subject.</returns>
-        ITTSubject CreateSubject(ITTSubject subject);
+        ITTSubject CreateSubject(string subject);
         #endregion
 
         #region Delete

@@ -1,3 +1,4 @@
+using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -52,7 +53,7 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="teacher">Teacher the time requests should belong to</param>
         /// <returns>All time requests belonging to one teacher</returns>
-        TTTimeRequests GetTeacherTimeRequests(ITTTeacher teacher);
+        TTTimeRequests GetTeacherTimeRequests(ITTTeacher teacher, DateScheme dateScheme = null);
 
         /// <summary>
         /// Returns the unspecific kind of time request, which is a separate type from the
@@ -68,7 +69,7 @@ namespace Fenmelor.Services.Timetabling {
         /// </summary>
         /// <param name="teacher">Teacher to be saved</param>
         /// <returns>The newly saved item with a generated key</returns>
-        ITTTeacher CreateTeacher(ITTTeacher teacher);
+        ITTTeacher CreateTeacher(string teacher);
         #endregion
 
         #region Delete

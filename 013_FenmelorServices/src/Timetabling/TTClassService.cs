@@ -80,7 +80,7 @@ namespace Fenmelor.Services.Timetabling
       NotificationCenter.Instance.EntityNotifications.Post(aClass, CausingAction.Deleted, this);
     }
 
-    public ITTClass CreateClass(ITTClass clazz)
+    public ITTClass CreateClass(string clazz)
     {
       var created = _classDao.Create(clazz);
       // The notification carries the object the DAO returned, not the argument passed in.

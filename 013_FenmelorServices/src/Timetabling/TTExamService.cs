@@ -2,6 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Fenmelor.Model.Timetabling;
 using NodaTime;
+using NodaTime.Calendars;
 using Fenmelor.Notification;
 
 namespace Fenmelor.Services.Timetabling
@@ -102,7 +103,7 @@ namespace Fenmelor.Services.Timetabling
                             ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.ExamSameDayCollision);
                             result.Add(exColl);
                         }
-                        else if(exam.Date.WeekYear == date.WeekYear && exam.Date.WeekOfWeekYear == date.WeekOfWeekYear)
+                        else if(WeekYearRules.Iso.GetWeekYear(exam.Date) == WeekYearRules.Iso.GetWeekYear(date) && WeekYearRules.Iso.GetWeekOfWeekYear(exam.Date) == WeekYearRules.Iso.GetWeekOfWeekYear(date))
                         {
                             ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.ExamSameWeekCollision);
                             result.Add(exColl);

@@ -25,7 +25,7 @@ namespace Fenmelor.Services.Timetabling
 
         private ITTLessonDao _ttLessonDao;
         private ITTSchedulingUnitDao _ttSchedulingUnitDao;
-        private Administration.ILessonService _lessonService;
+        private Administration.ILectureService _lessonService;
         private ITTClassService _ttClassService;
         private ITTTeacherService _ttTeacherService;
         private ITTSubjectService _ttSubjectService;
@@ -37,7 +37,7 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         public ITTLessonDao TTLessonDao { set => _ttLessonDao = value; }
         public ITTSchedulingUnitDao TTSchedulingUnitDao { set => _ttSchedulingUnitDao = value; }
-        public Administration.ILessonService LessonService { set => _lessonService = value; }
+        public Administration.ILectureService LessonService { set => _lessonService = value; }
         public ITTClassService TTClassService { set => _ttClassService = value; }
         public ITTTeacherService TTTeacherService { set => _ttTeacherService = value; }
         public ITTSubjectService TTSubjectService { set => _ttSubjectService = value; }
@@ -133,12 +133,12 @@ namespace Fenmelor.Services.Timetabling
         /// <param name="lesson">the administration lesson</param>
         /// <param name="horizon">the horizon to limit the search</param>
         /// <returns>set of timetable lessons in the given timetable horizon which are recycled versions of the given admin lesson</returns>
-        public IEnumerable<ITTLesson> GetLessonsByAdminLessonAndHorizon(Lesson lesson, ITTHorizon horizon)
+        public IEnumerable<ITTLesson> GetLessonsByAdminLessonAndHorizon(CsLecture lesson, ITTHorizon horizon)
         {
             {
                 // The call is made on the given lesson, so a null lesson throws, while timetable
                 // lessons with no admin lesson simply do not match.
-                return _ttLessonDao.GetAllByHorizon(horizon).Where(ls => lesson.Equals(ls.Lesson)).ToList();
+                return _ttLessonDao.GetAllByHorizon(horizon).Where(ls => lesson.Equals(ls.Lecture)).ToList();
             }
         }
 
@@ -173,14 +173,14 @@ namespace Fenmelor.Services.Timetabling
         /// Initial distributes administration lesson into timetabling horizons
         /// </summary>
         /// <param name="lesson">the administration lesson to distribute</param>
-        public IEnumerable<ITTLesson> CreateLessonsForAdminLesson(Lesson lesson)
+        public IEnumerable<ITTLesson> CreateLessonsForAdminLesson(CsLecture lesson)
         {
             // The lesson is reloaded by Id and only its Id is used from the argument. An Id with
             // no stored lesson throws before anything is created.
-            var myLesson = _lessonService.GetLessonById(lesson.Id);
+            var myLesson = _lessonService.GetLectureById(lesson.Id);
             if (myLesson == null) throw new ArgumentException($"Unknown admin lesson with ID: {lesson.Id}");
 
-            var assignments = _lessonService.GetTeacherAssignmentsByLesson(myLesson);
+            var assignments = _lessonService.GetTeacherAssignmentsByLecture(myLesson);
             var horizons = _ttHorizonService.GetAllHorizons();
 
             {
@@ -222,7 +222,7 @@ namespace Fenmelor.Services.Timetabling
                                 {
                                     Horizon = horizon,
                                     ValidDateRange = dateRange,
-                                    Lesson = myLesson,
+                                    Lecture = myLesson,
                                     Classes = ttClasses.ToHashSet(),
                                     StudentGroup = ttStudentGroup,
                                     Subject = ttSubject,
@@ -239,7 +239,7 @@ namespace Fenmelor.Services.Timetabling
                                 {
                                     Horizon = horizon,
                                     ValidDateRange = dateRange,
-                                    Lesson = myLesson,
+                                    Lecture = myLesson,
                                     Classes = ttClasses.ToHashSet(),
                                     StudentGroup = ttStudentGroup,
                                     Subject = ttSubject,
@@ -261,10 +261,15 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         /// <param name="lesson">the administration lesson as base</param>
         /// <returns>the timetable lessons based on the administration lesson</returns>
-        public IEnumerable<ITTLesson> GetLessonsByAdminLesson(Lesson lesson)
+        public IEnumerable<ITTLesson> GetTTLessonsByLecture(int lectureId)
+        {
+            return _ttLessonDao.GetByLesson(lectureId);
+        }
+
+        public IEnumerable<ITTLesson> GetLessonsByAdminLesson(CsLecture lesson)
         {
             {
-                return _ttLessonDao.GetByLesson(lesson);
+                return _ttLessonDao.GetByLesson(lesson.Id);
             }
         }
 
@@ -275,7 +280,7 @@ namespace Fenmelor.Services.Timetabling
                 // Saving is refused when the linked admin lesson has a different identity. The
                 // exception is thrown before Update runs, so nothing is saved or announced.
                 // A null link skips the check.
-                if (ttLesson.Lesson != null && !ttLesson.IdentityEquals(ttLesson.Lesson))
+                if (ttLesson.Lecture != null && !ttLesson.IdentityEquals(ttLesson.Lecture))
                 {
                     throw new Administration.LessonIdentityException("The assigned lesson's identity is different from the timetable lesson's identity.");
                 }
@@ -302,10 +307,10 @@ namespace Fenmelor.Services.Timetabling
         /// Delete timetable lessons that are mapped to the specified administration lesson
         /// </summary>
         /// <param name="lesson">the administration lesson</param>
-        public void DeleteLessonsOfAdminLesson(Lesson lesson)
+        public void DeleteLessonsOfAdminLesson(CsLecture lesson)
         {
             {
-                var ttLessons = _ttLessonDao.GetByLesson(lesson);
+                var ttLessons = _ttLessonDao.GetByLesson(lesson.Id);
                 foreach (var ttLesson in ttLessons)
                 {
                     _ttLessonDao.Delete(ttLesson);
@@ -384,8 +389,7 @@ namespace Fenmelor.Services.Timetabling
                 ITTClass ttClass = _ttClassService.GetClassByName(clazz.Name);
                 if (ttClass == null)
                 {
-                    ttClass = new TTClass() { Name = clazz.Name };
-                    ttClass = _ttClassService.CreateClass(ttClass);
+                    ttClass = _ttClassService.CreateClass(clazz.Name);
                 }
                 ttClasses.Add(ttClass);
             }
@@ -397,8 +401,7 @@ namespace Fenmelor.Services.Timetabling
             var ttSubject = _ttSubjectService.GetSubjectByName(adminSubject.Name);
             if (ttSubject == null)
             {
-                ttSubject = new TTSubject() { Name = adminSubject.Name };
-                ttSubject = _ttSubjectService.CreateSubject(ttSubject);
+                ttSubject = _ttSubjectService.CreateSubject(adminSubject.Name);
             }
             return ttSubject;
         }
@@ -410,8 +413,7 @@ namespace Fenmelor.Services.Timetabling
             var ttTeacher = _ttTeacherService.GetTeacherByName(adminTeacher.Name);
             if (ttTeacher == null)
             {
-                ttTeacher = new TTTeacher() { Name = adminTeacher.Name };
-                ttTeacher = _ttTeacherService.CreateTeacher(ttTeacher);
+                ttTeacher = _ttTeacherService.CreateTeacher(adminTeacher.Name);
             }
             return ttTeacher;
         }
@@ -420,8 +422,7 @@ namespace Fenmelor.Services.Timetabling
             var ttStudentGroup = _ttStudentService.GetStudentGroupByName(adminStudentGroup.Name);
             if (ttStudentGroup == null)
             {
-                ttStudentGroup = new TTStudentGroup() { Name = adminStudentGroup.Name };
-                ttStudentGroup = _ttStudentService.CreateStudentGroup(ttStudentGroup);
+                ttStudentGroup = _ttStudentService.CreateStudentGroup(adminStudentGroup.Name, Enumerable.Empty<ITTClass>());
             }
             return ttStudentGroup;
         }

@@ -89,12 +89,12 @@ namespace Fenmelor.Services.Timetabling
             }
         }
 
-        public ITTStudentGroup CreateStudentGroup(ITTStudentGroup studentGroup)
+        public ITTStudentGroup CreateStudentGroup(string studentGroup, IEnumerable<ITTClass> classes)
         {
             {
                 // The notification carries the group returned by the DAO, not the argument, and is
                 // posted before the group is returned.
-                var group = _studentGroupDao.Create(studentGroup);
+                var group = _studentGroupDao.Create(studentGroup, classes);
                 NotificationCenter.Instance.EntityNotifications.Post(group, CausingAction.New, this);
                 return group;
             }

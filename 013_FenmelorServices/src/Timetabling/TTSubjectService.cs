@@ -178,7 +178,7 @@ namespace Fenmelor.Services.Timetabling
         /// Creates the specified subject through the subject DAO and posts a notification
         /// for the created subject.
         /// </summary>
-        public ITTSubject CreateSubject(ITTSubject subject)
+        public ITTSubject CreateSubject(string subject)
         {
             {
                 ITTSubject s = _subjectDao.Create(subject);

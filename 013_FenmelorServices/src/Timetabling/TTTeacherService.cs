@@ -144,14 +144,13 @@ namespace Fenmelor.Services.Timetabling
         /// <summary>
         /// Retrieves the slot and week time requests of the specified teacher.
         /// </summary>
-        public TTTimeRequests GetTeacherTimeRequests(ITTTeacher teacher)
+        public TTTimeRequests GetTeacherTimeRequests(ITTTeacher teacher, DateScheme dateScheme = null)
         {
             {
-                // Slot requests are fetched before week requests, one after the other.
+                // The DAO keeps week requests only; slot requests stay empty.
                 return new TTTimeRequests()
                 {
-                    SlotTimeRequests = _timeRequestDao.GetSlotTimeRequestsByTeacher(teacher),
-                    WeekTimeRequests = _timeRequestDao.GetWeekTimeRequestsByTeacher(teacher)
+                    WeekTimeRequests = _timeRequestDao.GetWeekTimeRequestsByTeacher(teacher, dateScheme)
                 };
             }
         }
@@ -189,7 +188,7 @@ namespace Fenmelor.Services.Timetabling
         /// Creates the specified teacher through the teacher DAO and posts a notification
         /// for the created teacher.
         /// </summary>
-        public ITTTeacher CreateTeacher(ITTTeacher teacher)
+        public ITTTeacher CreateTeacher(string teacher)
         {
             {
                 ITTTeacher t = _teacherDao.Create(teacher);

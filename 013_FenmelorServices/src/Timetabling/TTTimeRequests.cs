@@ -13,7 +13,7 @@ namespace Fenmelor.Services.Timetabling
   /// </summary>
   public sealed class TTTimeRequests
   {
-    public IEnumerable<ITTSlotTimeRequest> SlotTimeRequests { get; set; }
+    public IEnumerable<ITTSlotTimeRequest> SlotTimeRequests { get; set; } = Enumerable.Empty<ITTSlotTimeRequest>();
 
     public IEnumerable<ITTWeekTimeRequest> WeekTimeRequests { get; set; }
 

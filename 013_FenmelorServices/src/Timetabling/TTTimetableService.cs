@@ -102,7 +102,7 @@ namespace Fenmelor.Services.Timetabling
                 return false;
             }
 
-            var teacherTimeRequests = _teacherService.GetTeacherTimeRequests(teacher);
+            var teacherTimeRequests = _teacherService.GetTeacherTimeRequests(teacher, regularTime.DateScheme);
             // Only a Forbidden minimum weight blocks the time; any other weight leaves the teacher
             // available.
             if (teacherTimeRequests.GetMinimumWeightForRegularTime(regularTime) == TTTimeRequestWeight.Forbidden)
