@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenmelor.Services.Utilities;
 using WindowManagerException = Fenmelor.Window.WindowManagerException;
 
 namespace Fenmelor.Window

@@ -6,7 +6,6 @@ using System.Text;
 using CppExport;
 using Fenmelor.FrameworkExtensions.Collections.Generic;
 using Fenmelor.Services.Environment;
-using Fenmelor.Services.Utilities;
 using Fenmelor.Util.Tracing;
 using WindowManagerException = Fenmelor.Window.WindowManagerException;
 

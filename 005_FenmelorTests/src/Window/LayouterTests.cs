@@ -133,8 +133,8 @@ namespace Fenmelor.Tests.Window
             LayoutWindowArrangement layoutWindowArrangement = (LayoutWindowArrangement)arrangement;
             // Both stretch settings must be changed before ShowWindows, since layouting happens
             // when the windows are shown.
-            layoutWindowArrangement.RootArea.TemplateStretch = DimensionEnum.No;
-            ((WindowArea)layoutWindowArrangement.RootArea.ChildAreas[0]).ChildAreas[0].WindowCompound.NoStretch = DimensionEnum.Horizontal;
+            layoutWindowArrangement.RootArea.TemplateStretch = DimensionEnum.Both;
+            ((WindowArea)layoutWindowArrangement.RootArea.ChildAreas[0]).ChildAreas[0].WindowCompound.NoStretch = DimensionEnum.Vertical;
 
             arrangement.ShowWindows();
 
@@ -143,9 +143,9 @@ namespace Fenmelor.Tests.Window
             IWindow subWindow3 = arrangement.GetWindows().ElementAt(2);
             IWindow subWindow4 = arrangement.GetWindows().ElementAt(3);
 
-            // With stretching turned off, the sizes no longer fill the 1024 canvas: 640 + 384 =
-            // 1024 wide, but the third and fourth windows total 640 + 384 vertically in a
-            // different column arrangement than OptimalSizeTest.
+            // Stretched to the canvas, the layout fills it: 640 + 384 = 1024 wide; the first
+            // window may not grow vertically, so the second takes the whole extra height, while
+            // the third and fourth share it, 640 + 384.
             Assert.AreEqual(new Size(640, 512), subWindow1.Bounds.Size);
             Assert.AreEqual(new Size(640, 512), subWindow2.Bounds.Size);
             Assert.AreEqual(new Size(384, 640), subWindow3.Bounds.Size);
