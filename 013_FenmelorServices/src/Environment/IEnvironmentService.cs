@@ -25,5 +25,11 @@ namespace Fenmelor.Services.Environment
         /// Describes the running client, whose build state is given by ClientBuildType.
         /// </summary>
         ClientVersionInfo GetClientVersionInfo();
+
+        bool HasCalendarModule();
+
+        bool IsIstSchool();
+
+        bool IsMinutMode();
     }
 }
