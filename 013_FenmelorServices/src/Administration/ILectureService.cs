@@ -7,7 +7,7 @@ namespace Fenmelor.Services.Administration
     /// <summary>
     ///     A service for querying and manipulating Lectures.
     /// </summary>
-    [Class(
+    [CppExport.Class(
         ExportInterface = true,
         ExportForJS = true)]
     public interface ILectureService

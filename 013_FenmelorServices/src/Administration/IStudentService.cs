@@ -15,6 +15,6 @@ namespace Fenmelor.Services.Administration
         /// Checks the given lessons together for the student; lessons can be fetched with
         /// GetLessonsByStudent.
         /// </summary>
-        bool HasConflictsInLessonAssignment(IStudent student, IEnumerable<Lesson> lessons);
+        bool HasConflictsInLessonAssignment(IStudent student, IEnumerable<CsLecture> lessons);
     }
 }

@@ -102,7 +102,7 @@ namespace Fenmelor.Services.Administration
             // lesson of the lecture is kept.
             var ttLessons = _ttLessonService
                 .GetTTLessonsByLecture(lecture.Id)
-                .Where(ttl => !forWebPelratroExport || !ttl.WebPelratroExclude);
+                .Where(ttl => !forWebPelratroExport || !ttl.WebUntisExclude);
 
             // Grouping by Teacher should be safe enough. 
             // Even if the lesson is subject to LuxAccounting, it will be split up into multiple lessons for each teacher during the TT import.
@@ -166,7 +166,7 @@ namespace Fenmelor.Services.Administration
                 lecture = _lectureDao.GetAll().Where(ls => ttLesson.IdentityEquals(ls)).FirstOrDefault();
             }
             
-            PelratroLogger.LogDebug<LectureService>("Found suitable lecture {Lesson}",lecture);
+            UntisLogger.LogDebug<LectureService>("Found suitable lecture {Lesson}",lecture);
             return lecture;
         }
 

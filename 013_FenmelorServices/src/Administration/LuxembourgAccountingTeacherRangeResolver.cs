@@ -12,12 +12,17 @@ namespace Fenmelor.Services.Administration
 	/// Range resolver for the accounting range of Luxembourg which checks for collapsing lesson teacher assignments.
 	/// This is important for lesson teacher assignments in a team teaching.
 	/// </summary>
-	sealed class LuxembourgAccountingTeacherRangeResolver : IRangeResolver<LessonTeacherAssignmentRange, LocalDate>
+	sealed class LuxembourgAccountingTeacherRangeResolver : IRangeResolver<LectureTeacherAssignmentRange, LocalDate>
 	{
 		/// <summary>
 		/// Resolves only the touching ranges whose accounting data equals that of the new range.
 		/// </summary>
-		private IRangeResolver<LessonTeacherAssignmentRange, LocalDate> _standardRangeResolver = new LessonTeacherAssignmentRangeResolver();
+		private IRangeResolver<LectureTeacherAssignmentRange, LocalDate> _standardRangeResolver;
+
+		public LuxembourgAccountingTeacherRangeResolver(bool mergeIgnoredAndNotIgnored = false)
+		{
+			_standardRangeResolver = new LectureTeacherAssignmentRangeResolver(mergeIgnoredAndNotIgnored);
+		}
 
 		/// <summary>
 		/// Rules are as follows:
@@ -28,9 +33,9 @@ namespace Fenmelor.Services.Administration
 		/// <param name="newRange"></param>
 		/// <param name="touchingRanges"></param>
 		/// <returns></returns>
-		public IEnumerable<LessonTeacherAssignmentRange> OnAdd(
-			LessonTeacherAssignmentRange newRange,
-			IEnumerable<LessonTeacherAssignmentRange> touchingRanges)
+		public IEnumerable<LectureTeacherAssignmentRange> OnAdd(
+			LectureTeacherAssignmentRange newRange,
+			IEnumerable<LectureTeacherAssignmentRange> touchingRanges)
 		{
 			// With nothing touching, the new range is added as it is.
 			if (touchingRanges.Count() == 0)//means we directly can add the new range.
@@ -39,10 +44,10 @@ namespace Fenmelor.Services.Administration
 			}
 			
 			//Get the touching ranges which have the same lesson data.
-			IEnumerable <LessonTeacherAssignmentRange> sameLessonAccountingRanges = touchingRanges.Where(r => this.CanMerge(newRange.Assignment, r.Assignment));
+			IEnumerable <LectureTeacherAssignmentRange> sameLessonAccountingRanges = touchingRanges.Where(r => this.CanMerge(newRange.Assignment, r.Assignment));
 			
 			//Standard resolve touching ranges.
-			IEnumerable < LessonTeacherAssignmentRange> standardResolvedRanges = this._standardRangeResolver.OnAdd(newRange, sameLessonAccountingRanges);
+			IEnumerable < LectureTeacherAssignmentRange> standardResolvedRanges = this._standardRangeResolver.OnAdd(newRange, sameLessonAccountingRanges);
 
 
 			// Touching ranges with different accounting data come back unchanged, so they are
@@ -52,9 +57,9 @@ namespace Fenmelor.Services.Administration
 			return touchingRanges.Except(sameLessonAccountingRanges).Concat(standardResolvedRanges);
 		}
 
-		public IEnumerable<LessonTeacherAssignmentRange> OnRemove(
-			LessonTeacherAssignmentRange range,
-			IEnumerable<LessonTeacherAssignmentRange> touchingRanges)
+		public IEnumerable<LectureTeacherAssignmentRange> OnRemove(
+			LectureTeacherAssignmentRange range,
+			IEnumerable<LectureTeacherAssignmentRange> touchingRanges)
 		{
 			// Removal is not supported here and always throws.
 			throw new NotSupportedException();
@@ -67,7 +72,7 @@ namespace Fenmelor.Services.Administration
 		/// <param name="asmt1">Lesson teacher assignment with lesson accounting data.</param>
 		/// <param name="asmt2">Lesson teacher assignment with lesson accounting data.</param>
 		/// <returns>True if the Lesson Teacher Assignments can merge otherwise if false.</returns>
-		bool CanMerge(LessonTeacherAssignment asmt1, LessonTeacherAssignment asmt2)
+		bool CanMerge(LectureTeacherAssignment asmt1, LectureTeacherAssignment asmt2)
 		{
 			// Merging depends only on LuxembourgAccountingData.Equals. A null LuxembourgAccounting
 			// on asmt1 throws.

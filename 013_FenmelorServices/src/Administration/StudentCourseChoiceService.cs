@@ -4,7 +4,7 @@ namespace Fenmelor.Services.Administration
     using Fenmelor.Model.Administration;
     using System.Collections.Generic;
 
-    [Class(generateSharedFromRaw: true)]
+    [CppExport.Class(generateSharedFromRaw: true)]
     public sealed class StudentCourseChoiceService : IStudentCourseChoiceService
     {
         /// <summary>

@@ -58,10 +58,10 @@ namespace Fenmelor.Services.Administration
     /// Returns true when more than one of the given lessons is already among the student's lessons,
     /// compared with ==.
     /// </summary>
-    public bool HasConflictsInLessonAssignment(IStudent student, IEnumerable<Lesson> lessons)
+    public bool HasConflictsInLessonAssignment(IStudent student, IEnumerable<CsLecture> lessons)
     {
       //get lessons of student...
-      var lessonsOfStudent = LessonService.Instance.GetLessonsByStudent(student);
+      var lessonsOfStudent = LectureService.Instance.GetAllLectures().Where(l => l.StudentGroup != null && l.StudentGroup.Students.Contains(student)).ToList();
 
       // The student's lessons are loaded first, then counted.
       {

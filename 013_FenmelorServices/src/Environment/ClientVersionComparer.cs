@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Fenmelor.Model.Administration;
 
 namespace Fenmelor.Services.Environment
 {

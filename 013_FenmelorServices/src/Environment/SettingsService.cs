@@ -179,11 +179,11 @@ namespace Fenmelor.Services.Environment
 
                  // Reading stops at the first missing number, so a gap drops every later
                  // criterion.
-                 while (_userSettings.TryReadOption<int>(sectionString, "sort_criteria_" + count, out criteria))
+                 while (_userSettings.TryReadOption<int>(sectionString, "sort_criteria_" + count, ref criteria))
                 {
                     string direction = "";
 
-                    _userSettings.TryReadOption<string>(sectionString, "sort_criteria_" + count + "_direction", out direction);
+                    _userSettings.TryReadOption<string>(sectionString, "sort_criteria_" + count + "_direction", ref direction);
 
                     // Only the exact text "Ascending" gives ascending order; any other stored text
                     // falls back to Descending.

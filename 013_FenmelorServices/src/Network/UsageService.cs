@@ -42,14 +42,14 @@ namespace Fenmelor.Services.Network
                         // Only logged here; the response body is still read and logged below.
                         if (!response.IsSuccessStatusCode)
                         {
-                            PelratroLogger.LogError("Could not upload file. Error code: {Error}", response.StatusCode);
+                            UntisLogger.LogError("Could not upload file. Error code: {Error}", response.StatusCode);
                         }
                         
-                        PelratroLogger.LogInformation("UsageInfo upload response: {Response}", response.Content.ReadAsStringAsync().Result);
+                        UntisLogger.LogInformation("UsageInfo upload response: {Response}", response.Content.ReadAsStringAsync().Result);
                     }
                     else
                     {
-                        PelratroLogger.LogError(
+                        UntisLogger.LogError(
                             "Failed to validate certificate of URI \"{Server}\" with CN \"{CN}\"",
                             CrashServerDefines.SERVER_URL, CrashServerDefines.SERVER_CERTIFICATE_CN);
                         return false;
@@ -59,7 +59,7 @@ namespace Fenmelor.Services.Network
             catch (Exception e)
             {
                 // Swallowed, so the method returns true.
-                PelratroLogger.LogError(e, "Failed to upload usage statistics!");
+                UntisLogger.LogError(e, "Failed to upload usage statistics!");
             }
 
             return true;

@@ -87,9 +87,9 @@ namespace Fenmelor.Services.Timetabling
                         {
                             // Overlap means the exam range covers from, or the exam starts inside
                             // from..to. Both bounds are inclusive.
-                            if (exam.From <= from && exam.To >= from || exam.From >= from && exam.From <= to)//the exam is in the minute period
+                            if (exam.StartPeriod <= from && exam.EndPeriod >= from || exam.StartPeriod >= from && exam.StartPeriod <= to)//the exam is in the minute period
                             {
-                                ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.ExamSameDayCollisionInPeriod);
+                                ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.TimeCollision);
                                 result.Add(exColl);
                                 // Skips the checks below so the same exam is not reported twice.
                                 continue;//continue/break not to enter other colissions subcase in foreach loop
@@ -100,12 +100,12 @@ namespace Fenmelor.Services.Timetabling
                         // the same week-year and week number as the date gives a week collision.
                         if (exam.Date == date)//same day okey
                         {
-                            ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.ExamSameDayCollision);
+                            ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.DayCollision);
                             result.Add(exColl);
                         }
                         else if(WeekYearRules.Iso.GetWeekYear(exam.Date) == WeekYearRules.Iso.GetWeekYear(date) && WeekYearRules.Iso.GetWeekOfWeekYear(exam.Date) == WeekYearRules.Iso.GetWeekOfWeekYear(date))
                         {
-                            ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.ExamSameWeekCollision);
+                            ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.WeekCollision);
                             result.Add(exColl);
                         }
                     }

@@ -432,7 +432,7 @@ namespace Fenmelor.Services.Timetabling
             // Callers pass 0 for the count they do not use, so any positive weekly count means
             // Weekly and everything else means Yearly. Weekly is decimal, so a value such as 1.5
             // stays Weekly.
-            var distributionType = weeklyPeriods > 0 ? PeriodDistributionType.Weekly : PeriodDistributionType.Yearly;
+            var distributionType = weeklyPeriods > 0 ? PeriodDistributionType.WeeklyPeriods : PeriodDistributionType.YearlyPeriods;
 
             ITTSchedulingUnit unit = new TTSchedulingUnit()
             {

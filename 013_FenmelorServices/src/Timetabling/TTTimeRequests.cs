@@ -19,7 +19,7 @@ namespace Fenmelor.Services.Timetabling
 
     /// <summary>
     /// Returns the lowest weight among slot and week requests that overlap the regular time, or
-    /// Irrelevant when none overlap.
+    /// Neutral when none overlap.
     /// </summary>
     public TimeRequestWeight GetMinimumWeightForRegularTime(TTRegularTime regularTime)
     {
@@ -30,7 +30,7 @@ namespace Fenmelor.Services.Timetabling
       {
         return weights.Min();
       }
-      return TimeRequestWeight.Irrelevant;
+      return TimeRequestWeight.Neutral;
     }
 
     public TimeRequestWeight GetMinimumWeightForPeriod(ITTPeriod period)
@@ -45,7 +45,7 @@ namespace Fenmelor.Services.Timetabling
       {
         return weights.Min();
       }
-      return TimeRequestWeight.Irrelevant;
+      return TimeRequestWeight.Neutral;
     }
   }
 }

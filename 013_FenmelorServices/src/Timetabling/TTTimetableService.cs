@@ -86,7 +86,7 @@ namespace Fenmelor.Services.Timetabling
 
         /// <summary>
         /// A teacher is free only if no period or minute period of theirs overlaps the time and
-        /// their time requests don't make it Forbidden. A clash returns false before the time
+        /// their time requests don't give it the lowest weight. A clash returns false before the time
         /// requests are read.
         /// </summary>
         public bool IsTeacherAvailable(ITTTeacher teacher, TTRegularTime regularTime)
@@ -103,9 +103,9 @@ namespace Fenmelor.Services.Timetabling
             }
 
             var teacherTimeRequests = _teacherService.GetTeacherTimeRequests(teacher, regularTime.DateScheme);
-            // Only a Forbidden minimum weight blocks the time; any other weight leaves the teacher
+            // Only the lowest minimum weight (MinusThree) blocks the time; any other weight leaves the teacher
             // available.
-            if (teacherTimeRequests.GetMinimumWeightForRegularTime(regularTime) == TTTimeRequestWeight.Forbidden)
+            if (teacherTimeRequests.GetMinimumWeightForRegularTime(regularTime) == TimeRequestWeight.MinusThree)
             {
                 return false;
             }

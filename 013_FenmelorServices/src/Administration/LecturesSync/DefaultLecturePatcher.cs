@@ -13,7 +13,7 @@ namespace Fenmelor.Services.Administration.LecturesSync
     /// Holds one patch per remote lecture, indexed by identifying string and by id. Local lectures
     /// are then matched against these patches.
     /// </summary>
-    [Class(generateSharedFromRaw: true)]
+    [CppExport.Class(generateSharedFromRaw: true)]
     public class DefaultLecturePatcher : ILecturePatcher
     {
         /// <summary>

@@ -4,7 +4,7 @@ using Fenmelor.Model.Administration;
 
 namespace Fenmelor.Services.Administration.LecturesSync
 {
-    [Class(
+    [CppExport.Class(
         ExportInterface = true)]
     public interface ILecturePatcher
     {

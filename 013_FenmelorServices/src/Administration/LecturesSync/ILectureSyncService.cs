@@ -8,7 +8,7 @@ namespace Fenmelor.Services.Administration.LecturesSync
     /// Provides the local lectures in the form they are compared with the remote ones, and applies
     /// the patches the user chose.
     /// </summary>
-    [Class(
+    [CppExport.Class(
         ExportInterface = true)]
     public interface ILectureSyncService
     {

@@ -9,7 +9,7 @@ namespace Fenmelor.Services.Administration.LecturesSync
     /// One lecture as it is locally (Current) and as the remote side has it (Updated); either side
     /// may be missing. Apply marks the patches the user chose to apply.
     /// </summary>
-    [Class(true, false, true, false, false, false, false)]
+    [CppExport.Class(true, false, true, false, false, false, false)]
     public class LecturePatch
     {
         public LecturePatch(int id, string identifyingString)
