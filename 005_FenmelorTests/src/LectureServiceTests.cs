@@ -287,7 +287,7 @@ namespace Fenmelor.Tests
                 TTLessonBuilder.WithLuxembourgAccounting(
                     TTLessonBuilder.WithHorizon(
                             TTLessonBuilder.WithId(builderLesson, 321), _horizonSem2),
-                            LuxembourgLessonType.Work, LuxembourgAccountingType.Sharp
+                            LuxembourgLessonType.Unterricht, LuxembourgAccountingType.Spitz
                             ).Build());
 
             // Four lessons were added, but three assignments are expected. The Sem1 lesson 322
@@ -301,7 +301,7 @@ namespace Fenmelor.Tests
             Assert.AreEqual(_rangeSem1, assignmentsByPeriodicityFactor.First().DateRange, "Teacher assignment has a wrong date range.");
 
             // Testing sharpened accounting.
-            var assignmentsByAccountingType = teacherAssignments.Where(asmt => asmt.LuxembourgAccounting.AccountingType == LuxembourgAccountingType.Sharp);
+            var assignmentsByAccountingType = teacherAssignments.Where(asmt => asmt.LuxembourgAccounting.AccountingType == LuxembourgAccountingType.Spitz);
             Assert.AreEqual(1, assignmentsByAccountingType.Count(), "Too many teacher assignments with a sharp accounting type.");
             Assert.AreEqual(_rangeSem2, assignmentsByAccountingType.First().DateRange, "Teacher assignment has a wrong date range.");
 

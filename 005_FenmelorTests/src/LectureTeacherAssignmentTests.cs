@@ -221,9 +221,9 @@ namespace Fenmelor.Tests
             // The shared day becomes its own single-day range, and each neighbour is shortened by
             // that one day.
             Assert.AreEqual(3, result.Count, "Wrong number of ranges");
-            Assert.AreEqual(new DateRange(2017, 1, 1, 2017, 2, 4), result[0], "Wrong date range.");
-            Assert.AreEqual(new DateRange(2017, 2, 5, 2017, 2, 5), result[1], "Wrong date range.");
-            Assert.AreEqual(new DateRange(2017, 2, 6, 2017, 3, 3), result[2], "Wrong date range.");
+            Assert.AreEqual(new DateRange(2017, 1, 1, 2017, 2, 4), result[0].Assignment.DateRange, "Wrong date range.");
+            Assert.AreEqual(new DateRange(2017, 2, 5, 2017, 2, 5), result[1].Assignment.DateRange, "Wrong date range.");
+            Assert.AreEqual(new DateRange(2017, 2, 6, 2017, 3, 3), result[2].Assignment.DateRange, "Wrong date range.");
 
 
             Assert.AreEqual(1, result[0].Assignment.WeeklyPeriods, "Wrong number of weekly periods");

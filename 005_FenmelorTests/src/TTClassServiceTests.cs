@@ -7,7 +7,6 @@ using System.Linq;
 using Fenmelor.Services.Timetabling;
 using System.Collections.Generic;
 using Fenmelor.Tests.Mocks.Data;
-using Fenmelor.Dao.Timetabling;
 using Fenmelor.Model.Timetabling;
 
 namespace Fenmelor.Tests {
@@ -38,12 +37,12 @@ namespace Fenmelor.Tests {
         public void GetClassesByDepartmentTest()
         {
             var department0 = TTDepartmentMock.Create(new TTDepartmentData() { Name = "Department 0" }).Object;
-            var dep0Classes = _classService.GetClassesByDepartment(department0, DepartmentRelation.Any);
+            var dep0Classes = _classService.GetClassesByDepartment(department0, DepartmentRelation.IncludeDepartmentless);
             var department1 = TTDepartmentMock.Create(new TTDepartmentData() { Name = "Department 1" }).Object;
-            var dep1Classes = _classService.GetClassesByDepartment(department1, DepartmentRelation.Any);
+            var dep1Classes = _classService.GetClassesByDepartment(department1, DepartmentRelation.IncludeDepartmentless);
             
             // Classes with an empty department string count as belonging to any department under
-            // DepartmentRelation.Any, so B and C are expected for both Department 0 and Department
+            // DepartmentRelation.IncludeDepartmentless, so B and C are expected for both Department 0 and Department
             // 1.
             var dep0ClassesExpected = _classes.Where(c => new[] { "A", "B", "C" }.Contains(c.Name)).ToList();
             var dep1ClassesExpected = _classes.Where(c => new[] { "B", "C", "D", "E" }.Contains(c.Name)).ToList();

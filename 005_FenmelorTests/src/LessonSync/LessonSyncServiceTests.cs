@@ -31,7 +31,7 @@ namespace Fenmelor.Tests.LessonSync
         Dictionary<CsLecture, List<LectureTeacherAssignment>> _localLectures = new Dictionary<CsLecture, List<LectureTeacherAssignment>>();
         List<TTLesson> _localTTLessons = new List<TTLesson>();
         List<TTHorizon> _localHorizons = new List<TTHorizon>();
-        List<Period> _localPeriods = new List<Period>();
+        List<Fenmelor.Model.Administration.Period> _localPeriods = new List<Fenmelor.Model.Administration.Period>();
         SchoolYear _schoolYear = new SchoolYear() { DateRange = new DateRange(2016, 1, 1, 2016, 12, 31) };
         TTLessonAccountingDataDict _lessonAccountingData = new TTLessonAccountingDataDict();
         List<Class> _classes = new List<Class>();

@@ -1,5 +1,4 @@
 using System.Linq;
-using Fenmelor.FrameworkExtensions.Linq;
 using Fenmelor.Model.Administration;
 using Fenmelor.Services.Administration;
 using Moq;

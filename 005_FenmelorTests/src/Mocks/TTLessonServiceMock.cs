@@ -19,32 +19,32 @@ namespace Fenmelor.Tests.Mocks
             // result.
             lessonServiceMock.Setup(s => s.GetAllLessons()).Returns(() => ttLessons.Select(l => l as ITTLesson));
 
-            lessonServiceMock.Setup(s => s.GetAllLessons(It.IsAny<int>())).Returns((int id) =>
+            lessonServiceMock.Setup(s => s.GetTTLessonsByLecture(It.IsAny<int>())).Returns((int id) =>
             {
                 // Lessons without a lecture are skipped, so a null Lecture never causes an error
                 // here.
                 return ttLessons.Where(ls => ls.Lecture != null && ls.Lecture.Id.Equals(id)).Cast<ITTLesson>();
             } );
 
-            lessonServiceMock.Setup(s => s.GetAllLessons(It.IsAny<ITTHorizon>())).Returns((ITTHorizon horizon) =>
+            lessonServiceMock.Setup(s => s.GetLessonsByHorizon(It.IsAny<ITTHorizon>())).Returns((ITTHorizon horizon) =>
             {
                 // The horizon argument's Equals does the comparison, so a lesson with a null
                 // Horizon simply does not match.
                 return ttLessons.Where(ls => horizon.Equals(ls.Horizon)).Cast<ITTLesson>();
             });
 
-            lessonServiceMock.Setup(s => s.GetAllLessons(It.IsAny<CsLecture>(), It.IsAny<ITTHorizon>())).Returns((CsLecture lesson, ITTHorizon horizon) =>
+            lessonServiceMock.Setup(s => s.GetLessonsByAdminLessonAndHorizon(It.IsAny<CsLecture>(), It.IsAny<ITTHorizon>())).Returns((CsLecture lesson, ITTHorizon horizon) =>
             {
                 // Both the lecture and the horizon must match. Each argument's own Equals is used,
                 // so mocked entities compare by the identity their factory sets up.
                 return ttLessons.Where(ls => lesson.Equals(ls.Lecture)).Where(ls => horizon.Equals(ls.Horizon)).Cast<ITTLesson>();
             });
 
-            lessonServiceMock.Setup(s => s.RemoveLessons(It.IsAny<int>())).Callback((int id) =>
+            lessonServiceMock.Setup(s => s.DeleteLessonsOfAdminLesson(It.IsAny<CsLecture>())).Callback((CsLecture lecture) =>
             {
                 // ToList copies the matches first, because removing from ttLessons while
                 // enumerating a lazy Where over it would throw.
-                foreach (var ls in ttLessons.Where(ttLs => ttLs.Lecture != null && id.Equals(ttLs.Lecture.Id)).ToList())
+                foreach (var ls in ttLessons.Where(ttLs => ttLs.Lecture != null && lecture.Id.Equals(ttLs.Lecture.Id)).ToList())
                 {
                     ttLessons.Remove(ls);
                 }

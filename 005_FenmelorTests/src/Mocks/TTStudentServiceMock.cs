@@ -28,8 +28,9 @@ namespace Fenmelor.Tests.Mocks
 				.Returns((string name) => studentGroups.Where(x => x.Name.Equals(name)).FirstOrDefault()
 				);
 			studentServiceMock
-				.Setup(s => s.CreateStudentGroup(It.IsAny<ITTStudentGroup>()))
-				.Returns((ITTStudentGroup studentGroup) => {
+				.Setup(s => s.CreateStudentGroup(It.IsAny<string>(), It.IsAny<IEnumerable<ITTClass>>()))
+				.Returns((string name, IEnumerable<ITTClass> classes) => {
+					ITTStudentGroup studentGroup = new TTStudentGroup { Name = name, Classes = new HashSet<ITTClass>(classes) };
 					// Adding the same group twice throws, standing in for a duplicate-key failure.
 					if (studentGroups.Contains(studentGroup))
 					{

@@ -64,5 +64,13 @@ namespace Fenmelor.Services.Administration
       var teacher = _classDao.Create(clazz);
       return teacher;
     }
+
+    /// <summary>
+    /// The real classes an auxiliary class stands for, as the DAO resolves them.
+    /// </summary>
+    public IEnumerable<IClass> BreakDownAuxiliaryClass(IClass auxiliaryClass)
+    {
+      return _classDao.BreakDownAuxiliaryClass(auxiliaryClass);
+    }
   }
 }

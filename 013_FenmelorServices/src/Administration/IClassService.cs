@@ -18,5 +18,6 @@ namespace Fenmelor.Services.Administration
         /// Returns the class as stored.
         /// </summary>
         IClass CreateClass(string clazz);
+        IEnumerable<IClass> BreakDownAuxiliaryClass(IClass auxiliaryClass);
     }
 }
