@@ -3,6 +3,10 @@ namespace Fenmelor.Host
 {
     internal static partial class Jobs
     {
-        private static readonly HostJob[] Services = { };
+        private static readonly HostJob[] Services =
+        {
+            new HostJob("Services", "Import lectures from CSV", LectureCsvJobs.Import),
+            new HostJob("Services", "Export lectures to CSV", LectureCsvJobs.Export),
+        };
     }
 }

@@ -3,6 +3,9 @@ namespace Fenmelor.Host
 {
     internal static partial class Jobs
     {
-        private static readonly HostJob[] Windows = { };
+        private static readonly HostJob[] Windows =
+        {
+            new HostJob("Windows", "Window arrangement", WindowArrangementJob.Run),
+        };
     }
 }

@@ -18,6 +18,7 @@ namespace Fenmelor.Host
         private static int Main(string[] args)
         {
             Tracer.Instance.TracerDao = new FileTracerDao(Path.Combine(Folder, "Fenmelor.Host.trace.log"));
+            Data.HostData.Install();
             Application.EnableVisualStyles();
             var frame = new HostFrame(Jobs.All);
             HostLanguage.Start(frame);
