@@ -20,6 +20,7 @@ namespace Fenmelor.Tests.Mocks.Entity
             mock.Setup(m => m.Name).Returns(basicData.Name);
             mock.Setup(m => m.ToString()).Returns(basicData.Name);
             mock.Setup(m => m.LongName).Returns(basicData.LongName);
+            mock.Setup(m => m.Department).Returns(basicData.Department != null ? TTDepartmentMock.Create(basicData.Department).Object : null);
             mock.Setup(m => m.GetHashCode()).Returns(() => basicData.Name.GetHashCode());
             return mock;
         }
