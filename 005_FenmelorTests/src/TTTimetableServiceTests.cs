@@ -74,8 +74,8 @@ namespace Fenmelor.Tests
             //        Tu-4, AntiRequest
             var timeRequestData = new TTTimeRequestDataDictionary()
             {
-                { "Peter", _timeGrid.GetSlot(IsoDayOfWeek.Tuesday, 3), FrameworkExtensions.Constants.ANTI_REQUEST },
-                { "Peter", _timeGrid.GetSlot(IsoDayOfWeek.Tuesday, 4), FrameworkExtensions.Constants.ANTI_REQUEST }                
+                { "Peter", _timeGrid.GetSlot(IsoDayOfWeek.Tuesday, 3), TimeRequestWeight.MinusThree },
+                { "Peter", _timeGrid.GetSlot(IsoDayOfWeek.Tuesday, 4), TimeRequestWeight.MinusThree }                
             };
             // set up time request mock
             _timeRequestDaoMock = TTTimeRequestDaoMock.Create(timeRequestData);

@@ -10,7 +10,7 @@ namespace Fenmelor.Tests.Mocks.Entity
 {
     /// <summary>
     /// Builds lesson mocks whose identity is Id. Collections and references are taken from the
-    /// data, except DepartmentYearId, which is always 1.
+    /// data; the scheduling unit is set by TTSchedulingUnitMock.
     /// </summary>
     public static class TTLessonMock
     {
@@ -25,23 +25,10 @@ namespace Fenmelor.Tests.Mocks.Entity
             // The hash is Id cast to int, matching the Id-based Equals above.
             mock.Setup(m => m.GetHashCode()).Returns(() => (int)basicData.Id);
             mock.Setup(m => m.Id).Returns(basicData.Id);
-            mock.Setup(m => m.Text1).Returns(basicData.Text1);
-            mock.Setup(m => m.Text2).Returns(basicData.Text2);
-            mock.Setup(m => m.Text3).Returns(basicData.Text3);
-            mock.Setup(m => m.Color).Returns(basicData.Color);
-            mock.Setup(m => m.Notes).Returns(basicData.Notes);
-            mock.Setup(m => m.Period).Returns(basicData.Period);
-            mock.Setup(m => m.Day).Returns(basicData.Day);
-            mock.Setup(m => m.Horizon).Returns(basicData.Horizon);
-            // Fixed at 1 for every lesson, whatever the data holds.
-            mock.Setup(m => m.DepartmentYearId).Returns(1);
             mock.Setup(m => m.Classes).Returns(() => classes);
-            mock.Setup(m => m.Lecture).Returns(basicData.Lecture);
-            mock.Setup(m => m.Periods).Returns(basicData.Periods);
-            mock.Setup(m => m.Room).Returns(basicData.Room);
-            mock.Setup(m => m.SubjectGroup).Returns(basicData.SubjectGroup);
-            mock.Setup(m => m.Teacher).Returns(basicData.Teacher);
-            mock.Setup(m => m.Subject).Returns(basicData.Subject);
+            mock.Setup(m => m.Teacher).Returns(basicData.Teacher != null ? TTTeacherMock.Create(basicData.Teacher).Object : null);
+            mock.Setup(m => m.Subject).Returns(basicData.Subject != null ? TTSubjectMock.Create(basicData.Subject).Object : null);
+            mock.Setup(m => m.LessonDateScheme).Returns(TTLessonDateSchemeMock.Create(basicData.DateScheme).Object);
             // Gives text such as "Maths; Smith; 1a,1b". A null subject or teacher is left out, and
             // the class part is always appended, even when empty.
             mock.Setup(m => m.ToString()).Returns(() =>

@@ -20,16 +20,7 @@ namespace Fenmelor.Tests.Mocks.Entity
             // Returns the Id directly, which keeps the hash consistent with the Id-based Equals.
             mock.Setup(m => m.GetHashCode()).Returns(() => periodData.Id);
             mock.Setup(m => m.Id).Returns(periodData.Id);
-            mock.Setup(m => m.IsLesson).Returns(periodData.IsLesson);
-            mock.Setup(m => m.IsBreak).Returns(periodData.IsBreak);
-            mock.Setup(m => m.Days).Returns(periodData.Days);
-            mock.Setup(m => m.EndTime).Returns(periodData.EndTime);
-            mock.Setup(m => m.StartTime).Returns(periodData.StartTime);
-            mock.Setup(m => m.SchedulingUnitLength).Returns(periodData.SchedulingUnitLength);
-            mock.Setup(m => m.Position).Returns(periodData.Position);
-            mock.Setup(m => m.Schoolyear).Returns(periodData.Schoolyear);
-            mock.Setup(m => m.Name).Returns(periodData.Name);
-            mock.Setup(m => m.LongName).Returns(periodData.LongName);
+            mock.Setup(m => m.Slot).Returns(periodData.Slot);
             return mock;
         }
     }
