@@ -170,5 +170,23 @@ namespace Fenmelor.Tests
             gregTime.WeekTime = new WeekTimeRange(IsoDayOfWeek.Tuesday, 8, 0, IsoDayOfWeek.Tuesday, 12, 0);
             Assert.IsTrue(!TTTimetableService.Instance.IsTeacherAvailable(peter, gregTime), "Peter should not be available (time request).");
         }
+
+        /// <summary>
+        /// A class is taken only at the times of its own lessons' periods.
+        /// </summary>
+        [TestMethod, Owner("QZ")]
+        public void IsClassAvailableTest()
+        {
+            ITTClass dummies = TTClassMock.Create(new TTClassData { Name = "TheDummies" }).Object;
+            var gregTime = new TTRegularTime()
+            {
+                DateScheme = _oneYearScheme,
+                WeekTime = new WeekTimeRange(IsoDayOfWeek.Tuesday, 10, 0, IsoDayOfWeek.Tuesday, 10, 30)
+            };
+            Assert.IsFalse(TTTimetableService.Instance.IsClassAvailable(dummies, gregTime), "TheDummies have lesson 1 on Tuesday at 10:00.");
+            // Thursday 14:00 is lesson 2, which is the PumpkinHeads' lesson.
+            gregTime.WeekTime = new WeekTimeRange(IsoDayOfWeek.Thursday, 14, 0, IsoDayOfWeek.Thursday, 15, 0);
+            Assert.IsTrue(TTTimetableService.Instance.IsClassAvailable(dummies, gregTime), "TheDummies have no lesson on Thursday.");
+        }
     }
 }

@@ -27,6 +27,7 @@ namespace Fenmelor.Tests.LessonSync
     {
 
         LectureSyncService _syncService;
+        Mock<ILectureService> _lectureServiceMock;
 
         Dictionary<CsLecture, List<LectureTeacherAssignment>> _localLectures = new Dictionary<CsLecture, List<LectureTeacherAssignment>>();
         List<TTLesson> _localTTLessons = new List<TTLesson>();
@@ -54,7 +55,7 @@ namespace Fenmelor.Tests.LessonSync
             // a horizon.
             _localHorizons.Add(new TTHorizon() { Id = 1, Name = "Schuljahr", DateRange = _schoolYear.DateRange, Valid = true });
 
-            var lectureServiceMock = LectureServiceMock.Create(_localLectures);
+            var lectureServiceMock = _lectureServiceMock = LectureServiceMock.Create(_localLectures);
             var ttLessonServiceMock = TTLessonServiceMock.Create(_localTTLessons);
             var timetableServiceMock = TimetableServiceMock.Create(_localPeriods);
             var schoolServiceMock = SchoolServiceMock.Create(_schoolYear);
@@ -107,6 +108,23 @@ namespace Fenmelor.Tests.LessonSync
             Assert.IsTrue(patches.Count() == localLectureAssignments.Count(), "Not every lecture has a patch");
             Assert.IsTrue(patches.All((p) => p.Item2.NoChange), "All patches should be in not changed state");
 
+        }
+
+        [TestMethod, Owner("XZ")]
+        public void ApplyPatchesTakesRemoteIdAndFlagsTest()
+        {
+            // The remote side holds the local lecture under another id and without absence checks.
+            var local = _localLectures.Keys.Single();
+            var remote = LectureBuilder.BuildLectures().WithId(9).WithClass("1a").WithSubject("M").WithStudentGroup("M_1a").WithDateRange(_schoolYear.DateRange).Build();
+            remote.StudentAbsenceCheck = false;
+            var patcher = new DefaultLecturePatcher(new[] { new LectureSerializationCompound { Lecture = remote, TeacherAssignments = _localLectures[local] } }, LecturePatcherOptions.None);
+
+            var patch = patcher.UpdatePatches(new[] { new LectureAssignments(local, _localLectures[local]) }).Single().Item2;
+            Assert.IsFalse(patch.NoChange, "A lecture under another id is a change.");
+
+            _syncService.ApplyPatches(patcher.Patches.ToList(), false, null);
+            _lectureServiceMock.Verify(s => s.ChangeLectureId(1, 9), Times.Once(), "The local lecture should take the remote id.");
+            _lectureServiceMock.Verify(s => s.UpdateLectureFlags(It.Is<CsLecture>(l => l.Id == 9 && !l.StudentAbsenceCheck)), Times.Once(), "The remote flags should be written.");
         }
     }
 
