@@ -102,15 +102,20 @@ namespace Fenmelor.Stubs.Server
             using (client)
             using (var stream = client.GetStream())
             {
+                // Serves request after request on one connection, as HTTP/1.1 clients reuse it; an
+                // answer to a connection the server had already closed would be lost.
+                stream.ReadTimeout = 30000;
                 try
                 {
-                    var request = Read(stream);
-                    if (request == null) return;
-                    StandInResponse response;
-                    try { response = Data.Handle(request); }
-                    catch (Exception e) { response = new StandInResponse(500, StandInData.Error(e.Message)); }
-                    lock (Log) Log.Add(request.Method + " " + request.Path + " " + response.Status);
-                    Write(stream, response);
+                    StandInRequest request;
+                    while (_running && (request = Read(stream)) != null)
+                    {
+                        StandInResponse response;
+                        try { response = Data.Handle(request); }
+                        catch (Exception e) { response = new StandInResponse(500, StandInData.Error(e.Message)); }
+                        lock (Log) Log.Add(request.Method + " " + request.Path + " " + response.Status);
+                        Write(stream, response);
+                    }
                 }
                 catch (IOException) { }
             }
@@ -154,6 +159,12 @@ namespace Fenmelor.Stubs.Server
                     request.Query[key] = eq < 0 ? "" : Uri.UnescapeDataString(pair.Substring(eq + 1).Replace('+', ' '));
                 }
             var length = int.TryParse(request.Header("Content-Length"), out var n) ? n : 0;
+            // A client that asks first sends its body only after this answer.
+            if (string.Equals(request.Header("Expect"), "100-continue", StringComparison.OrdinalIgnoreCase))
+            {
+                var go = Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n");
+                stream.Write(go, 0, go.Length);
+            }
             var body = new byte[length];
             for (int read = 0; read < length;)
             {
@@ -171,7 +182,7 @@ namespace Fenmelor.Stubs.Server
             var head = "HTTP/1.1 " + response.Status + " " + Reason(response.Status) + "\r\n"
                 + "Content-Type: " + response.ContentType + "\r\n"
                 + "Content-Length: " + body.Length + "\r\n"
-                + "Connection: close\r\n\r\n";
+                + "\r\n";
             var bytes = Encoding.ASCII.GetBytes(head);
             stream.Write(bytes, 0, bytes.Length);
             stream.Write(body, 0, body.Length);
