@@ -67,6 +67,28 @@ namespace Fenmelor.Host.Data
             Add(new StudentGroup { RecordId = Store.NextId<StudentGroup>(g => g.RecordId), Name = name, Classes = classes.ToList() });
     }
 
+    internal sealed class HostReductionReasonDao : HostDao<IReductionReason, HostReductionReason>, IReductionReasonDao
+    {
+        public HostReductionReasonDao(HostStore store) : base(store) { }
+
+        IEnumerable<IReductionReason> IReductionReasonDao.GetAll() => GetAll();
+
+        public IReductionReason Create(string name) => Add(new HostReductionReason { Name = name });
+    }
+
+    internal sealed class HostStudentCourseChoiceDao : IStudentCourseChoiceDao
+    {
+        private readonly HostStore _store;
+
+        public HostStudentCourseChoiceDao(HostStore store)
+        {
+            _store = store;
+        }
+
+        public IEnumerable<StudentCourseChoice> GetByLesson(int lessonId) =>
+            _store.Table<HostCourseChoice>().Where(c => c.LectureId == lessonId).Select(c => c.Choice).ToList();
+    }
+
     internal sealed class HostLectureDao : ILectureDao
     {
         private readonly HostStore _store;

@@ -38,14 +38,20 @@ namespace Fenmelor.Host.Data
             StudentGroupService.Instance.StudentGroupDao = new HostStudentGroupDao(store);
             SchoolService.Instance.SchoolDao = new HostSchoolDao(store);
             TimetableService.Instance.PeriodDao = new HostPeriodDao(store);
+            ReductionReasonService.Instance.ReductionReasonDao = new HostReductionReasonDao(store);
+            StudentCourseChoiceService.Instance.StudentCourseChoiceDao = new HostStudentCourseChoiceDao(store);
 
             TTClassService.Instance.ClassDao = new HostTTClassDao(store);
             TTSubjectService.Instance.SubjectDao = new HostTTSubjectDao(store);
+            TTSubjectService.Instance.SubjectGroupDao = new HostTTSubjectGroupDao(store);
+            TTDescriptionService.Instance.DescriptionDao = new HostTTDescriptionDao(store);
+            TTExamService.Instance.TTExamDao = new HostTTExamDao(store);
             var teacherRequests = new HostTTTeacherRequestsDao();
             TTTeacherService.Instance.TeacherDao = new HostTTTeacherDao(store);
             TTTeacherService.Instance.TeacherQualificationDao = teacherRequests;
             TTTeacherService.Instance.TimeRequestDao = teacherRequests;
             TTRoomService.Instance.RoomDao = new HostTTRoomDao(store);
+            TTRoomService.Instance.RoomGroupDao = new HostTTRoomGroupDao(store);
             TTDepartmentService.Instance.DepartmentDao = new HostTTDepartmentDao(store);
             TTHorizonService.Instance.HorizonDao = new HostTTHorizonDao(store);
             TTStudentService.Instance.StudentDao = new HostTTStudentDao(store);

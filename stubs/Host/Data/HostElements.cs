@@ -1,9 +1,10 @@
 // Stand-in for the native program's timetable elements that the model parts describe only as
-// interfaces (departments, rooms, students): the host's plain implementations, held in HostStore.
+// interfaces (departments, rooms, students, descriptions, groups, exams): the host's plain implementations, held in HostStore.
 using System.Collections.Generic;
 using System.Drawing;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
+using NodaTime;
 
 namespace Fenmelor.Host.Data
 {
@@ -34,5 +35,55 @@ namespace Fenmelor.Host.Data
     internal sealed class HostTTStudent : HostElement, ITTStudent
     {
         public ITTClass Class { get; set; }
+    }
+
+    internal sealed class HostDescription : HostElement, ITTDescription
+    {
+        public List<DescriptionTarget> Targets { get; set; } = new List<DescriptionTarget>();
+        IEnumerable<DescriptionTarget> ITTDescription.Targets => Targets;
+    }
+
+    internal sealed class HostReductionReason : HostElement, IReductionReason
+    {
+    }
+
+    internal sealed class HostRoomGroup : HostElement, ITTRoomGroup
+    {
+        public List<ITTRoom> Rooms { get; set; } = new List<ITTRoom>();
+        IEnumerable<ITTRoom> ITTRoomGroup.Rooms => Rooms;
+    }
+
+    internal sealed class HostSubjectGroup : HostElement, ITTSubjectGroup
+    {
+        public List<ITTSubject> Subjects { get; set; } = new List<ITTSubject>();
+        IEnumerable<ITTSubject> ITTSubjectGroup.Subjects => Subjects;
+    }
+
+    /// <summary>An exam as the exam dialog creates it, on a day over a range of periods.</summary>
+    internal sealed class HostExam : ITTExam
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public string StatisticCode { get; set; }
+        public LocalDate Date { get; set; }
+        public int StartPeriod { get; set; }
+        public int EndPeriod { get; set; }
+        public bool Valid { get; set; } = true;
+        public List<ITTLesson> Lessons { get; set; } = new List<ITTLesson>();
+        public List<ITTStudent> Students { get; set; } = new List<ITTStudent>();
+        public List<ExamLesson> ExamLessons { get; set; } = new List<ExamLesson>();
+        IEnumerable<ITTLesson> ITTExam.Lessons => Lessons;
+        IEnumerable<ITTStudent> ITTExam.Students => Students;
+        IEnumerable<ExamLesson> ITTExam.ExamLessons => ExamLessons;
+
+        public override string ToString() => Name;
+    }
+
+    /// <summary>A student's choice of the course a lecture is.</summary>
+    internal sealed class HostCourseChoice
+    {
+        public int LectureId { get; set; }
+        public StudentCourseChoice Choice { get; set; }
     }
 }

@@ -114,6 +114,21 @@ namespace Fenmelor.Host.Data
                     Table<Student>().Add(new Student { Name = f[1], Class = Find<Class>(f[2]) });
                     Table<HostTTStudent>().Add(new HostTTStudent { Name = f[1], Class = Find<TTClass>(f[2]) });
                     break;
+                case "description":
+                    Table<HostDescription>().Add(new HostDescription { Name = f[1], LongName = f[2], Targets = List(f[3]).Select(t => (DescriptionTarget)Enum.Parse(typeof(DescriptionTarget), t)).ToList() });
+                    break;
+                case "reductionreason":
+                    Table<HostReductionReason>().Add(new HostReductionReason { Name = f[1], LongName = f[2] });
+                    break;
+                case "roomgroup":
+                    Table<HostRoomGroup>().Add(new HostRoomGroup { Name = f[1], LongName = f[2], Rooms = List(f[3]).Select(Find<HostTTRoom>).Cast<ITTRoom>().ToList() });
+                    break;
+                case "subjectgroup":
+                    Table<HostSubjectGroup>().Add(new HostSubjectGroup { Name = f[1], LongName = f[2], Subjects = List(f[3]).Select(Find<TTSubject>).Cast<ITTSubject>().ToList() });
+                    break;
+                case "coursechoice":
+                    Table<HostCourseChoice>().Add(new HostCourseChoice { LectureId = int.Parse(f[1], CultureInfo.InvariantCulture), Choice = new StudentCourseChoice { Student = Find<Student>(f[2]), DateScheme = new DateScheme { new DateRange(SchoolYear.DateRange) } } });
+                    break;
                 case "horizon":
                     Table<TTHorizon>().Add(new TTHorizon { Id = NextId<TTHorizon>(h => h.Id), Name = f[1], DateRange = new DateRange(Date(f[2]), Date(f[3])) });
                     break;

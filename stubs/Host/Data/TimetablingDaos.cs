@@ -210,6 +210,84 @@ namespace Fenmelor.Host.Data
         }
     }
 
+    internal sealed class HostTTDescriptionDao : HostDao<ITTDescription, HostDescription>, ITTDescriptionDao
+    {
+        public HostTTDescriptionDao(HostStore store) : base(store) { }
+
+        public IEnumerable<ITTDescription> GetByTarget(DescriptionTarget target) => Table.Where(d => d.Targets.Contains(target)).ToList();
+
+        public ITTDescription Create(string name) => Add(new HostDescription { Name = name });
+    }
+
+    internal sealed class HostTTRoomGroupDao : HostDao<ITTRoomGroup, HostRoomGroup>, ITTRoomGroupDao
+    {
+        public HostTTRoomGroupDao(HostStore store) : base(store) { }
+
+        public ITTRoomGroup Create(string name) => Add(new HostRoomGroup { Name = name });
+    }
+
+    internal sealed class HostTTSubjectGroupDao : HostDao<ITTSubjectGroup, HostSubjectGroup>, ITTSubjectGroupDao
+    {
+        public HostTTSubjectGroupDao(HostStore store) : base(store) { }
+
+        public IEnumerable<ITTSubjectGroup> GetBySubject(ITTSubject subject) => Table.Where(g => g.Subjects.Contains(subject)).ToList();
+
+        public ITTSubjectGroup Create(string name) => Add(new HostSubjectGroup { Name = name });
+    }
+
+    internal sealed class HostTTExamDao : ITTExamDao
+    {
+        private readonly HostStore _store;
+
+        public HostTTExamDao(HostStore store)
+        {
+            _store = store;
+        }
+
+        private List<HostExam> Table => _store.Table<HostExam>();
+
+        public IReadOnlyList<ITTExam> GetAll() => Table.Where(e => e.Valid).ToList();
+
+        public ITTExam GetByName(string name) => Table.FirstOrDefault(e => e.Name == name);
+
+        /// <summary>An exam needs a name and lessons; an inactive one is stored but not listed.</summary>
+        public ITTExam Create(TTExamCreateParams param, bool active)
+        {
+            if (string.IsNullOrEmpty(param.Name))
+                throw new ArgumentException("An exam needs a name.");
+            if (param.TTLessons == null || !param.TTLessons.Any())
+                throw new ArgumentException("An exam needs at least one lesson.");
+            var exam = new HostExam
+            {
+                Id = _store.NextId<HostExam>(e => e.Id),
+                Name = param.Name,
+                Text = param.Text,
+                StatisticCode = param.StatisticCode,
+                Date = param.Date,
+                StartPeriod = param.From,
+                EndPeriod = param.To,
+                Lessons = param.TTLessons.ToList(),
+                Students = (param.Students ?? Enumerable.Empty<ITTStudent>()).ToList(),
+                ExamLessons = (param.ExamLessons ?? Enumerable.Empty<ExamLesson>()).ToList(),
+                Valid = active,
+            };
+            Table.Add(exam);
+            return exam;
+        }
+
+        public void Update(ITTExam anExam)
+        {
+            if (!Table.Contains(anExam as HostExam))
+                throw new KeyNotFoundException($"Exam '{anExam?.Name}' is not stored.");
+        }
+
+        public void Delete(ITTExam anExam)
+        {
+            if (!Table.Remove(anExam as HostExam))
+                throw new KeyNotFoundException($"Exam '{anExam?.Name}' is not stored.");
+        }
+    }
+
     /// <summary>The host's school records no time requests and no teacher qualifications.</summary>
     internal sealed class HostTTTeacherRequestsDao : ITTTimeRequestDao, ITTTeacherQualificationDao
     {
