@@ -46,6 +46,7 @@ namespace Fenmelor.Host.Data
             TTSubjectService.Instance.SubjectGroupDao = new HostTTSubjectGroupDao(store);
             TTDescriptionService.Instance.DescriptionDao = new HostTTDescriptionDao(store);
             TTExamService.Instance.TTExamDao = new HostTTExamDao(store);
+            TTSchedulingSequenceRuleService.Instance.TTSchedulingSequenceRuleDao = new HostTTSchedulingSequenceRuleDao(store);
             var teacherRequests = new HostTTTeacherRequestsDao();
             TTTeacherService.Instance.TeacherDao = new HostTTTeacherDao(store);
             TTTeacherService.Instance.TeacherQualificationDao = teacherRequests;

@@ -86,4 +86,15 @@ namespace Fenmelor.Host.Data
         public int LectureId { get; set; }
         public StudentCourseChoice Choice { get; set; }
     }
+
+    /// <summary>A rule on how the lessons of some scheduling units are to be placed.</summary>
+    internal sealed class HostSchedulingSequenceRule : ITTSchedulingSequenceRule
+    {
+        public string Name { get; set; }
+        public IList<ITTSchedulingUnit> SchedulingUnits { get; set; } = new List<ITTSchedulingUnit>();
+        public SchedulingSequenceRuleType Type { get; set; }
+        public bool Valid { get; set; } = true;
+
+        public override string ToString() => Name;
+    }
 }

@@ -129,6 +129,14 @@ namespace Fenmelor.Host.Data
                 case "coursechoice":
                     Table<HostCourseChoice>().Add(new HostCourseChoice { LectureId = int.Parse(f[1], CultureInfo.InvariantCulture), Choice = new StudentCourseChoice { Student = Find<Student>(f[2]), DateScheme = new DateScheme { new DateRange(SchoolYear.DateRange) } } });
                     break;
+                case "sequencerule":
+                    Table<HostSchedulingSequenceRule>().Add(new HostSchedulingSequenceRule
+                    {
+                        Name = f[1],
+                        Type = (SchedulingSequenceRuleType)Enum.Parse(typeof(SchedulingSequenceRuleType), f[2]),
+                        SchedulingUnits = Table<TTSchedulingUnit>().Where(u => u.Lessons.Any(l => List(f[3]).Contains(l.Lecture?.Id.ToString(CultureInfo.InvariantCulture)))).Cast<ITTSchedulingUnit>().ToList(),
+                    });
+                    break;
                 case "horizon":
                     Table<TTHorizon>().Add(new TTHorizon { Id = NextId<TTHorizon>(h => h.Id), Name = f[1], DateRange = new DateRange(Date(f[2]), Date(f[3])) });
                     break;

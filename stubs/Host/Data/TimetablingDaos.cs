@@ -235,6 +235,41 @@ namespace Fenmelor.Host.Data
         public ITTSubjectGroup Create(string name) => Add(new HostSubjectGroup { Name = name });
     }
 
+    internal sealed class HostTTSchedulingSequenceRuleDao : ITTSchedulingSequenceRuleDao
+    {
+        private readonly HostStore _store;
+
+        public HostTTSchedulingSequenceRuleDao(HostStore store)
+        {
+            _store = store;
+        }
+
+        private List<HostSchedulingSequenceRule> Table => _store.Table<HostSchedulingSequenceRule>();
+
+        public IReadOnlyList<ITTSchedulingSequenceRule> GetAll() => Table.ToList();
+
+        public ITTSchedulingSequenceRule Create(string name)
+        {
+            if (string.IsNullOrEmpty(name) || Table.Any(r => r.Name == name))
+                throw new ArgumentException($"A rule needs a name of its own: '{name}'.");
+            var rule = new HostSchedulingSequenceRule { Name = name };
+            Table.Add(rule);
+            return rule;
+        }
+
+        public void Update(ITTSchedulingSequenceRule sequence)
+        {
+            if (!Table.Contains(sequence as HostSchedulingSequenceRule))
+                throw new KeyNotFoundException($"Rule '{sequence?.Name}' is not stored.");
+        }
+
+        public void Delete(ITTSchedulingSequenceRule sequence)
+        {
+            if (!Table.Remove(sequence as HostSchedulingSequenceRule))
+                throw new KeyNotFoundException($"Rule '{sequence?.Name}' is not stored.");
+        }
+    }
+
     internal sealed class HostTTExamDao : ITTExamDao
     {
         private readonly HostStore _store;
