@@ -54,7 +54,7 @@ namespace Fenmelor.Services.Administration
 
         public Epoch GetEpoch()
         {
-            // The data access call.
+            // The DAO's result is returned as is.
             return _epochDao.Get();
         }
     }
