@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Fenmelor.Services.Environment;
 using Fenmelor.Window;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
@@ -156,6 +157,33 @@ namespace Fenmelor.Tests.Window
                 "Name of the second link das not appear in the debug file.");
 
             File.Delete(filename);
+        }
+
+        [TestMethod]
+        [Owner("JD")]
+        public void SaveAndRestoreWindowArrangementTest()
+        {
+            // The settings keep the saved arrangements by name, as the program's settings did.
+            var stored = new Dictionary<string, WindowArrangementInfo>();
+            var settings = new Mock<IWindowArrangementsAccessor>();
+            settings.Setup(s => s.SaveWindowArrangement(It.IsAny<WindowArrangementInfo>())).Callback((WindowArrangementInfo info) => stored[info.Name] = info);
+            settings.Setup(s => s.GetWindowArrangement(It.IsAny<string>())).Returns((string name) => stored.TryGetValue(name, out var info) ? info : null);
+            settings.Setup(s => s.GetAllWindowArrangements()).Returns(() => stored.Keys.ToList());
+            _windowManager.Settings = settings.Object;
+
+            WindowCanvas.MainFrame.Region = new Rectangle(0, 0, 1000, 1000);
+            var arrangement = _windowManager.CreateWindowArrangement("LayouterStretchTestTemplate");
+            arrangement.ShowWindows();
+            var saved = arrangement.GetWindows().ToDictionary(w => w.Name, w => w.Bounds);
+            _windowManager.SaveWindowArrangement(arrangement, "Saved");
+            Assert.IsTrue(_windowManager.HasWindowArrangement("Saved"), "The arrangement was not stored.");
+
+            // Moved away, the windows come back to the saved bounds with the saved arrangement.
+            foreach (var window in arrangement.GetWindows())
+                window.Bounds = new Rectangle(1, 1, 10, 10);
+            _windowManager.GetWindowArrangement("Saved").ShowWindows();
+            foreach (var window in arrangement.GetWindows())
+                Assert.AreEqual(saved[window.Name], window.Bounds, $"Window {window.Name} is not back in place.");
         }
 
         #endregion
