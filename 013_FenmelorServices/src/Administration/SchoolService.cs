@@ -1,4 +1,5 @@
 using Fenmelor.Model.Administration;
+using NodaTime;
 using System.Threading.Tasks;
 
 namespace Fenmelor.Services.Administration
@@ -27,16 +28,24 @@ namespace Fenmelor.Services.Administration
         public ISchoolDao SchoolDao { set { _schoolDao = value; } }
 
         /// <summary>
-        /// The DAO call runs on the thread pool so the calling thread is not blocked.
+        /// The DAO's result is returned as is.
         /// </summary>
-        public async Task<SchoolYear> GetCurrentSchoolYear()
+        public SchoolYear GetCurrentSchoolYear()
         {
-            return await Task.Run(() => _schoolDao.GetCurrentSchoolYear());
+            return _schoolDao.GetCurrentSchoolYear();
         }
 
-        public async Task<SchoolInfo> GetSchoolInfo()
+        public SchoolInfo GetSchoolInfo()
         {
-            return await Task.Run(() => _schoolDao.GetSchoolInfo());
+            return _schoolDao.GetSchoolInfo();
         }
+
+        public DateScheme GetHolidays() => _schoolDao.GetHolidays();
+
+        public LocalDate GetSchoolStartLux() => _schoolDao.GetSchoolStartLux();
+
+        public LocalDate GetMondayFirstFullWeek() => _schoolDao.GetMondayOfFirstFullWeek();
+
+        public bool IsDayOffFromSchool(LocalDate date) => _schoolDao.IsDayOffFromSchool(date);
     }
 }

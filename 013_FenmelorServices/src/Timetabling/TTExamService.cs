@@ -2,13 +2,14 @@ using System.Linq;
 using System.Threading.Tasks;
 using Fenmelor.Model.Timetabling;
 using NodaTime;
+using NodaTime.Calendars;
 using Fenmelor.Notification;
 
 namespace Fenmelor.Services.Timetabling
 {
     /// <summary>
-    /// Singleton. TTExamDao must be assigned before any method is called, because every DAO call
-    /// runs inside Task.Run.
+    /// Singleton. TTExamDao must be assigned before any method is called, because every method
+    /// calls the DAO.
     /// </summary>
     public sealed class TTExamService : ITTExamService
     {
@@ -36,41 +37,35 @@ namespace Fenmelor.Services.Timetabling
         }
 
         /// <summary>
-        /// The DAO work runs on the thread pool. The New notification is posted after the await
+        /// The New notification is posted after the DAO call,
         /// with this service as sender, and Post drops it if the exam is null or invalid.
         /// </summary>
-        public async Task<ITTExam> CreateExam(TTExamCreateParams param, bool active)
+        public ITTExam CreateExam(TTExamCreateParams param, bool active)
         {
-            ITTExam exam = await Task.Run(() =>
-            {
-                return _ttExamDao.Create(param, active);
-            });
+            ITTExam exam = _ttExamDao.Create(param, active);
             NotificationCenter.Instance.EntityNotifications.Post(exam, CausingAction.New, this);
             return exam;
         }
 
-        public async Task DeleteExam(ITTExam anExam)
+        public void DeleteExam(ITTExam anExam)
         {
-            await Task.Run(() =>
             {
                 _ttExamDao.Delete(anExam);
-            });
+            }
         }
 
-        public async Task<System.Collections.Generic.IReadOnlyList<ITTExam>> GetAllExams()
+        public System.Collections.Generic.IReadOnlyList<ITTExam> GetAllExams()
         {
-            return await Task.Run(() =>
             {
                 return _ttExamDao.GetAll();
-            });
+            }
         }
 
-        public async Task<ITTExam> GetExam(string name)
+        public ITTExam GetExam(string name)
         {
-            return await Task.Run(() =>
             {
                 return _ttExamDao.GetByName(name);
-            });
+            }
         }
 
         /// <summary>
@@ -78,9 +73,8 @@ namespace Fenmelor.Services.Timetabling
         /// 660, an exam from 630 to 700 on that date gives ExamSameDayCollisionInPeriod, and one
         /// from 500 to 590 gives ExamSameDayCollision.
         /// </summary>
-        public async Task<System.Collections.Generic.IEnumerable<ExamCollision>> GetCollisionsByStudent(LocalDate date, int from, int to, ITTStudent student)
+        public System.Collections.Generic.IEnumerable<ExamCollision> GetCollisionsByStudent(LocalDate date, int from, int to, ITTStudent student)
         {
-            return await Task.Run(() =>
             {
                 System.Collections.Generic.List<ExamCollision> result = new System.Collections.Generic.List<ExamCollision>();
                 foreach (var exam in _ttExamDao.GetAll())
@@ -93,9 +87,9 @@ namespace Fenmelor.Services.Timetabling
                         {
                             // Overlap means the exam range covers from, or the exam starts inside
                             // from..to. Both bounds are inclusive.
-                            if (exam.From <= from && exam.To >= from || exam.From >= from && exam.From <= to)//the exam is in the minute period
+                            if (exam.StartPeriod <= from && exam.EndPeriod >= from || exam.StartPeriod >= from && exam.StartPeriod <= to)//the exam is in the minute period
                             {
-                                ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.ExamSameDayCollisionInPeriod);
+                                ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.TimeCollision);
                                 result.Add(exColl);
                                 // Skips the checks below so the same exam is not reported twice.
                                 continue;//continue/break not to enter other colissions subcase in foreach loop
@@ -106,18 +100,18 @@ namespace Fenmelor.Services.Timetabling
                         // the same week-year and week number as the date gives a week collision.
                         if (exam.Date == date)//same day okey
                         {
-                            ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.ExamSameDayCollision);
+                            ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.DayCollision);
                             result.Add(exColl);
                         }
-                        else if(exam.Date.WeekYear == date.WeekYear && exam.Date.WeekOfWeekYear == date.WeekOfWeekYear)
+                        else if(WeekYearRules.Iso.GetWeekYear(exam.Date) == WeekYearRules.Iso.GetWeekYear(date) && WeekYearRules.Iso.GetWeekOfWeekYear(exam.Date) == WeekYearRules.Iso.GetWeekOfWeekYear(date))
                         {
-                            ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.ExamSameWeekCollision);
+                            ExamCollision exColl = new ExamCollision(exam, ExamCollisionEnum.WeekCollision);
                             result.Add(exColl);
                         }
                     }
                 }
                 return result;
-            });
+            }
         }
 
         private static TTExamService _instance;
