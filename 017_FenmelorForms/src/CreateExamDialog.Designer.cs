@@ -16,9 +16,9 @@ namespace Fenmelor.Forms
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            Fenmelor.Forms.PelratroGrid.GridSelection gridSelection1 = new Fenmelor.Forms.PelratroGrid.GridSelection();
-            Fenmelor.Forms.PelratroGrid.GridSelection gridSelection2 = new Fenmelor.Forms.PelratroGrid.GridSelection();
-            Fenmelor.Forms.PelratroGrid.GridSelection gridSelection3 = new Fenmelor.Forms.PelratroGrid.GridSelection();
+            Fenmelor.Forms.UntisGrid.GridSelection gridSelection1 = new Fenmelor.Forms.UntisGrid.GridSelection();
+            Fenmelor.Forms.UntisGrid.GridSelection gridSelection2 = new Fenmelor.Forms.UntisGrid.GridSelection();
+            Fenmelor.Forms.UntisGrid.GridSelection gridSelection3 = new Fenmelor.Forms.UntisGrid.GridSelection();
             this.dateTimePicker = new System.Windows.Forms.DateTimePicker();
             this.numericUpDownFrom = new System.Windows.Forms.NumericUpDown();
             this.numericUpDownTo = new System.Windows.Forms.NumericUpDown();
@@ -34,18 +34,18 @@ namespace Fenmelor.Forms
             this.c1SuperTooltip = new C1.Win.C1SuperTooltip.C1SuperTooltip(this.components);
             this.tabControlGP = new Fenmelor.Forms.Controls.TabControlGP();
             this.tabPageCourses = new System.Windows.Forms.TabPage();
-            this.pelratroSimpleGridCourses = new Fenmelor.Forms.PelratroGrid.PelratroSimpleGridC1Flex();
+            this.pelratroSimpleGridCourses = new Fenmelor.Forms.UntisGrid.UntisSimpleGridC1Flex();
             this.gpButtonCourses = new Fenmelor.Forms.Controls.GpButton();
             this.gpButtonSchedulingSequenceRules = new Fenmelor.Forms.Controls.GpButton();
             this.tabPageStudents = new System.Windows.Forms.TabPage();
             this.gpButtonStudents = new Fenmelor.Forms.Controls.GpButton();
-            this.pelratroSimpleGridStudents = new Fenmelor.Forms.PelratroGrid.PelratroSimpleGridC1Flex();
+            this.pelratroSimpleGridStudents = new Fenmelor.Forms.UntisGrid.UntisSimpleGridC1Flex();
             this.tabPageExamLessons = new System.Windows.Forms.TabPage();
             this.gpButtonTeachers = new Fenmelor.Forms.Controls.GpButton();
             this.gpButtonTeachersOfCourse = new Fenmelor.Forms.Controls.GpButton();
             this.gpButtonRoomsOfCourse = new Fenmelor.Forms.Controls.GpButton();
             this.gpButtonRooms = new Fenmelor.Forms.Controls.GpButton();
-            this.pelratroSimpleGridExamLessons = new Fenmelor.Forms.PelratroGrid.PelratroSimpleGridC1Flex();
+            this.pelratroSimpleGridExamLessons = new Fenmelor.Forms.UntisGrid.UntisSimpleGridC1Flex();
             this.gpButtonCancel = new Fenmelor.Forms.Controls.GpButton();
             this.gpButtonOk = new Fenmelor.Forms.Controls.GpButton();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownFrom)).BeginInit();
@@ -221,8 +221,8 @@ namespace Fenmelor.Forms
             this.pelratroSimpleGridCourses.Selection = gridSelection1;
             this.pelratroSimpleGridCourses.Size = new System.Drawing.Size(436, 279);
             this.pelratroSimpleGridCourses.TabIndex = 8;
-            this.pelratroSimpleGridCourses.KeyUp += new Fenmelor.Forms.PelratroGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex1_KeyUp);
-            this.pelratroSimpleGridCourses.KeyDown += new Fenmelor.Forms.PelratroGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex1_KeyDown);
+            this.pelratroSimpleGridCourses.KeyUp += new Fenmelor.Forms.UntisGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex1_KeyUp);
+            this.pelratroSimpleGridCourses.KeyDown += new Fenmelor.Forms.UntisGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex1_KeyDown);
             // 
             // gpButtonCourses
             // 
@@ -297,8 +297,8 @@ namespace Fenmelor.Forms
             this.pelratroSimpleGridStudents.Selection = gridSelection2;
             this.pelratroSimpleGridStudents.Size = new System.Drawing.Size(436, 279);
             this.pelratroSimpleGridStudents.TabIndex = 15;
-            this.pelratroSimpleGridStudents.KeyUp += new Fenmelor.Forms.PelratroGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex2_KeyUp);
-            this.pelratroSimpleGridStudents.KeyDown += new Fenmelor.Forms.PelratroGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex2_KeyDown);
+            this.pelratroSimpleGridStudents.KeyUp += new Fenmelor.Forms.UntisGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex2_KeyUp);
+            this.pelratroSimpleGridStudents.KeyDown += new Fenmelor.Forms.UntisGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex2_KeyDown);
             // 
             // tabPageExamLessons
             // 
@@ -389,8 +389,8 @@ namespace Fenmelor.Forms
             this.pelratroSimpleGridExamLessons.Selection = gridSelection3;
             this.pelratroSimpleGridExamLessons.Size = new System.Drawing.Size(436, 282);
             this.pelratroSimpleGridExamLessons.TabIndex = 19;
-            this.pelratroSimpleGridExamLessons.KeyUp += new Fenmelor.Forms.PelratroGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex3_KeyUp);
-            this.pelratroSimpleGridExamLessons.KeyDown += new Fenmelor.Forms.PelratroGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex3_KeyDown);
+            this.pelratroSimpleGridExamLessons.KeyUp += new Fenmelor.Forms.UntisGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex3_KeyUp);
+            this.pelratroSimpleGridExamLessons.KeyDown += new Fenmelor.Forms.UntisGrid.KeyEventHandler(this.pelratroSimpleGridC1Flex3_KeyDown);
             // 
             // gpButtonCancel
             // 
@@ -469,7 +469,7 @@ namespace Fenmelor.Forms
         private Fenmelor.Forms.Controls.GpButton gpButtonOk;
         private Fenmelor.Forms.Controls.GpButton gpButtonCancel;
         private System.Windows.Forms.TextBox textBoxStatistic;
-        private Fenmelor.Forms.PelratroGrid.PelratroSimpleGridC1Flex pelratroSimpleGridCourses;
+        private Fenmelor.Forms.UntisGrid.UntisSimpleGridC1Flex pelratroSimpleGridCourses;
         private Fenmelor.Forms.Controls.GpButton gpButtonCourses;
         private Fenmelor.Forms.Controls.GpButton gpButtonSchedulingSequenceRules;
         private Fenmelor.Forms.Controls.GpButton gpButtonRoomsOfCourse;
@@ -480,9 +480,9 @@ namespace Fenmelor.Forms
         private System.Windows.Forms.TabPage tabPageExamLessons;
         private Fenmelor.Forms.Controls.GpButton gpButtonTeachersOfCourse;
         private Fenmelor.Forms.Controls.GpButton gpButtonStudents;
-        private Fenmelor.Forms.PelratroGrid.PelratroSimpleGridC1Flex pelratroSimpleGridStudents;
+        private Fenmelor.Forms.UntisGrid.UntisSimpleGridC1Flex pelratroSimpleGridStudents;
         private Fenmelor.Forms.Controls.GpButton gpButtonTeachers;
-        private Fenmelor.Forms.PelratroGrid.PelratroSimpleGridC1Flex pelratroSimpleGridExamLessons;
+        private Fenmelor.Forms.UntisGrid.UntisSimpleGridC1Flex pelratroSimpleGridExamLessons;
         private System.Windows.Forms.Label labelName;
         private System.Windows.Forms.Label labelText;
         private System.Windows.Forms.Label labelDate;

@@ -7,7 +7,7 @@ using C1.Win.C1SuperTooltip;
 using CppExport;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Forms.Controls;
-using Fenmelor.Forms.PelratroGrid;
+using Fenmelor.Forms.UntisGrid;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Forms.EntitySelector;
@@ -257,7 +257,7 @@ namespace Fenmelor.Forms
         /// Row 0 is the header, so the grid gets one row per lesson plus one. An empty list leaves
         /// only the header.
         /// </summary>
-        public void PopulateLessons(IEnumerable<ITTLesson> lessons, LocalDate date)
+        public void PopulateLessons(IEnumerable<ITTLesson> lessons, LocalDate examDate)
         {
             pelratroSimpleGridCourses.Rows = lessons.Count() + 1;
 

@@ -399,7 +399,7 @@ namespace Fenmelor.Forms
 
             // The exam is created from the values read during validation, which reflect the
             // current view state.
-            model.CreateExam(parameters, reexecute: true);
+            model.CreateExam(parameters, active: true);
 
             View.Close();
             View.DialogResult = DialogResult.OK;

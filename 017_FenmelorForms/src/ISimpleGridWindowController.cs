@@ -1,5 +1,5 @@
 using CppExport;
-using Fenmelor.Forms.PelratroGrid;
+using Fenmelor.Forms.UntisGrid;
 using System.Windows.Forms;
 
 namespace Fenmelor.Forms
@@ -13,7 +13,7 @@ namespace Fenmelor.Forms
         /// <summary>
         ///     Sets the grid displayed by this window.
         /// </summary>
-        PelratroSimpleGrid Grid { set; }
+        UntisSimpleGrid Grid { set; }
 
         /// <summary>
         ///     (Re)populates the grid.

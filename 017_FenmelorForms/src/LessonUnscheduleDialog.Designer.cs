@@ -16,9 +16,9 @@ namespace Fenmelor.Forms
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            Fenmelor.Forms.PelratroGrid.GridSelection gridSelection1 = new Fenmelor.Forms.PelratroGrid.GridSelection();
+            Fenmelor.Forms.UntisGrid.GridSelection gridSelection1 = new Fenmelor.Forms.UntisGrid.GridSelection();
             this.label1 = new System.Windows.Forms.Label();
-            this.pelratroSimpleGridC1Flex1 = new Fenmelor.Forms.PelratroGrid.PelratroSimpleGridC1Flex();
+            this.pelratroSimpleGridC1Flex1 = new Fenmelor.Forms.UntisGrid.UntisSimpleGridC1Flex();
             this.c1SuperTooltip1 = new C1.Win.C1SuperTooltip.C1SuperTooltip(this.components);
             this.gpButton1 = new Fenmelor.Forms.Controls.GpButton();
             ((System.ComponentModel.ISupportInitialize)(this.gpButton1)).BeginInit();
@@ -94,7 +94,7 @@ namespace Fenmelor.Forms
         }
 
         private System.Windows.Forms.Label label1;
-        private Fenmelor.Forms.PelratroGrid.PelratroSimpleGridC1Flex pelratroSimpleGridC1Flex1;
+        private Fenmelor.Forms.UntisGrid.UntisSimpleGridC1Flex pelratroSimpleGridC1Flex1;
         private Fenmelor.Forms.Controls.GpButton gpButton1;
         private C1.Win.C1SuperTooltip.C1SuperTooltip c1SuperTooltip1;
     }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Fenmelor.Forms.PelratroGrid;
+using Fenmelor.Forms.UntisGrid;
 
 using C1.Win.C1FlexGrid;
 
@@ -50,7 +50,7 @@ namespace Fenmelor.Forms
                 {
                     for (int i = 0; i < m_arButtonElements.Count; i++)
                     {
-                        CPelratroGridC1FlexFlatBorderButton button = m_arButtonElements[i].Button as CPelratroGridC1FlexFlatBorderButton;
+                        CUntisGridC1FlexFlatBorderButton button = m_arButtonElements[i].Button as CUntisGridC1FlexFlatBorderButton;
                         if (button != null)
                             button.Font = value.Font;
                     }
@@ -180,13 +180,13 @@ namespace Fenmelor.Forms
         }
 
         [CppExport.Member]
-        public virtual void SetMarkBox(int iButton, PelratroGridMultiButtonMarkBox b)
+        public virtual void SetMarkBox(int iButton, UntisGridMultiButtonMarkBox b)
         {
             // Out-of-range indices are ignored here, unlike the other index-based methods, which
             // let the list throw.
             if (iButton >= 0 && iButton < m_arButtonElements.Count)
             {
-                CPelratroGridC1FlexFlatBorderButton button = m_arButtonElements[iButton].Button as CPelratroGridC1FlexFlatBorderButton;
+                CUntisGridC1FlexFlatBorderButton button = m_arButtonElements[iButton].Button as CUntisGridC1FlexFlatBorderButton;
                 if (button != null)
                     button.SetMarkBox(b);
             }
@@ -207,7 +207,7 @@ namespace Fenmelor.Forms
         [CppExport.Member]
         public void AddButton(string caption, Color backColor, Color textColor, PelratroGridMultiButtonStyle style)
         {
-            Button b = new CPelratroGridC1FlexFlatBorderButton();
+            Button b = new CUntisGridC1FlexFlatBorderButton();
             b.FlatStyle = FlatStyle.Flat;
             b.Text = caption;
             b.FlatAppearance.BorderSize = 0;
@@ -251,7 +251,7 @@ namespace Fenmelor.Forms
         public virtual void SetButtonStyle(int iButton, PelratroGridMultiButtonStyle style)
         {
             // Set-up things
-            CPelratroGridC1FlexFlatBorderButton pButton = m_arButtonElements[iButton].Button as CPelratroGridC1FlexFlatBorderButton;
+            CUntisGridC1FlexFlatBorderButton pButton = m_arButtonElements[iButton].Button as CUntisGridC1FlexFlatBorderButton;
 
             // The stored colours are the base values; styles derive from them each time, so
             // repeated style changes never compound the fading.
@@ -442,9 +442,9 @@ namespace Fenmelor.Forms
         {
             for (int i = 0; i < m_arButtonElements.Count; i++)
             {
-                // Only CPelratroGridC1FlexFlatBorderButton provides AfterResize; other buttons are
+                // Only CUntisGridC1FlexFlatBorderButton provides AfterResize; other buttons are
                 // skipped.
-                CPelratroGridC1FlexFlatBorderButton pButton = m_arButtonElements[i].Button as CPelratroGridC1FlexFlatBorderButton;
+                CUntisGridC1FlexFlatBorderButton pButton = m_arButtonElements[i].Button as CUntisGridC1FlexFlatBorderButton;
                 if (pButton != null)
                     pButton.AfterResize += pHandler;
             }

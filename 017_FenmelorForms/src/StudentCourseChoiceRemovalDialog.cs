@@ -1,5 +1,5 @@
 using Fenmelor.Forms.Controls;
-using Fenmelor.Forms.PelratroGrid;
+using Fenmelor.Forms.UntisGrid;
 using Fenmelor.Lingua;
 using System;
 using System.Collections.Generic;
@@ -19,8 +19,8 @@ namespace Fenmelor.Forms
         Dictionary<StudentCourseChoiceCourseInfo, StudentCourseChoiceStudentInfoList> m_dictionary;
 
         private System.ComponentModel.IContainer components = null;
-        private PelratroSimpleGridC1Flex pelratroSimpleGridC1FlexCourses;
-        private PelratroSimpleGridC1Flex pelratroSimpleGridC1FlexStudents;
+        private UntisSimpleGridC1Flex pelratroSimpleGridC1FlexCourses;
+        private UntisSimpleGridC1Flex pelratroSimpleGridC1FlexStudents;
         private GpButton gpButtonCancel;
         private GpButton gpButtonOK;
         private Label labelCourses;
@@ -150,8 +150,8 @@ namespace Fenmelor.Forms
         {
             GridSelection gridSelectionCourses = new GridSelection();
             GridSelection gridSelectionStudents = new GridSelection();
-            this.pelratroSimpleGridC1FlexCourses = new PelratroSimpleGridC1Flex();
-            this.pelratroSimpleGridC1FlexStudents = new PelratroSimpleGridC1Flex();
+            this.pelratroSimpleGridC1FlexCourses = new UntisSimpleGridC1Flex();
+            this.pelratroSimpleGridC1FlexStudents = new UntisSimpleGridC1Flex();
             this.labelCourses = new Label();
             this.labelStudents = new Label();
             this.labelMessage = new Label();

@@ -525,7 +525,7 @@ namespace Fenmelor.Forms.Controls
             // 
             this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.pictureBox1.Cursor = System.Windows.Forms.Cursors.SizeNWSE;
-            this.pictureBox1.Image = global::ValbeRaResource.BlueArrowBottomRight;
+            this.pictureBox1.Image = Fenmelor.Forms.ValbeRaResource.BlueArrowBottomRight;
             this.pictureBox1.Location = new System.Drawing.Point(209, 310);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(15, 16);

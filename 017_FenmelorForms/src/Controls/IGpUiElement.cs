@@ -5,6 +5,6 @@ namespace Fenmelor.Forms.Controls
     /// </summary>
     public interface IGpUiElement
     {
-        void ApplyCurrentPelratroStyle();
+        void ApplyCurrentUntisStyle();
     }
 }

@@ -135,7 +135,7 @@ namespace Fenmelor.Forms.Controls
             // 
             this.btnOptimizeTTSize.BackColor = System.Drawing.Color.White;
             this.btnOptimizeTTSize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnOptimizeTTSize.Image = global::ValbeRaResource.TimetableOptimizeSize_48x48;
+            this.btnOptimizeTTSize.Image = Fenmelor.Forms.ValbeRaResource.TimetableOptimizeSize_48x48;
             this.btnOptimizeTTSize.Location = new System.Drawing.Point(3, 3);
             this.btnOptimizeTTSize.Name = "btnOptimizeTTSize";
             this.btnOptimizeTTSize.Size = new System.Drawing.Size(50, 50);

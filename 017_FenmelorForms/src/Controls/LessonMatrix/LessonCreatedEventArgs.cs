@@ -18,7 +18,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 		public LessonCreatedEventArgs()
 		{
 			// New lessons default to weekly periods; yearly distribution must be set explicitly.
-			Type = PeriodDistributionType.WEEKLY;
+			Type = PeriodDistributionType.WeeklyPeriods;
 		}
 	}
 }

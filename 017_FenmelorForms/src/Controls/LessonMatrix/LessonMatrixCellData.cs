@@ -281,11 +281,11 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 					continue;
 
 				// Units of any other distribution type add nothing.
-				if(unit.PeriodDistribution == PeriodDistributionType.WEEKLY)
+				if(unit.PeriodDistribution == PeriodDistributionType.WeeklyPeriods)
 				{
 					sumWeeklyPeriods += WeeklyPeriodsSum[index];
 				}
-				if(unit.PeriodDistribution == PeriodDistributionType.YEARLY)
+				if(unit.PeriodDistribution == PeriodDistributionType.YearlyPeriods)
 				{
 					sumYearlyPeriods += YearlyPeriodsSum[index];
 				}
@@ -309,7 +309,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 					// Each matching lesson adds the full unit periods, so a unit with two matching
 					// lessons counts twice when couplings are not summed.
 					decimal unitPeriods = unit.WeeklyPeriods;
-					if(unit.PeriodDistribution == PeriodDistributionType.YEARLY)
+					if(unit.PeriodDistribution == PeriodDistributionType.YearlyPeriods)
 						unitPeriods = unit.YearlyPeriods;
 
 
@@ -396,7 +396,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 
 			if(Elements != null && Elements.Count() > 0)
 			{
-				if(Controller.Settings.Zellen == LessonMatrixSettings.ZellenEnum.WOCHENSTUNDEN)
+				if(Controller.Settings.Zellen == LessonMatrixSettings.ZellenEnum.WST_ANZEIGEN)
 				{
 					if(Elements[0] != null)
 					{
@@ -405,14 +405,14 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 						{
 							// Yearly periods are cut to whole numbers for display; the suffix
 							// appears only when that is above zero.
-							int yearlyPeriods = (int) CalculatePeriods(PeriodDistributionType.YEARLY, Elements[0], null);
+							int yearlyPeriods = (int) CalculatePeriods(PeriodDistributionType.YearlyPeriods, Elements[0], null);
 							if(yearlyPeriods > 0)
-								result = Elements[0].Name + " (" + CalculatePeriods(PeriodDistributionType.WEEKLY, Elements[0], null) + "/" + yearlyPeriods + ")";
+								result = Elements[0].Name + " (" + CalculatePeriods(PeriodDistributionType.WeeklyPeriods, Elements[0], null) + "/" + yearlyPeriods + ")";
 							else
-								result = Elements[0].Name + " (" + CalculatePeriods(PeriodDistributionType.WEEKLY, Elements[0], null) + ")";
+								result = Elements[0].Name + " (" + CalculatePeriods(PeriodDistributionType.WeeklyPeriods, Elements[0], null) + ")";
 						}
 						else
-							result = Elements[0].Name + " (" + CalculatePeriods(PeriodDistributionType.WEEKLY, Elements[0], null) + ")";
+							result = Elements[0].Name + " (" + CalculatePeriods(PeriodDistributionType.WeeklyPeriods, Elements[0], null) + ")";
 						return result;
 					}
 					else
@@ -470,7 +470,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 							continue;
 
 						// Stunden-Modus
-						if(Controller.Settings.Zellen == LessonMatrixSettings.ZellenEnum.WOCHENSTUNDEN)
+						if(Controller.Settings.Zellen == LessonMatrixSettings.ZellenEnum.WST_ANZEIGEN)
 						{
 							if(Controller.Settings.SeparateValuesInCells)
 							{
@@ -530,7 +530,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 				// Ergebnisse ausgeben.
 				foreach(var lAndV in lessonAndValue)
 				{
-					if(Controller.Settings.Zellen == LessonMatrixSettings.ZellenEnum.WOCHENSTUNDEN)
+					if(Controller.Settings.Zellen == LessonMatrixSettings.ZellenEnum.WST_ANZEIGEN)
 						lines.Add(lAndV.Key + " (" + ((decimal) lAndV.Value) + ")");
 					else
 						lines.Add(lAndV.Key + " (" + ((IValue) lAndV.Value) + ")");

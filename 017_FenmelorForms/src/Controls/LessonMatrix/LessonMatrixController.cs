@@ -890,12 +890,12 @@ public class LessonMatrixController : IDisposable
                                 // unit with two matching lessons counts twice.
                                 if (!Settings.KopplungenInSummeBeruecksichtigen)
                                 {
-                                    if (schedulingUnit.PeriodDistribution == PeriodDistributionType.Weekly)
+                                    if (schedulingUnit.PeriodDistribution == PeriodDistributionType.WeeklyPeriods)
                                     {
                                         totalPeriodsOfLessons += schedulingUnit.WeeklyPeriods;
                                     }
 
-                                    if (schedulingUnit.PeriodDistribution == PeriodDistributionType.Yearly)
+                                    if (schedulingUnit.PeriodDistribution == PeriodDistributionType.YearlyPeriods)
                                     {
                                         totalYearlyPeriodsOfLessons += schedulingUnit.YearlyPeriods;
                                     }
@@ -1716,7 +1716,7 @@ public class LessonMatrixController : IDisposable
     public void UpdateMatrix(IEnumerable<ITTSchedulingUnit> lessons, bool bUpdateMatrixGrid)
     {
         //First cancel edition of the old cell
-        View.PopulateLessonGrid();
+        View.PopulateLessonGrid(null);
 
         // Materialised once because the sequence is enumerated several times below.
         ITTSchedulingUnit[] units = lessons as ITTSchedulingUnit[] ?? lessons.ToArray();
@@ -1991,7 +1991,7 @@ public class LessonMatrixController : IDisposable
     /// <returns></returns>
     public void SortElementsIfNecessary(List<IElement> elements)
     {
-        if (!elements.Any() || Settings.Gruppierung == LessonMatrixSettings.GruppierungEnum.NONE)
+        if (!elements.Any() || Settings.Gruppierung == LessonMatrixSettings.GruppierungEnum.KEINE_GRUPPIERUNG)
         {
             return;
         }
@@ -2102,7 +2102,7 @@ public class LessonMatrixController : IDisposable
                         groupElement = aClass.LessonsTable;
                     }
                     break;
-                case LessonMatrixSettings.GruppierungEnum.NONE:
+                case LessonMatrixSettings.GruppierungEnum.KEINE_GRUPPIERUNG:
                     break;
                 default:
                     break;

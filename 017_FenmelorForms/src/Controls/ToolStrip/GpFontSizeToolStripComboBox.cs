@@ -98,9 +98,9 @@ namespace Fenmelor.Forms.Controls.ToolStrip
             Text = _currentFontSize.ToString();
         }
 
-        public override void ApplyCurrentPelratroStyle()
+        public override void ApplyCurrentUntisStyle()
         {
-            Font = GpUiGlobal.DefaultPelratroFontScaled;
+            Font = GpUiGlobal.DefaultUntisFontScaled;
             AutoSize = false;
             Font = new System.Drawing.Font(Font.FontFamily, 9);
             // Two digits are enough for the largest allowed size, 20.

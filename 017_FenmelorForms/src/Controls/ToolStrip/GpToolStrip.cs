@@ -29,10 +29,10 @@ namespace Fenmelor.Forms.Controls.ToolStrip
         {
             // The renderer is set before styling so the first paint uses the themed background.
             Renderer = new GpToolStripRenderer();
-            ApplyCurrentPelratroStyle();
+            ApplyCurrentUntisStyle();
         }
 
-        public void ApplyCurrentPelratroStyle()
+        public void ApplyCurrentUntisStyle()
         {
             var scaling = GpUiUtils.GetWindowsFontScaling();
             // Icons scale with the Windows font scaling, e.g. 1.5 gives 24 by 24 pixels.
@@ -45,7 +45,7 @@ namespace Fenmelor.Forms.Controls.ToolStrip
             {
                 if (item is IGpUiElement element)
                 {
-                    element.ApplyCurrentPelratroStyle();
+                    element.ApplyCurrentUntisStyle();
                 }
             }
         }

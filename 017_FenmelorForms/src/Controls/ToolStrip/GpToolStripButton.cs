@@ -6,8 +6,8 @@ namespace Fenmelor.Forms.Controls.ToolStrip
         /// Virtual call from the constructor: subclass overrides run before their own constructor
         /// bodies.
         /// </summary>
-        public GpToolStripButton() => ApplyCurrentPelratroStyle();
-        public virtual void ApplyCurrentPelratroStyle()
+        public GpToolStripButton() => ApplyCurrentUntisStyle();
+        public virtual void ApplyCurrentUntisStyle()
         {
             // Zero padding with small margins keeps the icon buttons tight.
             Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);

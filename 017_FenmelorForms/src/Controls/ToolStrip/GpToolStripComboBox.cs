@@ -5,8 +5,8 @@ namespace Fenmelor.Forms.Controls.ToolStrip
         /// <summary>
         /// Gives subclasses a styling hook that runs during construction.
         /// </summary>
-        public GpToolStripComboBox() => ApplyCurrentPelratroStyle();
-        public virtual void ApplyCurrentPelratroStyle()
+        public GpToolStripComboBox() => ApplyCurrentUntisStyle();
+        public virtual void ApplyCurrentUntisStyle()
         {
         }
     }

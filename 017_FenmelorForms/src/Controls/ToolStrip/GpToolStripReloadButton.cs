@@ -6,10 +6,10 @@ namespace Fenmelor.Forms.Controls.ToolStrip
         /// Styling runs in the constructor, so the tooltip and icon are set before the button is
         /// shown.
         /// </summary>
-        public GpToolStripReloadButton() => ApplyCurrentPelratroStyle();
-        public override void ApplyCurrentPelratroStyle()
+        public GpToolStripReloadButton() => ApplyCurrentUntisStyle();
+        public override void ApplyCurrentUntisStyle()
         {
-            base.ApplyCurrentPelratroStyle();
+            base.ApplyCurrentUntisStyle();
             ToolTipText = Fenmelor.Lingua.LingNet.Instance.Txt(50288);
             // A plain action button, never left in a checked state.
             CheckOnClick = false;

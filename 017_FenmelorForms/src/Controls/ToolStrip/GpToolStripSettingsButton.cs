@@ -2,9 +2,9 @@ namespace Fenmelor.Forms.Controls.ToolStrip
 {
     public class GpToolStripSettingsButton : GpToolStripButton
     {
-        public override void ApplyCurrentPelratroStyle()
+        public override void ApplyCurrentUntisStyle()
         {
-            base.ApplyCurrentPelratroStyle();
+            base.ApplyCurrentUntisStyle();
             // Opens settings on each click rather than toggling.
             CheckOnClick = false;
             DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;

@@ -2,9 +2,9 @@ namespace Fenmelor.Forms.Controls.ToolStrip
 {
     public class GpToolStripShowIdenticalButton : GpToolStripButton
     {
-        public override void ApplyCurrentPelratroStyle()
+        public override void ApplyCurrentUntisStyle()
         {
-            base.ApplyCurrentPelratroStyle();
+            base.ApplyCurrentUntisStyle();
             // Acts as a toggle; checked state is drawn with the dark theme fill.
             CheckOnClick = true;
             DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
