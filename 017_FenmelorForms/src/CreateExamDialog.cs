@@ -16,7 +16,7 @@ using Fenmelor.Lingua;
 
 namespace Fenmelor.Forms
 {
-    [Class(true, false, false, false, false, false, false)]
+    [CppExport.Class(true, false, false, false, false, false, false)]
     public partial class CreateExamDialog : Form
     {
         /// <summary>

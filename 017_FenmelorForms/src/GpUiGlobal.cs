@@ -1,4 +1,3 @@
-using Fenmelor.FrameworkExtensions.System.Drawing;
 using System.Drawing;
 
 namespace Fenmelor.Forms

@@ -160,7 +160,7 @@ namespace Fenmelor.Forms
             }
 
             // Sizing runs after all rows are filled so the widths fit the content.
-            pelratroSimpleGridC1Flex1.AutoSizeAllColumns();
+            pelratroSimpleGridC1Flex1.AutoSizeAllColumns(true);
         }
 
         private void gpButton1_Click(object sender, EventArgs e)

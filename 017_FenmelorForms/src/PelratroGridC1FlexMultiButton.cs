@@ -426,7 +426,7 @@ namespace Fenmelor.Forms
         }
 
         [CppExport.Member]
-        public MouseEventHandler SetButtonDelegateDoubleClick(MouseEventHandler pHandler)
+        public System.Windows.Forms.MouseEventHandler SetButtonDelegateDoubleClick(System.Windows.Forms.MouseEventHandler pHandler)
         {
             for (int i = 0; i < m_arButtonElements.Count; i++)
             {

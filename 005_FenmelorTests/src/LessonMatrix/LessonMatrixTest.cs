@@ -138,25 +138,25 @@ namespace Fenmelor.Tests.LessonMatrix
             Assert.AreEqual("", _view.GetCellText(2, 3), "Matrix cell text is not correct");
             Assert.AreEqual("", _view.GetCellText(3, 2), "Matrix cell text is not correct");
             Assert.AreEqual("Arist (3)", _view.GetCellText(3, 3), "Matrix cell text is not correct");
-            _settings.Zellen = LessonMatrixSettings.ZellenEnum.IstUndSoll;
+            _settings.Zellen = LessonMatrixSettings.ZellenEnum.WERTE_ANZEIGEN;
             _controller.ApplySettings(_settings);
-            // IstUndSoll prints the value with decimals, so the text is built from the locale info
+            // WERTE_ANZEIGEN prints the value with decimals, so the text is built from the locale info
             // read above.
             Assert.AreEqual("Gauss (2" + sep + new string('0', digits) + ")", _view.GetCellText(2, 2), "Matrix cell text is not correct");
             Assert.AreEqual("", _view.GetCellText(2, 3), "Matrix cell text is not correct");
             Assert.AreEqual("", _view.GetCellText(3, 2), "Matrix cell text is not correct");
             Assert.AreEqual("Arist (3" + sep + new string('0', digits) + ")", _view.GetCellText(3, 3), "Matrix cell text is not correct");
             // view is called again for checking MIND_SOLL
-            _settings.Zellen = LessonMatrixSettings.ZellenEnum.MindestSollStundenAstern;
+            _settings.Zellen = LessonMatrixSettings.ZellenEnum.UNR_ANZEIGEN;
             _controller.ApplySettings(_settings);
-            // The MindestSollStundenAstern view shows 1 for value 2 and 2 for value 3, not the
+            // The UNR_ANZEIGEN view shows the lesson numbers, 1 for value 2 and 2 for value 3, not the
             // lesson values themselves.
             Assert.AreEqual("Gauss (1)", _view.GetCellText(2, 2), "Matrix cell text is not correct");
             Assert.AreEqual("", _view.GetCellText(2, 3), "Matrix cell text is not correct");
             Assert.AreEqual("", _view.GetCellText(3, 2), "Matrix cell text is not correct");
             Assert.AreEqual("Arist (2)", _view.GetCellText(3, 3), "Matrix cell text is not correct");
             // view is called by data source change
-            _settings.Zellen = LessonMatrixSettings.ZellenEnum.Standardansicht;
+            _settings.Zellen = LessonMatrixSettings.ZellenEnum.WST_ANZEIGEN;
             // When the columns switch to teachers, the cells show the subject instead of the
             // teacher in the same positions.
             _settings.SpaltenArt = LessonMatrixDataType.Teachers;

@@ -21,7 +21,7 @@ namespace Fenmelor.Forms.Controls
 
             // 変更するプロパティ情報をあらかじめセットするための
             // 一時オブジェクト
-            this.m_comboBox = new ComboBox();
+            this.m_comboBox = new System.Windows.Forms.ComboBox();
 
             // Only the width scales with resolution. With a factor of 1.5 it is 103, so the
             // control is 106 wide, and the heights stay at 22 and 21.

@@ -17,7 +17,7 @@ namespace Fenmelor.Forms.Controls
         public System.Windows.Controls.TextBlock m_DragPositionText;
         private Panel DragDropCanvasPanel;
         private IContainer components;
-        private ToolStrip m_ToolStripPageChange;
+        private System.Windows.Forms.ToolStrip m_ToolStripPageChange;
         private ToolStripLabel m_LblPagePosition;
         public ToolStripButton m_ButtonPrev1;
         public ToolStripButton m_ButtonNext1;

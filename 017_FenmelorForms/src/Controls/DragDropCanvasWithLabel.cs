@@ -1,5 +1,3 @@
-using Fenmelor.Forms.Colors;
-using Fenmelor.Forms.Data;
 using Fenmelor.Model;
 using System;
 using System.ComponentModel;

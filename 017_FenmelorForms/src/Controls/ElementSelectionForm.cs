@@ -1,5 +1,4 @@
 using Fenmelor.Forms.Controls.LessonMatrix;
-using Fenmelor.Forms.Controls.LessonMatrix.DataProviders;
 using Fenmelor.Lingua;
 using Fenmelor.Model.Administration;
 using System;
@@ -31,7 +30,7 @@ namespace Fenmelor.Forms.Controls
         private System.ComponentModel.IContainer components = null;
         private FlowLayoutPanel flowLayoutPanel1;
         private GpStatic gpStatic1;
-        private ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox comboBox1;
         public int SelectedIndex
         {
             get
@@ -51,7 +50,7 @@ namespace Fenmelor.Forms.Controls
         private GpButton btnSelectInvers;
         private FlowLayoutPanel flowLayoutPanel2;
         private GpStatic gpStatic2;
-        private ComboBox comboBox2;
+        private System.Windows.Forms.ComboBox comboBox2;
         private RadioButton radioButtonAscending;
         private RadioButton radioButtonDescending;
 
@@ -458,7 +457,7 @@ namespace Fenmelor.Forms.Controls
             this.btnSelectInvers = new GpButton();
             this.flowLayoutPanel2 = new FlowLayoutPanel();
             this.gpStatic2 = new GpStatic();
-            this.comboBox2 = new ComboBox();
+            this.comboBox2 = new System.Windows.Forms.ComboBox();
             this.radioButtonAscending = new RadioButton();
             this.radioButtonDescending = new RadioButton();
             this.flowLayoutPanel1.SuspendLayout();

@@ -243,17 +243,17 @@ namespace Fenmelor.Forms.Controls
         private void OnNotification(EntityNotification notification)
         {
             // Actions other than UPDATE, DELETE and NEW are ignored and do not refresh the view.
-            if (notification.Action == CausingAction.UPDATE)
+            if (notification.Action == CausingAction.Altered)
             {
                 AlterEntity(notification.Entity);
                 UpdateView();
             }
-            else if (notification.Action == CausingAction.DELETE)
+            else if (notification.Action == CausingAction.Deleted)
             {
                 DeleteEntity(notification.Entity);
                 UpdateView();
             }
-            else if (notification.Action == CausingAction.NEW)
+            else if (notification.Action == CausingAction.New)
             {
                 CreateEntity(notification.Entity);
                 UpdateView();

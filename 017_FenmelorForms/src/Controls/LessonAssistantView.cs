@@ -2,15 +2,11 @@
 
 using Fenmelor.Forms.Controls.LessonAssistant;
 using Fenmelor.Lingua;
-using Nci;
-using Nci.Attributes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using UnterrichtsplanungWindowManager;
-using UnterrichtsplanungWindowService;
 
 namespace Fenmelor.Forms.Controls
 {

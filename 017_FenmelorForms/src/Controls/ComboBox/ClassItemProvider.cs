@@ -70,9 +70,9 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var classNotifications = stream.WithType(typeof(ITTClass));
             // Modify notifications only raise ItemsChanged, because GetItems reads colours and
             // names from the live class objects.
-            _subscriptions.Add(classNotifications.WithActions(CausingAction.Modify)
+            _subscriptions.Add(classNotifications.WithActions(CausingAction.Altered)
                 .Subscribe(_ => { ItemsChanged?.Invoke(this, new EventArgs()); }));
-            _subscriptions.Add(classNotifications.WithActions(CausingAction.Remove)
+            _subscriptions.Add(classNotifications.WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Removal matches by the entity's own Equals, so only classes named in the
@@ -80,7 +80,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     _classes.RemoveAll(d => m.Entities.Contains(d));
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
-            _subscriptions.Add(classNotifications.WithActions(CausingAction.Add)
+            _subscriptions.Add(classNotifications.WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
                     // Added entities are appended without a duplicate check, so a class that is

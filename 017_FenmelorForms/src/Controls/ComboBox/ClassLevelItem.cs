@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using Fenmelor.Model.Administration;
-using Fenmelor.Forms.Controls.Studentgroup;
 
 namespace Fenmelor.Forms.Controls.ComboBox
 {

@@ -46,8 +46,8 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var resStream = stream.WithType(typeof(IClassLevel));
             // Changed entities are not re-read. GetItems builds items from the live objects, so
             // raising the event is enough.
-            _subscriptions.Add(resStream.WithActions(CausingAction.EntitiesChanged).Subscribe(_ => ItemsChanged?.Invoke(this, new EventArgs())));
-            _subscriptions.Add(resStream.WithActions(CausingAction.EntitiesDeleted).Subscribe(msg =>
+            _subscriptions.Add(resStream.WithActions(CausingAction.Altered).Subscribe(_ => ItemsChanged?.Invoke(this, new EventArgs())));
+            _subscriptions.Add(resStream.WithActions(CausingAction.Deleted).Subscribe(msg =>
                 {
                     // Removes by Contains on the notified entities, which relies on their
                     // equality.
@@ -55,7 +55,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }
             ));
-            _subscriptions.Add(resStream.WithActions(CausingAction.EntitiesNew).Subscribe(msg =>
+            _subscriptions.Add(resStream.WithActions(CausingAction.New).Subscribe(msg =>
             {
                 // Cast throws if a notified entity is not an IClassLevel. Duplicates are not
                 // checked, so an entity that is already listed appears twice.

@@ -1,4 +1,3 @@
-using Fenmelor.NciFramework.Presentation.Util;
 
 namespace Fenmelor.Forms.Controls.ComboBox
 {

@@ -44,16 +44,16 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var corridorNotifications = stream.WithType(typeof(ITTCorridor));
             // Modify only raises ItemsChanged, because the items are rebuilt from the live
             // corridor objects on each GetItems call.
-            _subscriptions.Add(corridorNotifications.WithActions(CausingAction.Modify)
+            _subscriptions.Add(corridorNotifications.WithActions(CausingAction.Altered)
                 .Subscribe(_ => { ItemsChanged?.Invoke(this, new EventArgs()); }));
-            _subscriptions.Add(corridorNotifications.WithActions(CausingAction.Remove)
+            _subscriptions.Add(corridorNotifications.WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Removal uses the corridor's Equals against the entities in the notification.
                     _corridors.RemoveAll(x => m.Entities.Contains(x));
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
-            _subscriptions.Add(corridorNotifications.WithActions(CausingAction.Add)
+            _subscriptions.Add(corridorNotifications.WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
                     // Additions are appended without a duplicate check.

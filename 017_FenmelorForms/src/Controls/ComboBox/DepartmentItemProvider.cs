@@ -44,9 +44,9 @@ namespace Fenmelor.Forms.Controls.ComboBox
         private void SubscribeDepartmentNotifications()
         {
             var departmentNotifications = NotificationCenter.Instance.EntityNotifications.WithType(typeof(ITTDepartment));
-            _subscriptions.Add(departmentNotifications.WithActions(CausingAction.Modify)
+            _subscriptions.Add(departmentNotifications.WithActions(CausingAction.Altered)
                 .Subscribe(_ => { ItemsChanged?.Invoke(this, new EventArgs()); }));
-            _subscriptions.Add(departmentNotifications.WithActions(CausingAction.Remove)
+            _subscriptions.Add(departmentNotifications.WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Removal uses the department's Equals against the entities in the
@@ -54,7 +54,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     _departments.RemoveAll(x => m.Entities.Contains(x));
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
-            _subscriptions.Add(departmentNotifications.WithActions(CausingAction.Add)
+            _subscriptions.Add(departmentNotifications.WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
                     // Additions are appended without a duplicate check.

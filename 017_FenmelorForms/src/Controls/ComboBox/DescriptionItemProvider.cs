@@ -39,7 +39,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
         private void SubscribeDescriptionNotifications(IObservable<EntityNotification> stream)
         {
             var descriptionNotifications = stream.WithType(typeof(ITTDescription));
-            _subscriptions.Add(descriptionNotifications.WithActions(CausingAction.Modify)
+            _subscriptions.Add(descriptionNotifications.WithActions(CausingAction.Altered)
                 .Subscribe(m =>
                 {
                     // A description that was changed and no longer names the required target is
@@ -60,13 +60,13 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     }
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
-            _subscriptions.Add(descriptionNotifications.WithActions(CausingAction.Remove)
+            _subscriptions.Add(descriptionNotifications.WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     _descriptions.RemoveAll(x => m.Entities.Contains(x));
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
-            _subscriptions.Add(descriptionNotifications.WithActions(CausingAction.Add)
+            _subscriptions.Add(descriptionNotifications.WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
                     // Added descriptions are appended without a check against the required target

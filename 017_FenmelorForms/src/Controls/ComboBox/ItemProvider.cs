@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CppExport;
-using UntisLogging;
 
 namespace Fenmelor.Forms.Controls.ComboBox
 {

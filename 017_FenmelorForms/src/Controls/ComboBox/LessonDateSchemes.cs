@@ -75,14 +75,14 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var localLessonDateSchemes = stream.WithType(typeof(ITTLessonDateScheme));
 
             _subscriptions.Add(localLessonDateSchemes
-                .WithActions(CausingAction.Edit)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ =>
                 {
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
             
             _subscriptions.Add(localLessonDateSchemes
-                .WithActions(CausingAction.Del)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Deleted entities are removed by Contains on the notification's entity list,

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using Fenmelor.BaseForms;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Notification;
@@ -70,14 +69,14 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var systemState = stream.WithType(typeof(ITTSchedulingSequenceRule));
 
             _subscriptions.Add(systemState
-                .WithActions(CausingAction.Edit)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ =>
                 {
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
 
             _subscriptions.Add(systemState
-                .WithActions(CausingAction.Del)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Rules named in a delete notification are removed by Contains on the

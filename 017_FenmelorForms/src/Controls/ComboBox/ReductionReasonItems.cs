@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using Fenmelor.BaseForms;
 using Fenmelor.Model.Administration;
 using Fenmelor.Notification;
 
@@ -69,14 +68,14 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var systemState = stream.WithType(typeof(IReductionReason));
 
             _subscriptions.Add(systemState
-                .WithActions(CausingAction.Edit)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ =>
                 {
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
 
             _subscriptions.Add(systemState
-                .WithActions(CausingAction.Del)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Reasons named in a delete notification are dropped before listeners reload.

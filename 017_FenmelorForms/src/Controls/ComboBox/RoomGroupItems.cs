@@ -65,14 +65,14 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var localRoomGroups = stream.WithType(typeof(ITTRoomGroup));
 
             _subscriptions.Add(localRoomGroups
-                .WithActions(CausingAction.Edit)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ =>
                 {
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
 
             _subscriptions.Add(localRoomGroups
-                .WithActions(CausingAction.Del)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Groups named in a delete notification are removed from the list before

@@ -40,21 +40,21 @@ namespace Fenmelor.Forms.Controls.ComboBox
 		private void SubscribeRoomNotifications(IObservable<EntityNotification> stream)
 		{
 			var typeStream = stream.WithType(typeof(ITTRoom));
-			_subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Changed)
+			_subscriptions.Add(typeStream.WithActions(CausingAction.Altered)
 				.Subscribe(_ =>
 				{
 					ItemsChanged?.Invoke(this, new EventArgs());
 				}));
 			// Removal matches by Contains on the notified entities, so every copy of a listed room
 			// goes.
-			_subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Removed)
+			_subscriptions.Add(typeStream.WithActions(CausingAction.Deleted)
 				.Subscribe(m =>
 				{
 					_rooms.RemoveAll(x => m.Entities.Contains(x));
 					ItemsChanged?.Invoke(this, new EventArgs());
 				}));
 			// Added rooms are appended without a duplicate check.
-			_subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Added)
+			_subscriptions.Add(typeStream.WithActions(CausingAction.New)
 				.Subscribe(m =>
 				{
 					_rooms.AddRange(m.Entities.Cast<ITTRoom>());

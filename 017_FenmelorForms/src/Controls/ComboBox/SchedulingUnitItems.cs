@@ -204,14 +204,14 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var systemState = stream.WithType(typeof(ITTSchedulingUnit));
 
             _subscriptions.Add(systemState
-                .WithActions(CausingAction.Edit)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ =>
                 {
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
 
             _subscriptions.Add(systemState
-                .WithActions(CausingAction.Del)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Units listed in the delete notification are removed before listeners are

@@ -1,5 +1,4 @@
 using System;
-using Fenmelor.FrameworkExtensions.Linq.Expressions;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 

@@ -57,18 +57,18 @@ namespace Fenmelor.Forms.Controls.ComboBox
 		private void SubscribeStudentGroupNotifications(IObservable<EntityNotification> stream)
 		{
 			var typeStream = stream.WithType(typeof(ITTStudentGroup));
-			_subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Changed)
+			_subscriptions.Add(typeStream.WithActions(CausingAction.Altered)
 				.Subscribe(_ =>
 				{
 					ItemsChanged?.Invoke(this, new EventArgs());
 				}));
-			_subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Removed)
+			_subscriptions.Add(typeStream.WithActions(CausingAction.Deleted)
 				.Subscribe(m =>
 				{
 					_studentGroups.RemoveAll(x => m.Entities.Contains(x));
 					ItemsChanged?.Invoke(this, new EventArgs());
 				}));
-			_subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Added)
+			_subscriptions.Add(typeStream.WithActions(CausingAction.New)
 				.Subscribe(m =>
 				{
 					_studentGroups.AddRange(m.Entities.Cast<ITTStudentGroup>());

@@ -35,19 +35,19 @@ namespace Fenmelor.Forms.Controls.ComboBox
         private void SubscribeStudentNotifications(IObservable<EntityNotification> stream)
         {
             var typeStream = stream.WithType(typeof(ITTStudent));
-            _subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Changed)
+            _subscriptions.Add(typeStream.WithActions(CausingAction.Altered)
                 .Subscribe(_ =>
                 {
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
-            _subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Removed)
+            _subscriptions.Add(typeStream.WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Removal matches by Contains on the notified entities.
                     _students.RemoveAll(x => m.Entities.Contains(x));
                     ItemsChanged?.Invoke(this, new EventArgs());
                 }));
-            _subscriptions.Add(typeStream.WithActions(EntityNotification.CausingAction.Added)
+            _subscriptions.Add(typeStream.WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
                     // Added students are appended without a duplicate check.

@@ -14,7 +14,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
     /// Lists subject groups for a picker and raises ItemsChanged whenever the list is replaced or a
     /// subject group notification arrives; dispose it to end those subscriptions.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class SubjectGroupItemProvider : IComboBoxItemProvider, System.IDisposable
     {
         private List<ITTSubjectGroup> _subjectGroups = new List<ITTSubjectGroup>();
@@ -45,11 +45,11 @@ namespace Fenmelor.Forms.Controls.ComboBox
             // An added subject group only raises ItemsChanged; it is not put into the list, so it
             // shows up only after SetSubjectGroups is called again.
             _subscriptions.Add(subjectGroupStream
-                .WithActions(CausingAction.Add)
+                .WithActions(CausingAction.New)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
 
             _subscriptions.Add(subjectGroupStream
-                .WithActions(CausingAction.Remove)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Matching uses Contains on the notified entities, so removal depends on how
@@ -59,7 +59,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                 }));
 
             _subscriptions.Add(subjectGroupStream
-                .WithActions(CausingAction.Update)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(m =>
                 {
                     // An update appends the notified entities without removing earlier entries, so

@@ -14,7 +14,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
     /// Lists subjects for a picker, optionally narrowed to what one teacher can teach, and
     /// refreshes on subject notifications.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class SubjectItemProvider : IComboBoxItemProvider, System.IDisposable, IFilterable<ITTTeacher>
     {
         private ITTTeacher _filterTeacher;
@@ -50,13 +50,13 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var subjectStream = stream.WithType(typeof(ITTSubject));
         
             _subscriptions.Add(subjectStream
-                .WithActions(CausingAction.Add)
+                .WithActions(CausingAction.New)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
         
             // Removal matches entities with Contains, so it depends on how subjects compare for
             // equality.
             _subscriptions.Add(subjectStream
-                .WithActions(CausingAction.Remove)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     _subjects.RemoveAll(x => m.Entities.Contains(x));
@@ -64,7 +64,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                 }));
         
             _subscriptions.Add(subjectStream
-                .WithActions(CausingAction.Update)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(m =>
                 {
                     // An update appends without removing earlier entries, so a subject already in

@@ -14,7 +14,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
     /// Lists teacher groups for a picker and raises ItemsChanged on replacement or on teacher group
     /// notifications; dispose it to end those subscriptions.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class TeacherGroupItemProvider : IComboBoxItemProvider, System.IDisposable
     {
         private List<ITTTeacherGroup> _teacherGroups = new List<ITTTeacherGroup>();
@@ -41,11 +41,11 @@ namespace Fenmelor.Forms.Controls.ComboBox
 
             // An added group only triggers a refresh and is not inserted into the list.
             _subscriptions.Add(teacherGroupStream
-                .WithActions(CausingAction.Add)
+                .WithActions(CausingAction.New)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
 
             _subscriptions.Add(teacherGroupStream
-                .WithActions(CausingAction.Remove)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     // Removal matches entities with Contains, so it depends on how groups compare
@@ -55,7 +55,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                 }));
 
             _subscriptions.Add(teacherGroupStream
-                .WithActions(CausingAction.Update)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(m =>
                 {
                     // An update appends without removing earlier entries, so a group already in

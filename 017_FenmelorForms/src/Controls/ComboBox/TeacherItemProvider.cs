@@ -15,7 +15,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
     /// Lists teachers for a picker, narrowed by subject qualification and coloured by availability
     /// at the filtered times.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class TeacherItemProvider : IComboBoxItemProvider, System.IDisposable, IFilterable<TTRegularTime>, IFilterable<ITTSubject>
     {
         private List<System.IDisposable> _subscriptions = new List<System.IDisposable>();
@@ -118,11 +118,11 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var teacherStream = stream.WithType(typeof(ITTTeacher));
 
             _subscriptions.Add(teacherStream
-                .WithActions(CausingAction.Add)
+                .WithActions(CausingAction.New)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
 
             _subscriptions.Add(teacherStream
-                .WithActions(CausingAction.Remove)
+                .WithActions(CausingAction.Deleted)
                 .Subscribe(m =>
                 {
                     _teachers.RemoveAll(d => m.Entities.Contains(d));
@@ -130,7 +130,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                 }));
 
             _subscriptions.Add(teacherStream
-                .WithActions(CausingAction.Update)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(m =>
                 {
                     _teachers.AddRange(m.Entities.Cast<ITTTeacher>());

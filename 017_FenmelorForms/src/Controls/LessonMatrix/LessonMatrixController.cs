@@ -20,7 +20,7 @@ using NotificationCenter = Fenmelor.Notification.NotificationCenter;
 
 namespace Fenmelor.Forms.Controls.LessonMatrix;
 
-[Class(true, false, true, false, false, false, false)]
+[CppExport.Class(true, false, true, false, false, false, false)]
 public class LessonMatrixController : IDisposable
 {
     public const string CUSTOM_NOTIFICATION_SETTINGS_CHANGED = "CUSTOM_NOTIFICATION_SETTINGS_CHANGED";
@@ -363,7 +363,7 @@ public class LessonMatrixController : IDisposable
             // refresh are not posted again.
             SuspendNotifications();
             // A removal cannot be found cell by cell, so the whole grid is rebuilt.
-            if (notification.Action == CausingAction.REMOVED)
+            if (notification.Action == CausingAction.Deleted)
             {
                 Refresh();
             }
@@ -372,7 +372,7 @@ public class LessonMatrixController : IDisposable
                 // The grid cells are only recalculated for changes; other actions only refresh the
                 // lesson grid and focus.
                 UpdateMatrix(notification.Entities.Cast<ITTSchedulingUnit>(),
-                    notification.Action == CausingAction.CHANGED);
+                    notification.Action == CausingAction.Altered);
             }
             ResumeNotifications();
         }
@@ -380,7 +380,7 @@ public class LessonMatrixController : IDisposable
         if (notification.Entity is IElement)
         {
             // Elements that were added do not rebuild the grid; changed or removed ones do.
-            if (notification.Action == CausingAction.REMOVED || notification.Action == CausingAction.CHANGED)
+            if (notification.Action == CausingAction.Deleted || notification.Action == CausingAction.Altered)
             {
                 this.LessonMapsValid = false;
                 this.SubjectMapsValid = false;
@@ -403,7 +403,7 @@ public class LessonMatrixController : IDisposable
             return;
         }
 
-        NotificationCenter.Instance.EntityNotifications.Post(lessons, CausingAction.LEFT_MOUSE, this);
+        NotificationCenter.Instance.EntityNotifications.Post(lessons, CausingAction.Selected, this);
     }
 
     public void NotifySchedulingUnitSelected(ITTSchedulingUnit unit)
@@ -425,7 +425,7 @@ public class LessonMatrixController : IDisposable
             return;
         }
 
-        NotificationCenter.Instance.EntityNotifications.Post(units, CausingAction.LEFT_MOUSE, this);
+        NotificationCenter.Instance.EntityNotifications.Post(units, CausingAction.Selected, this);
     }
 
     public void NotifyElementSelected(IElement element)
@@ -435,7 +435,7 @@ public class LessonMatrixController : IDisposable
             return;
         }
 
-        NotificationCenter.Instance.EntityNotifications.Post(element as IEntity, CausingAction.LEFT_MOUSE, this);
+        NotificationCenter.Instance.EntityNotifications.Post(element as IEntity, CausingAction.Selected, this);
     }
 
     public void NotifySchedulingUnit(ITTSchedulingUnit unit, CausingAction action)
@@ -512,7 +512,7 @@ public class LessonMatrixController : IDisposable
         var tNotification = new CustomNotification()
         {
             Name = CUSTOM_NOTIFICATION_SETTINGS_CHANGED,
-            Action = CausingAction.CHANGED,
+            Action = CausingAction.Altered,
             Data = Settings
         };
 
@@ -2498,7 +2498,7 @@ public class LessonMatrixController : IDisposable
                         PopulateLessonGrid(lecture.SchedulingUnit);
                     }, null);
 
-                    NotifySchedulingUnit(lecture.SchedulingUnit, CausingAction.CHANGED);
+                    NotifySchedulingUnit(lecture.SchedulingUnit, CausingAction.Altered);
                 }
             }
             // Else create a new one
@@ -2526,7 +2526,7 @@ public class LessonMatrixController : IDisposable
                         PopulateLessonGrid(schedUnit);
                     }, null);
 
-                    NotifySchedulingUnit(schedUnit, CausingAction.CREATED);
+                    NotifySchedulingUnit(schedUnit, CausingAction.New);
                 }
             }
         }

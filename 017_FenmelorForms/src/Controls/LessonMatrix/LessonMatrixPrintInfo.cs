@@ -13,7 +13,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
     /// indexes, which are mapped to matrix indexes first. Results are cached only while
     /// EnabledCaching is true.
     /// </summary>
-    [Class]
+    [CppExport.Class]
     public class LessonMatrixPrintInfo
     {
         #region Properties
@@ -559,7 +559,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
         #endregion
     }
 
-    [Class]
+    [CppExport.Class]
     public class CellPrintRowsData
     {
         #region Properties
@@ -569,7 +569,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
         #endregion
     }
 
-    [Class]
+    [CppExport.Class]
     public class LessonMatrixSumRowColInfo
     {
         #region Properties

@@ -182,7 +182,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
                 // Monday map to itself. Example: Monday the 3rd becomes Tuesday the 4th, whose
                 // previous Monday is the 3rd. Sunday the 9th becomes Monday the 10th, which also
                 // leads back to the 3rd.
-                LocalDate wochenMontag = (Datum + Period.FromDays(1)).Previous(IsoDayOfWeek.Monday);
+                LocalDate wochenMontag = (Datum + NodaTime.Period.FromDays(1)).Previous(IsoDayOfWeek.Monday);
                 // Next() is strictly after as well, so this is always the Sunday six days later.
                 // The range covers Monday to Sunday.
                 LocalDate wochenSonntag = wochenMontag.Next(IsoDayOfWeek.Sunday);
