@@ -1,0 +1,16 @@
+namespace Fenmelor
+{
+    /// <summary>
+    /// Header editor data of the week headline: school week, calendar week, date or periods.
+    /// </summary>
+    public class TimetableHeaderDataWeek : TimetableHeaderData
+    {
+        public TimetableHeaderDataWeek(char TimetableType) : base(TimetableType)
+        {
+        }
+
+        public TimetableHeaderDataWeek()
+        {
+        }
+    }
+}
