@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using Fenmelor.Forms;
+using Fenmelor.Forms.Controls.ComboBox;
+using Fenmelor.Services.Environment;
+using Fenmelor.Tests.Mocks.Data;
+using Fenmelor.Tests.Mocks.Entity;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace Fenmelor.Tests.Forms
+{
+    /// <summary>
+    /// The dialogs of 017 whose result is computed: the Untis id range, the sort levels read back
+    /// from their combo boxes, and the elements picked in a dynamic selection dialog.
+    /// </summary>
+    [TestClass]
+    public class DialogTests
+    {
+        [TestMethod]
+        public void ChangeUntisIdOutOfRangeTest()
+        {
+            // Ids outside 1..999 fall back to 1; an id in range is kept.
+            using (var dialog = new ChangeUntisIdDlg(1000))
+            {
+                Assert.AreEqual(1, dialog.UntisID);
+            }
+            using (var dialog = new ChangeUntisIdDlg(42))
+            {
+                Assert.AreEqual(42, dialog.UntisID);
+            }
+        }
+
+        [TestMethod]
+        public void SortCriteriaTest()
+        {
+            var categories = new Dictionary<int, string> { { 10, "Name" }, { 20, "Class" }, { 30, "Room" } };
+            var initial = new List<SortCriterion>
+            {
+                new SortCriterion { Criteria = 2, Direction = ListSortDirection.Ascending },
+                new SortCriterion { Criteria = 3, Direction = ListSortDirection.Descending }
+            };
+
+            using (var form = new SortCriteriaForm(3, categories, initial))
+            {
+                // The third level is left at "none", which ends the list.
+                CollectionAssert.AreEqual(new List<int> { 2, 3 }, form.GetSortCriterias());
+                CollectionAssert.AreEqual(new List<bool> { true, false }, form.GetSortCriteriasAscendingOrder());
+            }
+        }
+
+        [TestMethod]
+        public void DynamicSelectionTest()
+        {
+            var teachers = new TTTeacherDataList { "Gauss", "Curie" }.Select(d => TTTeacherMock.Create(d).Object).ToList();
+            var provider = new TeacherItemProvider();
+            provider.SetTeachers(teachers);
+
+            using (var dialog = new DynamicSelectionDialog())
+            {
+                dialog.AddElementSelection("teacher", "Teacher", provider, SelectionMode.Single);
+                dialog.SetSelectedElement("teacher", teachers[1]);
+
+                Assert.AreSame(teachers[1], dialog.GetSelectedElement("teacher"));
+                Assert.IsNull(dialog.GetSelectedElements("unknown"));
+            }
+        }
+    }
+}
