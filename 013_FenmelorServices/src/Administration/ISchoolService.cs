@@ -1,4 +1,5 @@
 using Fenmelor.Model.Administration;
+using NodaTime;
 using System.Threading.Tasks;
 
 namespace Fenmelor.Services.Administration
@@ -11,7 +12,11 @@ namespace Fenmelor.Services.Administration
         /// <summary>
         /// Returns the school year that is current at the time of the call.
         /// </summary>
-        Task<SchoolYear> GetCurrentSchoolYear();
-        Task<SchoolInfo> GetSchoolInfo();
+        SchoolYear GetCurrentSchoolYear();
+        SchoolInfo GetSchoolInfo();
+        DateScheme GetHolidays();
+        LocalDate GetSchoolStartLux();
+        LocalDate GetMondayFirstFullWeek();
+        bool IsDayOffFromSchool(LocalDate date);
     }
 }

@@ -81,13 +81,13 @@ namespace Fenmelor.Services.Administration
         /// through a RangeCollection with the chosen resolver, which decides how that teacher's
         /// date ranges are combined. The result can therefore hold fewer entries than lessons.
         /// </summary>
-        public IEnumerable<LectureTeacherAssignment> GetTeacherAssignmentsByLecture(CsLecture lecture, bool luxAccountingMode = false, bool forWebPelratroExport = false, bool sendIgnoredTeacherAssignments = false)
+        public IEnumerable<LectureTeacherAssignment> GetTeacherAssignmentsByLecture(CsLecture lecture, bool useLuxembourgAccounting = false, bool forWebPelratroExport = false, bool sendIgnoredTeacherAssignments = false)
         {
             IRangeResolver<LectureTeacherAssignmentRange, LocalDate> resolver;
             
             // Both resolvers receive sendIgnoredTeacherAssignments. Only the mode decides which
             // resolver is used.
-            if (luxAccountingMode)
+            if (useLuxembourgAccounting)
             {
                 resolver = new LuxembourgAccountingTeacherRangeResolver(sendIgnoredTeacherAssignments);
             }
@@ -102,7 +102,7 @@ namespace Fenmelor.Services.Administration
             // lesson of the lecture is kept.
             var ttLessons = _ttLessonService
                 .GetTTLessonsByLecture(lecture.Id)
-                .Where(ttl => !forWebPelratroExport || !ttl.WebPelratroExclude);
+                .Where(ttl => !forWebPelratroExport || !ttl.WebUntisExclude);
 
             // Grouping by Teacher should be safe enough. 
             // Even if the lesson is subject to LuxAccounting, it will be split up into multiple lessons for each teacher during the TT import.
@@ -129,7 +129,7 @@ namespace Fenmelor.Services.Administration
                         Teacher = teacher,
                         WeeklyPeriods = ttLesson.SchedulingUnit.WeeklyPeriods,
                         YearlyPeriods = ttLesson.SchedulingUnit.YearlyPeriods,
-                        LuxembourgAccounting = luxAccountingMode ? ttLesson.LuxembourgAccounting : null,
+                        LuxembourgAccounting = useLuxembourgAccounting ? ttLesson.LuxembourgAccounting : null,
                         SourceKoppzeilenIds = new[] { ttLesson.Id }
                     };
                     
@@ -166,7 +166,7 @@ namespace Fenmelor.Services.Administration
                 lecture = _lectureDao.GetAll().Where(ls => ttLesson.IdentityEquals(ls)).FirstOrDefault();
             }
             
-            PelratroLogger.LogDebug<LectureService>("Found suitable lecture {Lesson}",lecture);
+            UntisLogger.LogDebug<LectureService>("Found suitable lecture {Lesson}",lecture);
             return lecture;
         }
 
@@ -242,7 +242,7 @@ namespace Fenmelor.Services.Administration
     /// Options for the web export of local lecture data, exported to C++ and C#.
     /// </summary>
     [Export(Target = ExportTarget.CSharp | ExportTarget.Cpp)]
-    public struct GetLocalLectureDataForWebPelratroOptions
+    public struct GetLocalLectureDataForWebUntisOptions
     {
         /// <summary>
         /// This field carries no Export attribute; SetStartDate is the exported way to set it.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Fenmelor.Model.Administration;
@@ -13,7 +14,7 @@ namespace Fenmelor.Services.Timetabling
     /// </summary>
     public sealed class TTTimetableService : ITTTimetableService
     {
-        public ITTLessonService LessonService
+        public ITTLessonService LectureService
         {
             set
             {
@@ -45,12 +46,11 @@ namespace Fenmelor.Services.Timetabling
             }
         }
 
-        public async Task<PeriodResultSet> GetPeriodsByTeacher(ITTTeacher teacher, TTRegularTime regularTime)
+        public PeriodResultSet GetPeriodsByTeacher(ITTTeacher teacher, TTRegularTime regularTime)
         {
-            var teacherLessons = await _lessonService.GetLessonsByTeacher(teacher);
+            var teacherLessons = _lessonService.GetLessonsByTeacher(teacher);
 
-            return await Task.Run(
-                () =>
+            {
                 {
                     // Lessons sharing a scheduling unit yield that unit once, so its periods are
                     // not listed once per lesson.
@@ -64,15 +64,14 @@ namespace Fenmelor.Services.Timetabling
 
                     return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
                 }
-                );
+            }
         }
 
-        public async Task<PeriodResultSet> GetPeriodsByClass(ITTClass aClass, TTRegularTime regularTime)
+        public PeriodResultSet GetPeriodsByClass(ITTClass aClass, TTRegularTime regularTime)
         {
-            var classLessons = await _lessonService.GetLessonsByClass(aClass);
+            var classLessons = _lessonService.GetLessonsByClass(aClass);
 
-            return await Task.Run(
-                () =>
+            {
                 {
                     var schedulingUnits = classLessons.Select((l) => l.SchedulingUnit).Distinct();
                     var periods = schedulingUnits.SelectMany((u) => u.Periods)
@@ -82,41 +81,88 @@ namespace Fenmelor.Services.Timetabling
 
                     return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
                 }
-                );
+            }
         }
 
         /// <summary>
         /// A teacher is free only if no period or minute period of theirs overlaps the time and
-        /// their time requests don't make it Forbidden. A clash returns false before the time
+        /// their time requests don't give it the lowest weight. A clash returns false before the time
         /// requests are read.
         /// </summary>
-        public async Task<bool> IsTeacherAvailable(ITTTeacher teacher, TTRegularTime regularTime)
+        public bool IsTeacherAvailable(ITTTeacher teacher, TTRegularTime regularTime)
         {
-            var periodResult = await GetPeriodsByTeacher(teacher, regularTime);
-            var res = await Task.Run(
-                () =>
-                {
-                    var periodTeacherRegularTime = periodResult.Periods.Select((p) => p.GetRegularTimeForTeacher(teacher));
-                    var minutPeriodTeacherRegularTime = periodResult.MinutPeriods.Select((p) => p.GetRegularTimeForTeacher(teacher));
+            var periodResult = GetPeriodsByTeacher(teacher, regularTime);
+            var periodTeacherRegularTime = periodResult.Periods.Select((p) => p.GetRegularTimeForTeacher(teacher));
+            var minutPeriodTeacherRegularTime = periodResult.MinutPeriods.Select((p) => p.GetRegularTimeForTeacher(teacher));
 
-                    return periodTeacherRegularTime.Concat(minutPeriodTeacherRegularTime).Where((t) => t.IntersectsWith(regularTime)).Any();
-                }
-                );
+            var res = periodTeacherRegularTime.Concat(minutPeriodTeacherRegularTime).Where((t) => t.IntersectsWith(regularTime)).Any();
 
             if (res == true)
             {
                 return false;
             }
 
-            var teacherTimeRequests = await _teacherService.GetTeacherTimeRequests(teacher);
-            // Only a Forbidden minimum weight blocks the time; any other weight leaves the teacher
+            var teacherTimeRequests = _teacherService.GetTeacherTimeRequests(teacher, regularTime.DateScheme);
+            // Only the lowest minimum weight (MinusThree) blocks the time; any other weight leaves the teacher
             // available.
-            if (teacherTimeRequests.GetMinimumWeightForRegularTime(regularTime) == TTTimeRequestWeight.Forbidden)
+            if (teacherTimeRequests.GetMinimumWeightForRegularTime(regularTime) == TimeRequestWeight.MinusThree)
             {
                 return false;
             }
 
             return true;
+        }
+
+        public PeriodResultSet GetPeriodsByRoom(ITTRoom room, TTRegularTime regularTime)
+        {
+            var lessons = _lessonService.GetAllLessons().Where(l => l.RoomRequirements.Any(r => room.Equals(r.HomeRoom) || room.Equals(r.SubjectRoom)));
+            var schedulingUnits = _lessonService.GetAllLessons().Select(l => l.SchedulingUnit).Where(u => u != null).Distinct();
+            // A period names its rooms per lesson; minute periods carry no rooms, so those of the
+            // lessons that require the room are taken.
+            var periods = schedulingUnits.SelectMany(u => u.Periods)
+                                         .Where(p => p.ElementsPerLesson.Values.Any(e => e.Rooms.Contains(room)))
+                                         .Where(p => p.GetRegularTime().IntersectsWith(regularTime));
+            var minutPeriods = lessons.Select(l => l.SchedulingUnit).Where(u => u != null).Distinct().SelectMany(u => u.MinutPeriods)
+                                      .Where(p => p.GetRegularTime().IntersectsWith(regularTime));
+            return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
+        }
+
+        public PeriodResultSet GetPeriodsByStudent(ITTStudent student, TTRegularTime regularTime)
+        {
+            return GetPeriodsByLessons(_lessonService.GetSchedulingUnitByStudent(student), regularTime);
+        }
+
+        public PeriodResultSet GetPeriodsByLesson(ITTLesson lesson, TTRegularTime regularTime)
+        {
+            return GetPeriodsByLessons(new[] { lesson }, regularTime);
+        }
+
+        public bool IsRoomAvailable(ITTRoom room, TTRegularTime regularTime)
+        {
+            var periodResult = GetPeriodsByRoom(room, regularTime);
+            return !periodResult.Periods.Any() && !periodResult.MinutPeriods.Any();
+        }
+
+        public bool IsStudentAvailable(ITTStudent student, TTRegularTime regularTime)
+        {
+            var periodResult = GetPeriodsByStudent(student, regularTime);
+            return !periodResult.Periods.Any() && !periodResult.MinutPeriods.Any();
+        }
+
+        public bool IsClassAvailable(ITTClass aClass, TTRegularTime regularTime)
+        {
+            var periodResult = GetPeriodsByClass(aClass, regularTime);
+            return !periodResult.Periods.Any() && !periodResult.MinutPeriods.Any();
+        }
+
+        private PeriodResultSet GetPeriodsByLessons(IEnumerable<ITTLesson> lessons, TTRegularTime regularTime)
+        {
+            var schedulingUnits = lessons.Select((l) => l.SchedulingUnit).Distinct();
+            var periods = schedulingUnits.SelectMany((u) => u.Periods)
+                                         .Where((p) => p.GetRegularTime().IntersectsWith(regularTime));
+            var minutPeriods = schedulingUnits.SelectMany((u) => u.MinutPeriods)
+                                              .Where((p) => p.GetRegularTime().IntersectsWith(regularTime));
+            return new PeriodResultSet(periods.ToList(), minutPeriods.ToList());
         }
 
         private ITTLessonService _lessonService;

@@ -13,7 +13,7 @@ namespace Fenmelor.Services.Administration.LecturesSync
     /// Holds one patch per remote lecture, indexed by identifying string and by id. Local lectures
     /// are then matched against these patches.
     /// </summary>
-    [Class(generateSharedFromRaw: true)]
+    [CppExport.Class(generateSharedFromRaw: true)]
     public class DefaultLecturePatcher : ILecturePatcher
     {
         /// <summary>
@@ -148,7 +148,7 @@ namespace Fenmelor.Services.Administration.LecturesSync
         }
 
 
-        public virtual List<(LecturePatchChangeType, LecturePatch)> UpdatePatches(IEnumerable<LectureAssignments> modifiedLocalLectures, IEnumerable<int> removedLocalLectures)
+        public virtual List<(LecturePatchChangeType, LecturePatch)> UpdatePatches(IEnumerable<LectureAssignments> modifiedLocalLectures, IEnumerable<int> removedLocalLectures = null)
         {
             var patches = new List<(LecturePatchChangeType, LecturePatch)>();
 
