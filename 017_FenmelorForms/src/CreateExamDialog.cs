@@ -126,7 +126,7 @@ namespace Fenmelor.Forms
             LessonSelector = new EntitySelectorView(new EntitySelectorController(lessonItemProvider));
 
             // The rule selector offers exam-type sequence rules only.
-            var ruleItemProvider = new EntitySelectorTTSchedulingSequenceRuleItemProvider(SchedulingSequenceRuleType.Exam);            
+            var ruleItemProvider = new EntitySelectorTTSchedulingSequenceRuleItemProvider(SchedulingSequenceRuleType.Calendar);            
             SchedulingUnitSequenceRuleSelector = new EntitySelectorView(new EntitySelectorController(ruleItemProvider));
 
             var studentItemProvider = new EntitySelectorTTStudentItemProvider();

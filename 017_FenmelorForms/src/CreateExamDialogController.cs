@@ -113,20 +113,20 @@ namespace Fenmelor.Forms
                     item.Color = Color.Red;
                 }
 
-                // staff member is absent
-                else if (collisions.Where(c => c.Type == ExamCollisionEnum.STAFF_ABSENT).Count() > 0)
+                // student has another exam at that time
+                else if (collisions.Where(c => c.Type == ExamCollisionEnum.TimeCollision).Count() > 0)
                 {
                     item.Color = Color.LightCoral;
                 }
 
-                // staff member is busy
-                else if (collisions.Where(c => c.Type == ExamCollisionEnum.STAFF_BUSY).Count() > 0)
+                // student has another exam that day
+                else if (collisions.Where(c => c.Type == ExamCollisionEnum.DayCollision).Count() > 0)
                 {
                     item.Color = Color.Yellow;
                 }
 
-                // student is already busy at that time
-                else if (collisions.Where(c => c.Type == ExamCollisionEnum.STUDENT_BUSY).Count() > 0)
+                // student has another exam that week
+                else if (collisions.Where(c => c.Type == ExamCollisionEnum.WeekCollision).Count() > 0)
                 {
                     item.Color = Color.LightCyan;
                 }

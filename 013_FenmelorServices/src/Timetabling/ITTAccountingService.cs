@@ -23,5 +23,10 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         IValue GetTotalLessonValueForTeacher(ITTTeacher teacher, IValueUnit unit);
         IValue GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit);
+
+        /// <summary>
+        /// The teacher's target (the weekly periods the teacher is to teach) in the given unit.
+        /// </summary>
+        IValue GetTargetValueForTeacher(ITTTeacher teacher, IValueUnit unit);
     }
 }

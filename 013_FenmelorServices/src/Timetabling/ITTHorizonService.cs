@@ -16,5 +16,6 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         ITTHorizon GetActiveHorizon();
         void ActivateHorizon(ITTHorizon horizon);
+        int GetHorizonCount();
     }
 }

@@ -3,6 +3,7 @@
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using System.Collections.Generic;
+using NodaTime;
 using System.Linq;
 using System.Threading.Tasks;
 
@@ -169,6 +170,21 @@ namespace Fenmelor.Services.Timetabling {
         /// null, so callers should handle both.
         /// </summary>
         IEnumerable<ITTLesson> GetSchedulingUnitByStudent(ITTStudent student);
+
+        /// <summary>
+        /// The timetable lessons of the active horizon.
+        /// </summary>
+        IEnumerable<ITTLesson> GetAllLessonsEffectiveInHorizon();
+
+        /// <summary>
+        /// The timetable lessons of the active horizon whose scheduling unit runs on the given date.
+        /// </summary>
+        IEnumerable<ITTLesson> GetLessonsWithActiveGroup(LocalDate date);
+
+        /// <summary>
+        /// Saves the lesson's changed scheduling unit and announces it, so other users see the change.
+        /// </summary>
+        void TriggerMultiuserDbUpdate(ITTLesson lesson);
 
         #endregion
     }

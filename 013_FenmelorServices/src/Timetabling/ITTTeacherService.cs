@@ -33,6 +33,17 @@ namespace Fenmelor.Services.Timetabling {
         IEnumerable<ITTTeacher> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation);
 
         /// <summary>
+        /// All teachers; ConcreteTeachersOnly leaves out the question-mark teacher, the placeholder
+        /// of lessons that have no teacher yet.
+        /// </summary>
+        IReadOnlyList<ITTTeacher> GetAllTeachers(TeacherConcreteness concreteness);
+
+        /// <summary>
+        /// The teachers of a department, of the given concreteness.
+        /// </summary>
+        IEnumerable<ITTTeacher> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation, TeacherConcreteness concreteness);
+
+        /// <summary>
         /// Returns the teachers qualified for the subject, with no filter on level.
         /// </summary>
         IEnumerable<ITTTeacher> GetTeachersQualifiedForSubject(ITTSubject subject);

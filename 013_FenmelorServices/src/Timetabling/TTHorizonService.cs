@@ -40,6 +40,10 @@ namespace Fenmelor.Services.Timetabling
     {
       return _horizonDao.GetAll();
     }
+    public int GetHorizonCount()
+    {
+      return _horizonDao.GetAll().Count();
+    }
     public ITTHorizon GetActiveHorizon()
     {
       return _horizonDao.GetActiveHorizon();

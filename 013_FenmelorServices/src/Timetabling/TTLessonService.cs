@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using NodaTime;
 using System.Threading.Tasks;
 using Fenmelor.FrameworkExtensions.Collections.Generic;
 using Fenmelor.FrameworkExtensions.Time;
@@ -371,6 +372,21 @@ namespace Fenmelor.Services.Timetabling
                 // includes the student. Lessons without a group are skipped.
                 return _ttLessonDao.GetAll().Where(l => l.StudentGroup != null && l.StudentGroup.Students.Contains(student)).ToList();
             }
+        }
+
+        public IEnumerable<ITTLesson> GetAllLessonsEffectiveInHorizon()
+        {
+            return GetLessonsByHorizon(_ttHorizonService.GetActiveHorizon());
+        }
+
+        public IEnumerable<ITTLesson> GetLessonsWithActiveGroup(LocalDate date)
+        {
+            return GetAllLessonsEffectiveInHorizon().Where(l => l.SchedulingUnit?.DateRange == null || l.SchedulingUnit.DateRange.Contains(date));
+        }
+
+        public void TriggerMultiuserDbUpdate(ITTLesson lesson)
+        {
+            UpdateSchedulingUnit(lesson.SchedulingUnit);
         }
 
         #endregion

@@ -65,6 +65,21 @@ namespace Fenmelor.Services.Timetabling
         /// <summary>
         /// Retrieves all teachers that match the specified department filter.
         /// </summary>
+        public IReadOnlyList<ITTTeacher> GetAllTeachers(TeacherConcreteness concreteness)
+        {
+            return Concrete(GetAllTeachers(), concreteness).ToList();
+        }
+
+        public IEnumerable<ITTTeacher> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation, TeacherConcreteness concreteness)
+        {
+            return Concrete(GetTeachersByDepartment(department, relation), concreteness);
+        }
+
+        private static IEnumerable<ITTTeacher> Concrete(IEnumerable<ITTTeacher> teachers, TeacherConcreteness concreteness)
+        {
+            return concreteness == TeacherConcreteness.ConcreteTeachersOnly ? teachers.Where(t => !t.IsQuestionMarkTeacher) : teachers;
+        }
+
         public IEnumerable<ITTTeacher> GetTeachersByDepartment(ITTDepartment department, DepartmentRelation relation)
         {
             // A null department ignores relation and returns every teacher.

@@ -1,5 +1,4 @@
 using Fenmelor.Forms.Controls;
-using Fenmelor.Forms.Properties;
 using Fenmelor.Window;
 
 namespace Fenmelor

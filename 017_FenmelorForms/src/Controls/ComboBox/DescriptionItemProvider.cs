@@ -16,7 +16,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
     {
         private List<IDisposable> _subscriptions = new List<IDisposable>();
         private List<ITTDescription> _descriptions = new List<ITTDescription>();
-        private DescriptionTarget _requiredTarget = DescriptionTarget.All;
+        private DescriptionTarget _requiredTarget = DescriptionTarget.Unspecified;
 
         public DescriptionItemProvider()
         {
@@ -45,7 +45,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     // A description that was changed and no longer names the required target is
                     // dropped. An empty target list counts as matching every target and keeps the
                     // description.
-                    if (_requiredTarget != DescriptionTarget.All)
+                    if (_requiredTarget != DescriptionTarget.Unspecified)
                     {
                         if (m.Entity is ITTDescription descr)
                         {

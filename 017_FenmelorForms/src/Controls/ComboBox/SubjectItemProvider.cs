@@ -85,7 +85,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     && !TTTeacherService.Instance.GetTeacherQualifications(_filterTeacher).Any(q => q.QualifiesForSubject(aSubject)))
                 {
                     // Lectures with no subject are skipped to avoid a null dereference in Equals.
-                    if (!TTLessonService.Instance.GetLectureByTeacher(_filterTeacher).Select(l => l.Subject).Any(sub => sub != null && sub.Equals(aSubject)))
+                    if (!TTLessonService.Instance.GetLessonsByTeacher(_filterTeacher).Select(l => l.Subject).Any(sub => sub != null && sub.Equals(aSubject)))
                     {
                         continue;
                     }

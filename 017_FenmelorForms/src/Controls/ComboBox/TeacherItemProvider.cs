@@ -180,7 +180,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     // Only the first filter time is checked for a Wish request; any later times
                     // are ignored.
                     var time = _filterTimes.First();
-                    if (TTTeacherService.Instance.GetTeacherTimeRequests(teacher, time.DateScheme).GetMinimumWeightForRegularTime(time) == TimeRequestWeight.Wish)
+                    if (TTTeacherService.Instance.GetTeacherTimeRequests(teacher, time.DateScheme).GetMinimumWeightForRegularTime(time) == TimeRequestWeight.PlusThree)
                     {
                         yield return teacher;
                     }

@@ -85,7 +85,7 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 			bool teacherQualifiedForSubjectWithNotFullLessons = false;
 			bool teacherQualifiedForSubjectWithAnyLessons = false;
 			bool containsQuestionMarkLessons = false;
-			var teachersForFilling = TeacherService.GetAllTeachers(TeacherConcreteness.Actual);
+			var teachersForFilling = TeacherService.GetAllTeachers(TeacherConcreteness.ConcreteTeachersOnly);
 			foreach(var unit in Lessons)
 			{
 				foreach(var lesson in unit.Lessons)

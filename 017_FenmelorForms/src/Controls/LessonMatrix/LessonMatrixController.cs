@@ -1576,7 +1576,7 @@ public class LessonMatrixController : IDisposable
     public IComboBoxItemProvider GetTeachersItemProvider()
     {
         var presetTeachers =
-            TeacherService.GetAllTeachers(TeacherConcreteness.ExcludeMetaTeachers);
+            TeacherService.GetAllTeachers(TeacherConcreteness.ConcreteTeachersOnly);
 
         var itemProvider = new TeacherItemProvider();
         itemProvider.SetTeachers(presetTeachers);
@@ -1638,10 +1638,10 @@ public class LessonMatrixController : IDisposable
         }
 
         var classes = ClassService.GetClassesByDepartment(selectedDepartment,
-            DepartmentRelation.IncludingParentDepartments);
+            DepartmentRelation.IncludeDepartmentless);
         var teachers = TeacherService.GetTeachersByDepartment(selectedDepartment,
-            DepartmentRelation.IncludingParentDepartments,
-            TeacherConcreteness.ExcludeMetaTeachers);
+            DepartmentRelation.IncludeDepartmentless,
+            TeacherConcreteness.ConcreteTeachersOnly);
         var subjects = SubjectService.GetAllSubjects();
 
         IElement[] elems = classes.ToArray();
