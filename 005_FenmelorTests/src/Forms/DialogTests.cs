@@ -7,6 +7,7 @@ using Fenmelor.Services.Environment;
 using Fenmelor.Tests.Mocks.Data;
 using Fenmelor.Tests.Mocks.Entity;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Moq;
 
 namespace Fenmelor.Tests.Forms
 {
@@ -53,6 +54,8 @@ namespace Fenmelor.Tests.Forms
         public void DynamicSelectionTest()
         {
             var teachers = new TTTeacherDataList { "Gauss", "Curie" }.Select(d => TTTeacherMock.Create(d).Object).ToList();
+            // The provider asks the environment whether minute mode is on; the mock says no.
+            EnvironmentService.Instance = new Mock<IEnvironmentService>().Object;
             var provider = new TeacherItemProvider();
             provider.SetTeachers(teachers);
 

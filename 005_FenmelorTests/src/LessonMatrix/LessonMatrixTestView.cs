@@ -27,6 +27,15 @@ namespace Fenmelor.Tests.LessonMatrix
             view.Setup(v => v.Cols).Returns(() => cols);
             view.Setup(v => v.IsColumnVisible(It.IsAny<int>())).Returns(true);
             view.Setup(v => v.IsRowVisible(It.IsAny<int>())).Returns(true);
+            // The view keeps the elements the controller gives it per type, all of them shown.
+            var formElements = new Dictionary<LessonMatrixDataType, IElement[]>();
+            view.Setup(v => v.SetFormElements(It.IsAny<LessonMatrixDataType>(), It.IsAny<IElement[]>()))
+                .Callback<LessonMatrixDataType, IElement[]>((t, e) => formElements[t] = e);
+            System.Func<LessonMatrixDataType, IElement[]> elementsOf = t => formElements.TryGetValue(t, out var e) ? e : new IElement[0];
+            view.Setup(v => v.GetRowFormElements(It.IsAny<LessonMatrixDataType>())).Returns<LessonMatrixDataType>(t => elementsOf(t));
+            view.Setup(v => v.GetColumnFormElements(It.IsAny<LessonMatrixDataType>())).Returns<LessonMatrixDataType>(t => elementsOf(t));
+            view.Setup(v => v.GetRowVisibilities(It.IsAny<LessonMatrixDataType>())).Returns<LessonMatrixDataType>(t => elementsOf(t).ToDictionary(e => e.Name, e => true));
+            view.Setup(v => v.GetColumnVisibilities(It.IsAny<LessonMatrixDataType>())).Returns<LessonMatrixDataType>(t => elementsOf(t).ToDictionary(e => e.Name, e => true));
             view.Setup(v => v.PopulateMatrixHeadlineRow(It.IsAny<IEnumerable<IElement>>()))
                 .Callback<IEnumerable<IElement>>(e => { cols = 2 + e.Count(); _cellDataMatrix = new LessonMatrixCellData[rows, cols]; });
             view.Setup(v => v.PopulateMatrixHeadlineColumn(It.IsAny<IEnumerable<IElement>>()))

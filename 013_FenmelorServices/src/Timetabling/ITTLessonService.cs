@@ -172,7 +172,7 @@ namespace Fenmelor.Services.Timetabling {
         IEnumerable<ITTLesson> GetSchedulingUnitByStudent(ITTStudent student);
 
         /// <summary>
-        /// The timetable lessons of the active horizon.
+        /// The timetable lessons of the active horizon (all lessons when there is none).
         /// </summary>
         IEnumerable<ITTLesson> GetAllLessonsEffectiveInHorizon();
 

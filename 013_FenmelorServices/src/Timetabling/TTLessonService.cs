@@ -376,7 +376,9 @@ namespace Fenmelor.Services.Timetabling
 
         public IEnumerable<ITTLesson> GetAllLessonsEffectiveInHorizon()
         {
-            return GetLessonsByHorizon(_ttHorizonService.GetActiveHorizon());
+            // Without a horizon every lesson is in effect.
+            var horizon = _ttHorizonService?.GetActiveHorizon();
+            return horizon == null ? GetAllLessons() : GetLessonsByHorizon(horizon);
         }
 
         public IEnumerable<ITTLesson> GetLessonsWithActiveGroup(LocalDate date)

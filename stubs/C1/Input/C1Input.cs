@@ -10,10 +10,14 @@ namespace C1.Win.C1Input
     [Flags]
     public enum DropDownFormOptionsFlags { None = 0, Focusable = 1, AutoResize = 2, AlwaysPostChanges = 4, NoPostOnEnter = 8 }
 
-    public class C1Button : Button
+    public class C1Button : Button, System.ComponentModel.ISupportInitialize
     {
         public VisualStyle VisualStyle { get; set; }
         public VisualStyle VisualStyleBaseStyle { get; set; }
+
+        /// <summary>The designers bracket their setup of the button with these; nothing is deferred here.</summary>
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>A text box with a button that opens its DropDownForm below it.</summary>

@@ -1,5 +1,6 @@
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Tests.Mocks.Data;
+using Fenmelor.FrameworkExtensions.Accounting;
 using Moq;
 
 namespace Fenmelor.Tests.Mocks.Entity
@@ -17,6 +18,7 @@ namespace Fenmelor.Tests.Mocks.Entity
 			mock.Setup(m => m.Name).Returns(basicData.Name);
 			mock.Setup(m => m.ToString()).Returns(basicData.Name);
 			mock.Setup(m => m.LongName).Returns(basicData.LongName);
+			mock.Setup(m => m.WeeklyTarget).Returns(Value.Fixed(basicData.WeeklyTarget, ValueUnit.Units));
 			mock.Setup(m => m.GetHashCode()).Returns(() => basicData.Name.GetHashCode());
 			return mock;
 		}
