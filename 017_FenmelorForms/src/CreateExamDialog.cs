@@ -7,7 +7,7 @@ using C1.Win.C1SuperTooltip;
 using CppExport;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Forms.Controls;
-using Fenmelor.Forms.PelratroGrid;
+using Fenmelor.Forms.UntisGrid;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Forms.EntitySelector;
@@ -16,7 +16,7 @@ using Fenmelor.Lingua;
 
 namespace Fenmelor.Forms
 {
-    [Class(true, false, false, false, false, false, false)]
+    [CppExport.Class(true, false, false, false, false, false, false)]
     public partial class CreateExamDialog : Form
     {
         /// <summary>
@@ -126,7 +126,7 @@ namespace Fenmelor.Forms
             LessonSelector = new EntitySelectorView(new EntitySelectorController(lessonItemProvider));
 
             // The rule selector offers exam-type sequence rules only.
-            var ruleItemProvider = new EntitySelectorTTSchedulingSequenceRuleItemProvider(SchedulingSequenceRuleType.Exam);            
+            var ruleItemProvider = new EntitySelectorTTSchedulingSequenceRuleItemProvider(SchedulingSequenceRuleType.Calendar);            
             SchedulingUnitSequenceRuleSelector = new EntitySelectorView(new EntitySelectorController(ruleItemProvider));
 
             var studentItemProvider = new EntitySelectorTTStudentItemProvider();
@@ -257,7 +257,7 @@ namespace Fenmelor.Forms
         /// Row 0 is the header, so the grid gets one row per lesson plus one. An empty list leaves
         /// only the header.
         /// </summary>
-        public void PopulateLessons(IEnumerable<ITTLesson> lessons, LocalDate date)
+        public void PopulateLessons(IEnumerable<ITTLesson> lessons, LocalDate examDate)
         {
             pelratroSimpleGridCourses.Rows = lessons.Count() + 1;
 
