@@ -1,0 +1,102 @@
+// Stand-in for the native program's booking import (IBookingImportService) behind the change view:
+// it turns the host's lessons of the date range into patches (one group per lesson), applies or
+// ignores the patches selected in the grid, and reports what it did.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Fenmelor.Forms.TimetableLectureChangeUi;
+using Fenmelor.Forms.TimetableLectureChangeUi.Model;
+using Fenmelor.Forms.TimetableLectureChangeUi.View;
+using Fenmelor.Services.Timetabling;
+using NodaTime;
+
+namespace Fenmelor.Host.Forms2
+{
+    internal sealed class HostBookingImport : IBookingImportService
+    {
+        private readonly Action<string> _report;
+        private DateTime _from;
+        private DateTime _to;
+        private ulong _nextId = 1;
+
+        public HostBookingImport(Action<string> report, DateTime from, DateTime to)
+        {
+            _report = report;
+            _from = from;
+            _to = to;
+        }
+
+        public ChangeUiGrid Grid { get; set; }
+
+        public PatchSet Build()
+        {
+            var set = new PatchSet();
+            var lessons = TTLessonService.Instance.GetAllLessons().ToList();
+            var day = LocalDate.FromDateTime(_from);
+            foreach (var lesson in lessons)
+            {
+                var group = new PatchGroup(new PatchGroupId(PatchGroupCategory.WebUntisActivity, lesson.Subject?.Name + " " + string.Join(",", lesson.Classes.Select(c => c.Name))));
+                var teachers = new List<TeacherDiff>
+                {
+                    new TeacherDiff(lesson.Teacher?.Name ?? "", Diff(lesson.Teacher?.Name ?? "?", DiffState.Assigned), new StringDiff(), new StringDiff())
+                };
+                var date = new StringDiff();
+                date.Add(day.ToString("yyyy-MM-dd", null), DiffState.Added);
+                var patch = new Patch(_nextId++, group.Id, date, day, Diff("08:00-08:50", DiffState.Added), Diff("1", DiffState.Added), Diff("1", DiffState.Added),
+                    Diff("Lesson", DiffState.Added), Diff(lesson.Id.ToString(), DiffState.Added), Diff(group.Id.Name, DiffState.Added), teachers,
+                    Diff("", DiffState.Added), Diff("host", DiffState.Added), new List<Patch>(), false, new List<string>(), false, false,
+                    Patch.PatchType.Booking, new List<UntisSourceObject>(), 0, false);
+                group.Patches.Add(patch);
+                set.PatchGroups.Add(group);
+                day = day.PlusDays(1);
+            }
+            return set;
+        }
+
+        private static StringDiff Diff(string element, DiffState state)
+        {
+            var diff = new StringDiff();
+            diff.Add(element, state);
+            return diff;
+        }
+
+        private List<Patch> Selected() => Grid?.GetSelectedPatches() ?? new List<Patch>();
+
+        public bool CanDeleteBookings() => Selected().Any();
+
+        public void ApplyBookings()
+        {
+            var patches = Selected();
+            patches.ForEach(p => p.Reflected = true);
+            _report($"Applied {patches.Count} booking(s): {string.Join(", ", patches.Select(p => p.PatchGroupId.Name))}");
+            Grid?.UpdateAllRows();
+        }
+
+        public void DeleteBookings()
+        {
+            _report($"Deleted {Selected().Count} booking(s) in WebUntis");
+        }
+
+        public void IgnoreBookings()
+        {
+            var patches = Selected();
+            patches.ForEach(p => p.Ignored = !p.Ignored);
+            _report($"Ignored {patches.Count} booking(s)");
+            Grid?.UpdateAllRows();
+        }
+
+        public void RefreshTimetableAndCommandGroupModel()
+        {
+            Grid?.SetPatchSet(Build());
+            _report("Refreshed the bookings");
+        }
+
+        public void ChangeBookingImportDateRange(DateTime fromDate, DateTime toDate)
+        {
+            _from = fromDate;
+            _to = toDate;
+            _report($"Date range {fromDate:yyyy-MM-dd} - {toDate:yyyy-MM-dd}");
+            RefreshTimetableAndCommandGroupModel();
+        }
+    }
+}
