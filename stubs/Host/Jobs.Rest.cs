@@ -8,6 +8,7 @@ using Fenmelor.Backend.ApiCruncher.ApiCalls;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Host.Rest;
 using Fenmelor.ImportExport.LanbeRa;
+using Fenmelor.Services.Network;
 using NodaTime;
 
 namespace Fenmelor.Host
@@ -22,6 +23,7 @@ namespace Fenmelor.Host
             new HostJob("Backend", "TeacherAbsences", f => TeacherAbsences(f, RestCalls(f))),
             new HostJob("Backend", "PeriodGroups", f => PeriodGroups(f, RestCalls(f))),
             new HostJob("Backend", "DebugApiCalls", DebugApiCalls),
+            new HostJob("Backend", "UsageUpload", UsageUpload),
         };
 
         /// <summary>Waits for an import or export thread as the native program polled it: progress up to its maximum, or an error.</summary>
@@ -137,6 +139,18 @@ namespace Fenmelor.Host
             CalendarEntries(f, calls);
             TeacherAbsences(f, calls);
             PeriodGroups(f, calls);
+        }
+
+        /// <summary>The usage upload, with the upload server's address set to the stand-in: its server certificate check refuses plain HTTP.</summary>
+        private static void UsageUpload(HostFrame f)
+        {
+            CrashServerDefines.SERVER_ADDRESS = RestSettings.Server.BaseUrl + "/";
+            f.Report("Upload server at " + CrashServerDefines.SERVER_URL);
+            var sent = UsageService.SendPelratroUsageToServer("{\"Usage\":1}", "signature", 10);
+            f.Report("SendPelratroUsageToServer returned " + sent + "; requests at the server: " + string.Join(", ", RestSettings.Server.Log));
+            f.Report(RestSettings.Server.Log.Any(l => l.Contains("/upload/analytics_v2"))
+                ? "The usage was posted."
+                : "Nothing was posted: the server certificate check refused the server (plain HTTP has no certificate; the check throws, which the upload logs and still returns true, as written).");
         }
     }
 }

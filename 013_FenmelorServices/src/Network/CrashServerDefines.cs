@@ -10,14 +10,17 @@ namespace Fenmelor.Services.Network
     [Export(Target = ExportTarget.CSharp | ExportTarget.Cpp)]
     public static class CrashServerDefines
     {
+        // The address of that server, a setting; the three URLs below are built on it
+        public static string SERVER_ADDRESS { get; set; } = "https://crash.vendor.example/";
+
         // This is the URL of the server providing services for uploading crash dumps and usage statistics
-        public static readonly string SERVER_URL = "https://crash.vendor.example/";
+        public static string SERVER_URL => SERVER_ADDRESS;
 
         // This is the URL of the server for uploading crash dumps
-        public static readonly string REPORT_UPLOAD_URL = "https://crash.vendor.example/upload/crash_v2";
+        public static string REPORT_UPLOAD_URL => SERVER_ADDRESS + "upload/crash_v2";
 
         // This is the URL of the server for uploading usage statistics 
-        public static readonly string ANALYTICS_UPLOAD_URL = "https://crash.vendor.example/upload/analytics_v2";
+        public static string ANALYTICS_UPLOAD_URL => SERVER_ADDRESS + "upload/analytics_v2";
 
         // This is the common name of the server certificate
         public static readonly string SERVER_CERTIFICATE_CN = "vendor.example";
