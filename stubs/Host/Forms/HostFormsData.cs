@@ -1,0 +1,59 @@
+// Stand-ins for the data sources the forms' screens read that the native program kept and the host's
+// school has no table for: subject groups (none) and the accounting of lesson values
+// (ITTAccountingService: a lesson counts its weekly periods for its teacher and its classes, a teacher's
+// target is the teacher's weekly target, there are no reductions).
+using System.Collections.Generic;
+using System.Linq;
+using Fenmelor.FrameworkExtensions.Accounting;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Services.Timetabling;
+
+namespace Fenmelor.Host.Forms
+{
+    internal static class HostFormsData
+    {
+        private static bool _installed;
+
+        public static void Install()
+        {
+            if (_installed)
+                return;
+            _installed = true;
+            TTSubjectService.Instance.SubjectGroupDao = new HostTTSubjectGroupDao();
+            if (TTAccountingService.Instance == null)
+                TTAccountingService.Instance = new HostAccountingService();
+        }
+    }
+
+    internal sealed class HostTTSubjectGroupDao : ITTSubjectGroupDao
+    {
+        private readonly List<ITTSubjectGroup> _groups = new List<ITTSubjectGroup>();
+
+        public IReadOnlyList<ITTSubjectGroup> GetAll() => _groups;
+        public IEnumerable<ITTSubjectGroup> GetBySubject(ITTSubject subject) => _groups.Where(g => g.Subjects.Contains(subject));
+        public ITTSubjectGroup GetByName(string name) => _groups.FirstOrDefault(g => g.Name == name);
+        public ITTSubjectGroup Create(string name) => null;
+        public void Update(ITTSubjectGroup subjectGroup) { }
+        public void Delete(ITTSubjectGroup subjectGroup) => _groups.Remove(subjectGroup);
+    }
+
+    internal sealed class HostAccountingService : ITTAccountingService
+    {
+        private static IEnumerable<ITTLesson> Lessons => TTLessonService.Instance.GetAllLessons();
+
+        public IValue GetFixedLessonValue(ITTLesson lesson, IValueUnit unit) => Value.Fixed(lesson.SchedulingUnit.WeeklyPeriods, unit);
+        public IValue GetTotalLessonFactor(ITTLesson lesson, IValueUnit unit) => Value.Fixed(1m, unit);
+
+        public IValue GetLessonValueForTeacher(ITTLesson lesson, ITTTeacher teacher, IValueUnit unit, bool nurAktuelleWoche) =>
+            Equals(lesson.Teacher, teacher) ? GetFixedLessonValue(lesson, unit) : Value.Zero(unit);
+
+        public IValue GetLessonValueForClass(ITTLesson lesson, ITTClass aClass, IValueUnit unit, bool nurAktuelleWoche, bool valueForClass) =>
+            lesson.Classes.Contains(aClass) ? GetFixedLessonValue(lesson, unit) : Value.Zero(unit);
+
+        public IValue GetTotalLessonValueForTeacher(ITTTeacher teacher, IValueUnit unit) =>
+            Value.Fixed(Lessons.Where(l => Equals(l.Teacher, teacher)).Sum(l => l.SchedulingUnit.WeeklyPeriods), unit);
+
+        public IValue GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit) => Value.Zero(unit);
+        public IValue GetTargetValueForTeacher(ITTTeacher teacher, IValueUnit unit) => Value.Fixed(teacher.WeeklyTarget?.Amount ?? 0m, unit);
+    }
+}
