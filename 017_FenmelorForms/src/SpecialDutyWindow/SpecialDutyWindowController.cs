@@ -494,7 +494,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
         {
             // only select slots for selected day
             // day of Date to TTTimeGridSlot.WeekTime.Start.Day
-            return TimeSlots.Where(slot => slot.WeekTime.Start.Day.AsInt() == Date.DayOfWeek.ToIsoDayOfWeek().AsInt()).ToList();
+            return TimeSlots.Where(slot => slot.WeekTime.Start.Day.AsInt() == Date.DayOfWeek.AsInt()).ToList();
         }
 
         public TTTimeGridSlot GetSlotFrom()
