@@ -876,11 +876,13 @@ namespace C1.Win.C1FlexGrid
             _selecting = AllowExtendedSelection;
         }
 
+        /// <summary>Toggles a check box cell; like an edit, it ends with AfterEdit.</summary>
         private void ToggleCheck(int row, int col)
         {
             var value = GetData(row, col);
-            if (value is bool b) { SetData(row, col, !b); return; }
-            SetCellCheck(row, col, GetCellCheck(row, col) == CheckEnum.Checked ? CheckEnum.Unchecked : CheckEnum.Checked);
+            if (value is bool b) SetData(row, col, !b);
+            else SetCellCheck(row, col, GetCellCheck(row, col) == CheckEnum.Checked ? CheckEnum.Unchecked : CheckEnum.Checked);
+            AfterEdit?.Invoke(this, new RowColEventArgs(row, col));
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
