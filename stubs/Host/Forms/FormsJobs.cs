@@ -184,6 +184,7 @@ namespace Fenmelor.Host.Forms
 
         public static void LessonAssistant(HostFrame f)
         {
+            HostFormsData.Install();
             var lessons = TTLessonService.Instance.GetAllLessons().ToList();
             var view = new LessonAssistantView();
             view.Init(new HostLessonAssistantEngine(Teachers, lessons));

@@ -1,7 +1,8 @@
 // Stand-ins for the data sources the forms' screens read that the native program kept and the host's
 // school has no table for: subject groups (none) and the accounting of lesson values
 // (ITTAccountingService: a lesson counts its weekly periods for its teacher and its classes, a teacher's
-// target is the teacher's weekly target, there are no reductions).
+// target is the teacher's weekly target, there are no reductions). The school file gives no targets:
+// each teacher's weekly target is zero.
 using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.FrameworkExtensions.Accounting;
@@ -22,6 +23,8 @@ namespace Fenmelor.Host.Forms
             TTSubjectService.Instance.SubjectGroupDao = new HostTTSubjectGroupDao();
             if (TTAccountingService.Instance == null)
                 TTAccountingService.Instance = new HostAccountingService();
+            foreach (var teacher in TTTeacherService.Instance.GetAllTeachers().OfType<TTTeacher>().Where(t => t.WeeklyTarget == null))
+                teacher.WeeklyTarget = Value.Zero(ValueUnit.UnitsPerWeek);
         }
     }
 

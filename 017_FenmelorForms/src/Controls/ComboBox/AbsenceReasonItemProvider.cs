@@ -52,16 +52,16 @@ namespace Fenmelor.Forms.Controls.ComboBox
             // kept so Dispose can end it.
             IObservable<EntityNotification> absenceReasonNotifications = stream.WithType(typeof(IAbsenceReason));
 
-            _subscriptions.Add(absenceReasonNotifications.WithActions(CausingAction.New).Subscribe(_ =>
+            _subscriptions.Add(absenceReasonNotifications.WithActions(CausingAction.Altered).Subscribe(_ =>
             {
                 ItemsChanged?.Invoke(this, new EventArgs());
             }));
-            _subscriptions.Add(absenceReasonNotifications.WithActions(CausingAction.Altered).Subscribe(m =>
+            _subscriptions.Add(absenceReasonNotifications.WithActions(CausingAction.Deleted).Subscribe(m =>
             {
                 _absenceReasons.RemoveAll(r => m.Entities.Contains(r));
                 ItemsChanged?.Invoke(this, new EventArgs());
             }));
-            _subscriptions.Add(absenceReasonNotifications.WithActions(CausingAction.Deleted).Subscribe( m =>
+            _subscriptions.Add(absenceReasonNotifications.WithActions(CausingAction.New).Subscribe( m =>
             {
                 _absenceReasons.AddRange(m.Entities.Cast<IAbsenceReason>());
                 ItemsChanged?.Invoke(this, new EventArgs());

@@ -176,16 +176,16 @@ namespace Fenmelor.Forms.Controls.ComboBox
             // kept so Dispose can end it.
             IObservable<EntityNotification> elementFilterNotifications = stream.WithType(typeof(IElementFilter));
 
-            _subscriptions.Add(elementFilterNotifications.WithActions(CausingAction.New).Subscribe(_ =>
+            _subscriptions.Add(elementFilterNotifications.WithActions(CausingAction.Altered).Subscribe(_ =>
             {
                 ItemsChanged?.Invoke(this, new EventArgs());
             }));
-            _subscriptions.Add(elementFilterNotifications.WithActions(CausingAction.Altered).Subscribe(m =>
+            _subscriptions.Add(elementFilterNotifications.WithActions(CausingAction.Deleted).Subscribe(m =>
             {
                 _elementFilters.RemoveAll(x => m.Entities.Contains(x));
                 ItemsChanged?.Invoke(this, new EventArgs());
             }));
-            _subscriptions.Add(elementFilterNotifications.WithActions(CausingAction.Deleted).Subscribe(m =>
+            _subscriptions.Add(elementFilterNotifications.WithActions(CausingAction.New).Subscribe(m =>
             {
                 _elementFilters.AddRange(m.Entities.Cast<IElementFilter>());
                 ItemsChanged?.Invoke(this, new EventArgs());

@@ -84,16 +84,16 @@ namespace Fenmelor.Forms.Controls.ComboBox
         {
             IObservable<EntityNotification> lessonNotifications = stream.WithType(typeof(CsLecture));
 
-            _subscriptions.Add(lessonNotifications.WithActions(CausingAction.New).Subscribe(_ =>
+            _subscriptions.Add(lessonNotifications.WithActions(CausingAction.Altered).Subscribe(_ =>
             {
                 ItemsChanged?.Invoke(this, new EventArgs());
             }));
-            _subscriptions.Add(lessonNotifications.WithActions(CausingAction.Altered).Subscribe(m =>
+            _subscriptions.Add(lessonNotifications.WithActions(CausingAction.Deleted).Subscribe(m =>
             {
                 _lecture.RemoveAll(x => m.Entities.Contains(x));
                 ItemsChanged?.Invoke(this, new EventArgs());
             }));
-            _subscriptions.Add(lessonNotifications.WithActions(CausingAction.Deleted).Subscribe(m =>
+            _subscriptions.Add(lessonNotifications.WithActions(CausingAction.New).Subscribe(m =>
             {
                 _lecture.AddRange(m.Entities.Cast<CsLecture>());
                 ItemsChanged?.Invoke(this, new EventArgs());

@@ -78,16 +78,16 @@ namespace Fenmelor.Forms.Controls.ComboBox
             // for Dispose.
             IObservable<EntityNotification> lessonsTableNotifications = stream.WithType(typeof(ITTLessonsTable));
 
-            _subscriptions.Add(lessonsTableNotifications.WithActions(CausingAction.New).Subscribe(_ =>
+            _subscriptions.Add(lessonsTableNotifications.WithActions(CausingAction.Altered).Subscribe(_ =>
             {
                 ItemsChanged?.Invoke(this, new EventArgs());
             }));
-            _subscriptions.Add(lessonsTableNotifications.WithActions(CausingAction.Altered).Subscribe(m =>
+            _subscriptions.Add(lessonsTableNotifications.WithActions(CausingAction.Deleted).Subscribe(m =>
             {
                 _lessonsTables.RemoveAll(x => m.Entities.Contains(x));
                 ItemsChanged?.Invoke(this, new EventArgs());
             }));
-            _subscriptions.Add(lessonsTableNotifications.WithActions(CausingAction.Deleted).Subscribe(m =>
+            _subscriptions.Add(lessonsTableNotifications.WithActions(CausingAction.New).Subscribe(m =>
             {
                 _lessonsTables.AddRange(m.Entities.Cast<ITTLessonsTable>());
                 ItemsChanged?.Invoke(this, new EventArgs());

@@ -13,7 +13,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
         public SplitContainer splitContainer1;
 
         public PictureBox PictureBox { get; private set; }
-        public RichTextBox RichTextBox { get; private set; }
+        public MatchRichTextBox RichTextBox { get; private set; }
 
         public IComboBoxItem ComboBoxItem { get; set; }
         public int Index { get; set; }
@@ -27,7 +27,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
         {
             splitContainer1 = new SplitContainer { Dock = DockStyle.Fill, FixedPanel = FixedPanel.Panel1, IsSplitterFixed = true, SplitterWidth = 1, Panel1MinSize = 0 };
             PictureBox = new PictureBox { Dock = DockStyle.Fill };
-            RichTextBox = new RichTextBox { Dock = DockStyle.Fill, ScrollBars = RichTextBoxScrollBars.None, WordWrap = false };
+            RichTextBox = new MatchRichTextBox { Dock = DockStyle.Fill, ScrollBars = RichTextBoxScrollBars.None, WordWrap = false };
             splitContainer1.Panel1.Controls.Add(PictureBox);
             splitContainer1.Panel2.Controls.Add(RichTextBox);
             Controls.Add(splitContainer1);
@@ -75,6 +75,17 @@ namespace Fenmelor.Forms.Controls.ComboBox
             RichTextBox.SelectAll();
             RichTextBox.SelectionFont = RichTextBox.Font;
             RichTextBox.Select(0, 0);
+        }
+    }
+
+    /// <summary>
+    /// The row's text box. An empty search pattern finds nothing (Mono's RichTextBox.Find fails on it).
+    /// </summary>
+    public class MatchRichTextBox : RichTextBox
+    {
+        public new int Find(string str)
+        {
+            return string.IsNullOrEmpty(str) ? -1 : base.Find(str);
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
             // An added subject group only raises ItemsChanged; it is not put into the list, so it
             // shows up only after SetSubjectGroups is called again.
             _subscriptions.Add(subjectGroupStream
-                .WithActions(CausingAction.New)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
 
             _subscriptions.Add(subjectGroupStream
@@ -59,11 +59,10 @@ namespace Fenmelor.Forms.Controls.ComboBox
                 }));
 
             _subscriptions.Add(subjectGroupStream
-                .WithActions(CausingAction.Altered)
+                .WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
-                    // An update appends the notified entities without removing earlier entries, so
-                    // each update of a group already in the list adds another copy of it.
+                    // New groups are appended without a duplicate check.
                     _subjectGroups.AddRange(m.Entities.Cast<ITTSubjectGroup>());
                     ItemsChanged?.Invoke(this, new System.EventArgs());
                 }));

@@ -50,7 +50,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var subjectStream = stream.WithType(typeof(ITTSubject));
         
             _subscriptions.Add(subjectStream
-                .WithActions(CausingAction.New)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
         
             // Removal matches entities with Contains, so it depends on how subjects compare for
@@ -64,11 +64,10 @@ namespace Fenmelor.Forms.Controls.ComboBox
                 }));
         
             _subscriptions.Add(subjectStream
-                .WithActions(CausingAction.Altered)
+                .WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
-                    // An update appends without removing earlier entries, so a subject already in
-                    // the list appears again after each update.
+                    // New subjects are appended without a duplicate check.
                     _subjects.AddRange(m.Entities.Cast<ITTSubject>());
                     ItemsChanged?.Invoke(this, new System.EventArgs());
                 }));

@@ -41,7 +41,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
 
             // An added group only triggers a refresh and is not inserted into the list.
             _subscriptions.Add(teacherGroupStream
-                .WithActions(CausingAction.New)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
 
             _subscriptions.Add(teacherGroupStream
@@ -55,11 +55,10 @@ namespace Fenmelor.Forms.Controls.ComboBox
                 }));
 
             _subscriptions.Add(teacherGroupStream
-                .WithActions(CausingAction.Altered)
+                .WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
-                    // An update appends without removing earlier entries, so a group already in
-                    // the list appears again after each update.
+                    // New groups are appended without a duplicate check.
                     _teacherGroups.AddRange(m.Entities.Cast<ITTTeacherGroup>());
                     ItemsChanged?.Invoke(this, new System.EventArgs());
                 }));

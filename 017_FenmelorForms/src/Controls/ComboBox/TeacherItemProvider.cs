@@ -118,7 +118,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
             var teacherStream = stream.WithType(typeof(ITTTeacher));
 
             _subscriptions.Add(teacherStream
-                .WithActions(CausingAction.New)
+                .WithActions(CausingAction.Altered)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
 
             _subscriptions.Add(teacherStream
@@ -130,7 +130,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
                 }));
 
             _subscriptions.Add(teacherStream
-                .WithActions(CausingAction.Altered)
+                .WithActions(CausingAction.New)
                 .Subscribe(m =>
                 {
                     _teachers.AddRange(m.Entities.Cast<ITTTeacher>());
