@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Fenmelor.Forms.Controls;
 using Fenmelor.Forms.Controls.ComboBox;
 using Fenmelor.Forms.EntitySelector;
-using Fenmelor.Forms.Helper;
 using Fenmelor.Forms.UntisGrid;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Lingua;
@@ -78,12 +77,13 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             InitializeComponent ();
             SetTabIndices ();
             PlaceOkCancelButtons ();
-            AddDataBindings ();
-
+            // The limits are set before the bindings, which may push them into the controls at once.
             MinDate = controller.MinDate;
             MaxDate = controller.MaxDate;
             MinPeriod = controller.MinPeriod;
             MaxPeriod = controller.MaxPeriod;
+
+            AddDataBindings ();
 
             InitTexts ();
             InitGrid ();
@@ -418,16 +418,16 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             untisGrid.SetColumnEditable(GetGridColumn (GridColumnEnum.PeriodTo), false);
 
 
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Date), Fenmelor.Forms.UntisGrid.DataType.btType_Date);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.PeriodFrom), Fenmelor.Forms.UntisGrid.DataType.btType_Integer);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.PeriodTo), Fenmelor.Forms.UntisGrid.DataType.btType_Integer);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Date), Fenmelor.Forms.UntisGrid.DataType.Date);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.PeriodFrom), Fenmelor.Forms.UntisGrid.DataType.Integer);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.PeriodTo), Fenmelor.Forms.UntisGrid.DataType.Integer);
 
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Teachers), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Classes), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Subject), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Room), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.StudentGroup), Fenmelor.Forms.UntisGrid.DataType.btType_String);
-            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Text), Fenmelor.Forms.UntisGrid.DataType.btType_String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Teachers), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Classes), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Subject), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Room), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.StudentGroup), Fenmelor.Forms.UntisGrid.DataType.String);
+            untisGrid.SetColumnDataType(GetGridColumn (GridColumnEnum.Text), Fenmelor.Forms.UntisGrid.DataType.String);
         }
 
 
@@ -622,7 +622,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             if (comboBox != null)
             {
                 // The list opens only when the click lands on the standard part of the combo box.
-                if (comboBox.HitTest(Cursor.Position.X, Cursor.Position.Y).Type == CooleComboBoxHitTestEnum.ComboBoxStandard)
+                if (comboBox.HitTest(Cursor.Position.X, Cursor.Position.Y).Type == CooleComboBoxHitTestEnum.DropDownButton)
                 {
                     comboBox.DropDown();
                 }
