@@ -10,6 +10,7 @@ namespace Fenmelor.Host
             new HostJob("Forms", "AddPrefixForm", FormsJobs.AddPrefix),
             new HostJob("Forms", "ChangeUntisIdDlg", FormsJobs.ChangeUntisId),
             new HostJob("Forms", "ClassFilterForm", FormsJobs.ClassFilter),
+            new HostJob("Forms", "CreateExamDialog", FormsJobs.CreateExam),
             new HostJob("Forms", "DlgDatumAbStatusNeu", FormsJobs.DateAndStatus),
             new HostJob("Forms", "DynamicSelectionDialog", FormsJobs.DynamicSelection),
             new HostJob("Forms", "LessonUnscheduleDialog", FormsJobs.LessonUnschedule),

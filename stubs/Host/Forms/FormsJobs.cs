@@ -68,6 +68,24 @@ namespace Fenmelor.Host.Forms
             }
         }
 
+        /// <summary>The exam is created by the dialog's controller through TTExamService.</summary>
+        public static void CreateExam(HostFrame f)
+        {
+            var firstClass = Classes.First();
+            var lessons = TTLessonService.Instance.GetLessonsByClass(firstClass).ToList();
+            var students = TTStudentService.Instance.GetAllStudents();
+            var date = HostData.Store.SchoolYear.DateRange.Start.Next(IsoDayOfWeek.Monday);
+            f.Report($"Lessons of {firstClass.Name}: {lessons.Count}, students: {students.Count}, date {date}");
+            using (var dialog = new CreateExamDialog(lessons, students, date, 1, 2, new HostTimeGrid(), new HostAvailability()))
+            {
+                dialog.Controller.InitValues();
+                var result = dialog.ShowDialog(f);
+                f.Report("Dialog: " + result);
+            }
+            foreach (var exam in TTExamService.Instance.GetAllExams())
+                f.Report($"Exam '{exam.Name}' on {exam.Date}, periods {exam.StartPeriod}-{exam.EndPeriod}, {exam.Students?.Count()} students");
+        }
+
         public static void DateAndStatus(HostFrame f)
         {
             using (var dialog = new DlgDatumAbStatusNeu())

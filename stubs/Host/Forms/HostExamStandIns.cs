@@ -1,0 +1,49 @@
+// Stand-ins for what the native program kept for the exam dialog: its time grid (ITTTimeGrid: Monday
+// to Friday, eight 50-minute periods from 8:00) and its check whether a teacher or room is free
+// (IEntitySelectorItemAvailabilityHelper: the host keeps no timetable, so every one is free).
+using System.Collections.Generic;
+using Fenmelor.Forms.EntitySelector;
+using Fenmelor.FrameworkExtensions.Time;
+using Fenmelor.Model.Timetabling;
+using NodaTime;
+
+namespace Fenmelor.Host.Forms
+{
+    internal sealed class HostTimeGrid : ITTTimeGrid
+    {
+        public HostTimeGrid()
+        {
+            var slots = new List<TTTimeGridSlot>();
+            int slotOfWeek = 0;
+            for (var day = IsoDayOfWeek.Monday; day <= IsoDayOfWeek.Friday; day++)
+                for (int period = 1; period <= 8; period++)
+                {
+                    var start = new LocalTime(8, 0).PlusMinutes((period - 1) * 55);
+                    var end = start.PlusMinutes(50);
+                    slots.Add(new TTTimeGridSlot
+                    {
+                        SlotOfWeek = ++slotOfWeek, SlotOfDay = period, TimeGridId = Id,
+                        WeekTime = new WeekTimeRange(day, start.Hour, start.Minute, day, end.Hour, end.Minute)
+                    });
+                }
+            Slots = slots;
+        }
+
+        public int Id => 1;
+        public string Name => "Week";
+        public DateRange ValidDateRange => null;
+        public IReadOnlyList<TTTimeGridSlot> Slots { get; }
+        public int FirstPeriodSlot => 1;
+        public IsoDayOfWeek FirstDayOfWeek => IsoDayOfWeek.Monday;
+        public int LunchBreakMinPeriod => 4;
+        public int LunchBreakMaxPeriod => 6;
+        public bool Valid => true;
+    }
+
+    internal sealed class HostAvailability : IEntitySelectorItemAvailabilityHelper
+    {
+        public IEnumerable<DateTimeRange> TimeRanges { get; set; }
+        public bool IsAvailable(ITTTeacher teacher) => true;
+        public bool IsAvailable(ITTRoom room) => true;
+    }
+}
