@@ -3,17 +3,22 @@ using System.ComponentModel;
 using System.Linq;
 using Fenmelor.Forms;
 using Fenmelor.Forms.Controls.ComboBox;
+using Fenmelor.Forms.EntitySelector;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Services.Timetabling;
 using Fenmelor.Services.Environment;
 using Fenmelor.Tests.Mocks.Data;
 using Fenmelor.Tests.Mocks.Entity;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
+using NodaTime;
 
 namespace Fenmelor.Tests.Forms
 {
     /// <summary>
     /// The dialogs of 017 whose result is computed: the Untis id range, the sort levels read back
-    /// from their combo boxes, and the elements picked in a dynamic selection dialog.
+    /// from their combo boxes, the elements picked in a dynamic selection dialog and the exam the
+    /// exam dialog creates.
     /// </summary>
     [TestClass]
     public class DialogTests
@@ -66,6 +71,26 @@ namespace Fenmelor.Tests.Forms
 
                 Assert.AreSame(teachers[1], dialog.GetSelectedElement("teacher"));
                 Assert.IsNull(dialog.GetSelectedElements("unknown"));
+            }
+        }
+
+        [TestMethod]
+        public void CreateExamTest()
+        {
+            var dao = new Mock<ITTExamDao>();
+            TTExamService.Instance.TTExamDao = dao.Object;
+            var date = new LocalDate(2016, 1, 4);
+            var availability = new Mock<IEntitySelectorItemAvailabilityHelper>().Object;
+
+            using (var dialog = new CreateExamDialog(new List<ITTLesson>(), new List<ITTStudent>(), date, 1, 2, TTTimeGridMock.CreateStandardGrid().Object, availability))
+            {
+                // Without a name the exam is refused.
+                dialog.Controller.OnCreateExam();
+                dao.Verify(d => d.Create(It.IsAny<TTExamCreateParams>(), It.IsAny<bool>()), Times.Never());
+
+                dialog.Controls.Find("textBoxName", true).Single().Text = "Maths";
+                dialog.Controller.OnCreateExam();
+                dao.Verify(d => d.Create(It.Is<TTExamCreateParams>(p => p.Name == "Maths" && p.Date == date && p.From == 1 && p.To == 2), true), Times.Once());
             }
         }
     }
