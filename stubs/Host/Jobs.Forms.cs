@@ -13,6 +13,7 @@ namespace Fenmelor.Host
             new HostJob("Forms", "CreateExamDialog", FormsJobs.CreateExam),
             new HostJob("Forms", "DlgDatumAbStatusNeu", FormsJobs.DateAndStatus),
             new HostJob("Forms", "DynamicSelectionDialog", FormsJobs.DynamicSelection),
+            new HostJob("Forms", "LessonTeacherChangeDialog", FormsJobs.LessonTeacherChange),
             new HostJob("Forms", "LessonUnscheduleDialog", FormsJobs.LessonUnschedule),
             new HostJob("Forms", "UnscheduleYearlyPeriodsDialog", FormsJobs.UnscheduleYearlyPeriods),
             new HostJob("Forms", "SortCriteriaForm", FormsJobs.SortCriteria),

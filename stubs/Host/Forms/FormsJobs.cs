@@ -117,6 +117,24 @@ namespace Fenmelor.Host.Forms
             }
         }
 
+        /// <summary>A new teacher for the first lesson, placed Monday first and second period.</summary>
+        public static void LessonTeacherChange(HostFrame f)
+        {
+            HostFormsData.Install();
+            var unit = Units.First();
+            var grid = new HostTimeGrid();
+            var periods = grid.Slots.Take(2).Select(s => new HostPeriod(unit, s)).ToList();
+            var teachers = new TeacherItemProvider();
+            teachers.SetTeachers(Teachers);
+            using (var dialog = new LessonTeacherChangeDialog(periods[0], periods, false))
+            {
+                dialog.Subject = unit.Lessons.First().Subject;
+                dialog.AddElementSelection("TeacherNew", "Teacher", teachers, Fenmelor.Forms.Controls.ComboBox.SelectionMode.Single);
+                if (dialog.ShowDialog(f) != DialogResult.OK) { f.Report("Cancelled"); return; }
+                f.Report($"Lesson {unit.Id}: new teacher {dialog.GetSelectedElement("TeacherNew")?.Name}, in all periods: {dialog.ChangeInAllSlots}");
+            }
+        }
+
         public static void LessonUnschedule(HostFrame f)
         {
             var start = HostData.Store.SchoolYear.DateRange.Start.Next(IsoDayOfWeek.Monday).At(new LocalTime(8, 0)).ToDateTimeUnspecified();

@@ -1,8 +1,10 @@
-// Stand-ins for what the native program kept for the exam dialog: its time grid (ITTTimeGrid: Monday
-// to Friday, eight 50-minute periods from 8:00) and its check whether a teacher or room is free
-// (IEntitySelectorItemAvailabilityHelper: the host keeps no timetable, so every one is free).
+// Stand-ins for what the native program kept for the timetable dialogs: its time grid (ITTTimeGrid:
+// Monday to Friday, eight 50-minute periods from 8:00), its check whether a teacher or room is free
+// (IEntitySelectorItemAvailabilityHelper: the host keeps no timetable, so every one is free) and a
+// scheduled period of a lesson (ITTPeriod: the unit placed in a slot of the grid).
 using System.Collections.Generic;
 using Fenmelor.Forms.EntitySelector;
+using Fenmelor.Model.Administration;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Model.Timetabling;
 using NodaTime;
@@ -45,5 +47,23 @@ namespace Fenmelor.Host.Forms
         public IEnumerable<DateTimeRange> TimeRanges { get; set; }
         public bool IsAvailable(ITTTeacher teacher) => true;
         public bool IsAvailable(ITTRoom room) => true;
+    }
+
+    internal sealed class HostPeriod : ITTPeriod
+    {
+        public HostPeriod(ITTSchedulingUnit unit, TTTimeGridSlot slot)
+        {
+            SchedulingUnit = unit;
+            Slot = slot;
+        }
+
+        public int Id => Slot.SlotOfWeek;
+        public ITTSchedulingUnit SchedulingUnit { get; }
+        public TTTimeGridSlot Slot { get; }
+        public IDictionary<ITTLesson, TTPeriodElements> ElementsPerLesson { get; } = new Dictionary<ITTLesson, TTPeriodElements>();
+        public DateScheme DateScheme => null;
+        public bool Locked => false;
+        public bool DateSchemeLocked => false;
+        public bool Valid => true;
     }
 }

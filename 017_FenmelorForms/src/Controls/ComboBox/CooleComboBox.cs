@@ -364,7 +364,12 @@ namespace Fenmelor.Forms.Controls.ComboBox
         public void PerformQuery(string strQuery, List<IComboBoxItem> excluded)
         {
             Controller.QueryPattern(strQuery ?? "", excluded);
-            if (m_form != null && m_form.Visible)
+            // A query without results closes the list instead of showing an empty one.
+            if (Controller.QueryItems.Count == 0)
+            {
+                CloseUp();
+            }
+            else if (m_form != null && m_form.Visible)
             {
                 m_form.RefreshForm();
                 if (AutoSelectBestMatch)
@@ -410,27 +415,38 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     if (bOpen) m_form.Previous();
                     e.Handled = true;
                     break;
-                case Keys.Enter:
-                    var item = bOpen ? m_form.GetSelectedItem() : null;
-                    if (item != null)
-                    {
-                        if (SelectionMode == SelectionMode.Multiple)
-                        {
-                            ComboBoxText = Controller.AddItemToText(item);
-                        }
-                        else
-                        {
-                            ComboBoxText = Controller.GetItemDisplayName(item);
-                        }
-                    }
-                    FinishEdit(false, false);
-                    e.Handled = true;
-                    break;
-                case Keys.Escape:
-                    FinishEdit(true, false);
-                    e.Handled = true;
-                    break;
             }
+        }
+
+        /// <summary>
+        /// Enter takes the highlighted item and Escape cancels, before the dialog's OK and Cancel
+        /// buttons see the keys.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && textBox1.Focused)
+            {
+                var item = m_form != null && m_form.Visible ? m_form.GetSelectedItem() : null;
+                if (item != null)
+                {
+                    if (SelectionMode == SelectionMode.Multiple)
+                    {
+                        ComboBoxText = Controller.AddItemToText(item);
+                    }
+                    else
+                    {
+                        ComboBoxText = Controller.GetItemDisplayName(item);
+                    }
+                }
+                FinishEdit(false, false);
+                return true;
+            }
+            if (keyData == Keys.Escape && m_form != null && m_form.Visible)
+            {
+                FinishEdit(true, false);
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
         }
 
         private void textBox1_KeyUp(object sender, KeyEventArgs e)
