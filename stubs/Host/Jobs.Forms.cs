@@ -24,7 +24,6 @@ namespace Fenmelor.Host
             new HostJob("Forms", "PropertyPageLehrerWerte", FormsJobs.TeacherValues),
             new HostJob("Forms", "PropertyPageUntLehWerte", FormsJobs.LessonTeacherValues),
             new HostJob("Forms", "ReductionForm", FormsJobs.Reductions),
-            new HostJob("Forms", "Charts", FormsJobs.Charts),
             new HostJob("Forms", "ComboBoxItemProviders", FormsJobs.ComboBoxProviders),
         };
     }

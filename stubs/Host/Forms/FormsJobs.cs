@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using Fenmelor.Forms;
 using Fenmelor.Forms.Controls;
 using Fenmelor.Forms.Controls.ComboBox;
@@ -234,10 +233,25 @@ namespace Fenmelor.Host.Forms
             ShowControl(f, view, "Lesson assistant");
         }
 
+        /// <summary>The first teacher's figures from the lesson accounting: periods held, target, difference.</summary>
+        private static (ITTTeacher Teacher, decimal Periods, decimal Target) FirstTeacherFigures()
+        {
+            HostFormsData.Install();
+            var teacher = Teachers.First(t => !t.IsQuestionMarkTeacher);
+            var periods = TTAccountingService.Instance.GetTotalLessonValueForTeacher(teacher, ValueUnit.UnitsPerWeek).Amount;
+            var target = TTAccountingService.Instance.GetTargetValueForTeacher(teacher, ValueUnit.UnitsPerWeek).Amount;
+            return (teacher, periods, target);
+        }
+
         public static void TeacherValues(HostFrame f)
         {
+            var (teacher, periods, target) = FirstTeacherFigures();
             var page = new PropertyPageLehrerWerte();
-            ShowControl(f, page, "Teacher values");
+            page.gpStatic_IstWoche_Value.Text = periods.ToString();
+            page.gpEdit_SollWoche_Value.Text = target.ToString();
+            page.gpStatic_Differenz_Value.Text = (periods - target).ToString();
+            f.Report($"{teacher.Name}: {periods} periods, target {target}");
+            ShowControl(f, page, "Teacher values: " + teacher.Name);
         }
 
         public static void LessonTeacherValues(HostFrame f)
@@ -249,27 +263,13 @@ namespace Fenmelor.Host.Forms
 
         public static void Reductions(HostFrame f)
         {
-            var form = new ReductionForm();
-            ShowControl(f, form, "Reductions");
-        }
-
-        /// <summary>The charts show the host's weekly periods per teacher.</summary>
-        private static Series PeriodsPerTeacher()
-        {
-            var series = new Series();
-            foreach (var teacher in Teachers)
-                series.Points.AddXY(teacher.Name, (double)TTLessonService.Instance.GetLessonsByTeacher(teacher).Sum(l => l.SchedulingUnit.WeeklyPeriods));
-            return series;
-        }
-
-        public static void Charts(HostFrame f)
-        {
-            var pie = new PieChart { Dock = DockStyle.Fill };
-            var series = PeriodsPerTeacher();
-            pie.fillPieChart(series, Teachers.Select(t => t.Name).ToArray());
-            ShowControl(f, pie, "Periods per teacher");
-            var time = new TimeChart();
-            ShowControl(f, time, "Time chart");
+            var (teacher, periods, target) = FirstTeacherFigures();
+            var form = new ReductionForm
+            {
+                LessonValueText = periods.ToString(), TargetValueText = target.ToString(), TotalReductionText = "0",
+                TotalValueText = periods.ToString(), TotalDifferenceText = (periods - target).ToString()
+            };
+            ShowControl(f, form, "Reductions: " + teacher.Name);
         }
 
         /// <summary>
