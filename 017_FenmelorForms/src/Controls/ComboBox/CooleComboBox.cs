@@ -195,7 +195,8 @@ namespace Fenmelor.Forms.Controls.ComboBox
             {
                 if (m_form == null || m_form.IsDisposed)
                 {
-                    m_form = new CooleComboBoxForm { ComboBox = this, Controller = Controller, defaultLabel = defaultLabel };
+                    // The list sizes itself to its rows, so it has no caption or frame.
+                    m_form = new CooleComboBoxForm { ComboBox = this, Controller = Controller, defaultLabel = defaultLabel, FormBorderStyle = FormBorderStyle.None };
                     m_form.ItemClicked += (s, e) => Controller.OnItemClicked(e, (ModifierKeys & Keys.Control) != 0, (ModifierKeys & Keys.Shift) != 0);
                     m_form.ItemDoubleClicked += (s, e) => { FinishEdit(false, true); CloseUp(); };
                 }
