@@ -20,7 +20,7 @@ namespace C1.Win.C1FlexGrid
         private readonly VScrollBar _vs = new VScrollBar();
         private readonly HScrollBar _hs = new HScrollBar();
         private int _row = -1, _col = -1, _rowSel = -1, _colSel = -1;
-        private int _topRow, _leftCol;
+        private int _topRow, _leftCol, _fixedRowsAtLayout, _fixedColsAtLayout;
         private int _mouseRow = -1, _mouseCol = -1;
         private int _updating;
         private bool _layoutDirty = true;
@@ -443,6 +443,10 @@ namespace C1.Win.C1FlexGrid
             }
             for (int c = 0; c < nc; c++) _colW[c] = Cols[c].Visible ? ColWidthOf(Cols[c]) : 0;
 
+            // An unscrolled grid stays unscrolled when its fixed count changes.
+            if (_topRow == _fixedRowsAtLayout) _topRow = Rows.Fixed;
+            if (_leftCol == _fixedColsAtLayout) _leftCol = Cols.Fixed;
+            _fixedRowsAtLayout = Rows.Fixed; _fixedColsAtLayout = Cols.Fixed;
             _topRow = Math.Max(Rows.Fixed, Math.Min(_topRow, Math.Max(Rows.Fixed, nr - 1)));
             _leftCol = Math.Max(Cols.Fixed, Math.Min(_leftCol, Math.Max(Cols.Fixed, nc - 1)));
 
