@@ -8,6 +8,7 @@ namespace Fenmelor.Tests.Cryptography
     public class SignatureValidationTests
     {
         [TestMethod]
+        [Ignore("Needs Authenticode-signed fixture DLLs (publisher-signed, trusted and untrusted) that the project lacks and that cannot honestly be made here.")]
         public void GetSignatureInfoTest()
         {
             // Relative paths, so these files must be copied into a Resources folder next to the
