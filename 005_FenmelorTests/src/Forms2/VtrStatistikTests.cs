@@ -1,0 +1,39 @@
+using System;
+using System.Collections;
+using Fenmelor.VtrStatistik;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace Fenmelor.Tests.Forms2
+{
+    [TestClass]
+    public class VtrStatistikTests
+    {
+        [TestMethod]
+        public void MergeVtrAbsGroupsByAbsenceReasonTest()
+        {
+            var view = new VtrStatistikLehrerView();
+            view.pieStrings = new[] { "ILL", "CONF" };
+            view.timeHashTable = new Hashtable { { "Gauss", null } };
+            var vtr = new object[3, 8];
+            object[][] rows =
+            {
+                new object[] { 2, new DateTime(2025, 9, 16), "MA", "Curie", "2a", "MA", "MA", "CONF" },
+                new object[] { 1, new DateTime(2025, 9, 15), "MA", "Euler", "2a", "MA", "MA", "ILL" },
+                new object[] { 3, new DateTime(2025, 9, 17), "MA", "Euler", "2a", "MA", "MA", "TRIP" },
+            };
+            for (int i = 0; i < 3; i++)
+                for (int c = 0; c < 8; c++)
+                    vtr[i, c] = rows[i][c];
+
+            var merged = (object[,])view.mergeVtrAbs(new Hashtable { { "Gauss", vtr } }, new Hashtable { { "Gauss", new object[1, 8] } })["Gauss"];
+
+            // Rows follow the reasons' order, date and period swap places, a reason not listed is dropped.
+            Assert.AreEqual(4, merged.GetLength(0));
+            Assert.AreEqual(new DateTime(2025, 9, 15), merged[0, 0]);
+            Assert.AreEqual(1, merged[0, 1]);
+            Assert.AreEqual("ILL", merged[0, 8]);
+            Assert.AreEqual("CONF", merged[1, 8]);
+            Assert.IsNull(merged[2, 8]);
+        }
+    }
+}
