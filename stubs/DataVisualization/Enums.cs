@@ -4,9 +4,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType { Column = 10, Area = 13, Pie = 17 }
 
-    public enum ChartElementType { Nothing, Title, PlottingArea, Axis, TickMarks, Gridlines, DataPoint = 16, DataPointLabel, LegendArea, LegendTitle, LegendHeader, LegendItem }
+    public enum ChartElementType { Nothing, Title, PlottingArea, Gridlines = 5, DataPoint = 16, DataPointLabel, LegendArea, LegendItem = 21 }
 
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
+    public enum ChartDashStyle { NotSet }
 
     public enum ChartColorPalette { None, Excel = 3, BrightPastel = 12 }
 
@@ -14,7 +14,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public enum ChartValueType { Auto, Date = 9, DateTime = 8 }
 
-    public enum DateTimeIntervalType { Auto, Number, Years, Months, Weeks, Days, Hours, Minutes, Seconds, Milliseconds, NotSet }
+    public enum DateTimeIntervalType { Auto, Months = 3, Days = 5 }
 
     public enum IntervalAutoMode { FixedCount, VariableCount }
 
@@ -24,7 +24,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     [Flags]
     public enum AreaAlignmentOrientations { None = 0, Vertical = 1, Horizontal = 2, All = 3 }
 
-    public enum GradientStyle { None, LeftRight, TopBottom }
+    public enum GradientStyle { None, TopBottom = 2 }
 
     [Flags]
     public enum ScrollBarButtonStyles { None = 0, SmallScroll = 1 }
@@ -33,13 +33,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public enum LegendSeparatorStyle { None, Line }
 
-    public enum LegendTableStyle { Auto, Wide, Tall }
+    public enum LegendTableStyle { Auto, Tall = 2 }
 
-    public enum LabelOutsidePlotAreaStyle { Partial, Yes, No }
+    public enum LabelOutsidePlotAreaStyle { Partial, Yes }
 
-    public enum LineAnchorCapStyle { None, Arrow, Diamond, Square, Round }
+    public enum LineAnchorCapStyle { None }
 
     public enum PointSortOrder { Ascending, Descending }
 
-    public enum TextAntiAliasingQuality { Normal, High, SystemDefault }
+    public enum TextAntiAliasingQuality { High = 1, SystemDefault }
 }

@@ -28,10 +28,12 @@ namespace Fenmelor.Host.Charts
         {
             var window = new VtrStatistikTotalWindow();
             var form = Host(window, "Substitution statistics", new Size(1240, 900));
+            window.DateFormat = "dd.MM.yyyy";
             var school = HostData.Store.SchoolYear.DateRange;
             window.setBarriers(school.Start.ToDateTimeUnspecified(), school.End.ToDateTimeUnspecified());
             window.setZeitraster(HostStatistics.Times, HostStatistics.Days, Enumerable.Range(1, HostStatistics.Times.Length).ToArray());
-            Feed(frame, window, new HostStatistics(RangeStart, RangeStart.AddDays(27)));
+            var figures = new HostStatistics(RangeStart, RangeStart.AddDays(27));
+            Feed(frame, window, figures);
             // The lists' cursor starts on their first row, where the views' row colouring begins.
             foreach (var grid in new[] { window.vtrStatistikKlassenView1.gehalteneVertretungenGrid, window.vtrStatistikKlassenView1.verursachteVertretungenGrid,
                 window.vtrStatistikLehrerView1.gehalteneVertretungenGrid, window.vtrStatistikLehrerView1.verursachteVertretungenGrid })
@@ -40,11 +42,27 @@ namespace Fenmelor.Host.Charts
             }
             window.setInitDone();
             window.setViewMain();
-            window.LehrerChanged += (s, e) => { frame.Report($"Teacher {e.Lehrer}"); window.updateCharts(); };
+            window.LehrerChanged += (s, e) =>
+            {
+                // The teacher's substitution lists: the periods substituted or cancelled for the
+                // teacher's absences, and those the teacher stood in for.
+                var caused = figures.Rows(ev => ev.Absent == e.Lehrer);
+                var held = figures.Rows(ev => ev.Substitute == e.Lehrer);
+                var lehrer = window.vtrStatistikLehrerView1;
+                lehrer.fillVtrVerursacht(e.Lehrer, caused);
+                lehrer.fillVtrGehalten(e.Lehrer, held);
+                lehrer.setVerursacht(figures.Events.Where(ev => ev.Absent == e.Lehrer).Select(ev => ev.AbsenceNo).Distinct().Count(),
+                    figures.Events.Where(ev => ev.Absent == e.Lehrer).Select(ev => ev.Date).Distinct().Count(), caused.GetLength(0));
+                lehrer.setGehalten(held.GetLength(0), 0, 0);
+                frame.Report($"Teacher {e.Lehrer}: {caused.GetLength(0)} periods substituted or cancelled, {held.GetLength(0)} substitutions held");
+                window.updateCharts();
+                window.setViewTeacher();
+            };
             window.KlasseChanged += (s, e) => { frame.Report($"Class {e.Klasse}"); window.updateCharts(); };
             window.TimeRangeChanged += (s, e) =>
             {
-                Feed(frame, window, new HostStatistics(e.startDate, e.endDate));
+                figures = new HostStatistics(e.startDate, e.endDate);
+                Feed(frame, window, figures);
                 window.updateCharts();
             };
             form.Show(frame);

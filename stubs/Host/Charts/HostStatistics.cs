@@ -98,10 +98,10 @@ namespace Fenmelor.Host.Charts
                 var planned = Planned(day, lessons);
                 var substituted = Events.Count(e => e.Date == day && e.Substitute != null && events(e));
                 var cancelled = Events.Count(e => e.Date == day && e.Substitute == null && events(e));
-                series[0].Points.AddXY(day, planned - substituted - cancelled);
+                series[0].Points.AddXY(day, Math.Max(0, planned - substituted - cancelled));
                 series[1].Points.AddXY(day, substituted);
                 series[2].Points.AddXY(day, cancelled);
-                series[3].Points.AddXY(day, planned);
+                series[3].Points.AddXY(day, Math.Max(planned, substituted + cancelled));
             }
             return series;
         }
@@ -115,7 +115,7 @@ namespace Fenmelor.Host.Charts
             return series;
         }
 
-        /// <summary>Rows of the substitution lists: date, period, subject, substitute, class, absent teacher, subject, subject, -, reason, absence number.</summary>
+        /// <summary>Rows of the substitution lists: date, period, subject, substitute, class, absent teacher, subject, subject, new (1), reason, absence number.</summary>
         public object[,] Rows(Func<Event, bool> events)
         {
             var list = Events.Where(events).ToList();
@@ -123,7 +123,7 @@ namespace Fenmelor.Host.Charts
             for (int i = 0; i < list.Count; i++)
             {
                 var e = list[i];
-                var values = new object[] { e.Date, e.Period, e.Subject, e.Substitute ?? "---", e.Class, e.Absent, e.Subject, e.Subject, "", ReasonsShort[e.Reason], e.AbsenceNo };
+                var values = new object[] { e.Date, e.Period, e.Subject, e.Substitute ?? "---", e.Class, e.Absent, e.Subject, e.Subject, 0, ReasonsShort[e.Reason], e.AbsenceNo };
                 for (int c = 0; c < values.Length; c++) rows[i, c] = values[c];
             }
             return rows;
