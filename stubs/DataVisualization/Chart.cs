@@ -138,13 +138,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Axis ax = area.AxisX, ay = area.AxisY;
             bool dates = series.Any(s => s.XValueType == ChartValueType.Date || s.XValueType == ChartValueType.DateTime);
             List<DataPoint> all = series.SelectMany(s => s.Points).ToList();
-            double xMin = ax.ScaleView.IsZoomed ? ax.ScaleView.ViewMinimum : !double.IsNaN(ax.Minimum) ? ax.Minimum : all.Count > 0 ? all.Min(p => p.XValue) : 0;
-            double xMax = ax.ScaleView.IsZoomed ? ax.ScaleView.ViewMaximum : !double.IsNaN(ax.Maximum) ? ax.Maximum : all.Count > 0 ? all.Max(p => p.XValue) : 1;
+            double xMin = !double.IsNaN(ax.FixedMinimum) ? ax.FixedMinimum : all.Count > 0 ? all.Min(p => p.XValue) : 0;
+            double xMax = !double.IsNaN(ax.FixedMaximum) ? ax.FixedMaximum : all.Count > 0 ? all.Max(p => p.XValue) : 1;
             if (xMax <= xMin) { xMin -= 0.5; xMax += 0.5; }
-            double yMax = !double.IsNaN(ay.Maximum) ? ay.Maximum : all.Count > 0 ? Math.Max(1, all.Max(p => p.YValues[0])) : 1;
-            double yMin = !double.IsNaN(ay.Minimum) ? ay.Minimum : Math.Min(0, all.Count > 0 ? all.Min(p => p.YValues[0]) : 0);
+            ax.AutoMin = xMin; ax.AutoMax = xMax;
+            if (ax.ScaleView.IsZoomed) { xMin = ax.ScaleView.ViewMinimum; xMax = ax.ScaleView.ViewMaximum; }
+            double yMax = !double.IsNaN(ay.FixedMaximum) ? ay.FixedMaximum : all.Count > 0 ? Math.Max(1, all.Max(p => p.YValues[0])) : 1;
+            double yMin = !double.IsNaN(ay.FixedMinimum) ? ay.FixedMinimum : Math.Min(0, all.Count > 0 ? all.Min(p => p.YValues[0]) : 0);
             double yStep = NiceStep((yMax - yMin) / 5);
-            if (double.IsNaN(ay.Maximum)) yMax = Math.Ceiling(yMax / yStep) * yStep;
+            if (double.IsNaN(ay.FixedMaximum)) yMax = Math.Ceiling(yMax / yStep) * yStep;
+            ay.AutoMin = yMin; ay.AutoMax = yMax;
             Font font = Font;
             RectangleF plot;
             if (!area.InnerPlotPosition.Auto)

@@ -336,9 +336,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
             ScaleView = new AxisScaleView(this);
         }
 
-        /// <summary>The fixed minimum, or NaN for the data's.</summary>
-        public double Minimum { get { return _minimum; } set { _minimum = value; Changed(); } }
-        public double Maximum { get { return _maximum; } set { _maximum = value; Changed(); } }
+        // The range the last painting took from the data where none is fixed.
+        internal double AutoMin = double.NaN, AutoMax = double.NaN;
+
+        /// <summary>The fixed minimum; while none is set (NaN), the one taken from the data when last painted.</summary>
+        public double Minimum { get { return double.IsNaN(_minimum) ? AutoMin : _minimum; } set { _minimum = value; Changed(); } }
+        public double Maximum { get { return double.IsNaN(_maximum) ? AutoMax : _maximum; } set { _maximum = value; Changed(); } }
+        internal double FixedMinimum { get { return _minimum; } }
+        internal double FixedMaximum { get { return _maximum; } }
         public double Interval { get; set; }
         public DateTimeIntervalType IntervalType { get; set; }
         public IntervalAutoMode IntervalAutoMode { get; set; }

@@ -42,6 +42,9 @@ namespace Fenmelor.Host.Charts
             }
             window.setInitDone();
             window.setViewMain();
+            // From here on a range picked in a chart is reported (and the figures counted anew).
+            foreach (var chart in new[] { window.vtrStatistikMainView1.timeChart1, window.vtrStatistikLehrerView1.timeChart1, window.vtrStatistikKlassenView1.timeChart1 })
+                chart.allowTimeRangeChangedEvent = true;
             window.LehrerChanged += (s, e) =>
             {
                 // The teacher's substitution lists: the periods substituted or cancelled for the
@@ -116,6 +119,8 @@ namespace Fenmelor.Host.Charts
             time.setTimeRange(s.Start, s.End);
             time.fillChart(s.TimeSeries(l => true, e => true));
             pie.fillPieChart(s.Pie(e => true), HostStatistics.ReasonsShort, HostStatistics.ReasonsLong);
+            time.initDone = true;
+            time.allowTimeRangeChangedEvent = true;
             pie.PieSegmentClicked += (o, e) => frame.Report("Pie selection: " + string.Join(", ", e.str?.Where(t => t != null) ?? new string[0]));
             time.TimeRangeChanged += (o, e) =>
             {
