@@ -379,6 +379,12 @@ namespace C1.Win.C1FlexGrid
         internal void LayoutChanged()
         {
             _layoutDirty = true;
+            // As in the real grid, the cursor stands on the first scrollable cell once there is one.
+            if (_row < 0 && Rows.Count > Rows.Fixed && Cols.Count > Cols.Fixed)
+            {
+                _row = _rowSel = Rows.Fixed;
+                _col = _colSel = Cols.Fixed;
+            }
             if (_updating == 0) Invalidate();
         }
 

@@ -34,12 +34,6 @@ namespace Fenmelor.Host.Charts
             window.setZeitraster(HostStatistics.Times, HostStatistics.Days, Enumerable.Range(1, HostStatistics.Times.Length).ToArray());
             var figures = new HostStatistics(RangeStart, RangeStart.AddDays(27));
             Feed(frame, window, figures);
-            // The lists' cursor starts on their first row, where the views' row colouring begins.
-            foreach (var grid in new[] { window.vtrStatistikKlassenView1.gehalteneVertretungenGrid, window.vtrStatistikKlassenView1.verursachteVertretungenGrid,
-                window.vtrStatistikLehrerView1.gehalteneVertretungenGrid, window.vtrStatistikLehrerView1.verursachteVertretungenGrid })
-            {
-                if (grid.c1FlexGridClassic1.Rows > 1) grid.c1FlexGridClassic1.Select(1, 0);
-            }
             window.setInitDone();
             window.setViewMain();
             // From here on a range picked in a chart is reported (and the figures counted anew).
