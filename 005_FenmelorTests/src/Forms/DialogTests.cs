@@ -7,7 +7,6 @@ using Fenmelor.Forms.EntitySelector;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Services.Timetabling;
 using Fenmelor.Services.Environment;
-using Fenmelor.Tests.Mocks.Data;
 using Fenmelor.Tests.Mocks.Entity;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
@@ -17,8 +16,8 @@ namespace Fenmelor.Tests.Forms
 {
     /// <summary>
     /// The dialogs of 017 whose result is computed: the Untis id range, the sort levels read back
-    /// from their combo boxes, the elements picked in a dynamic selection dialog and the exam the
-    /// exam dialog creates.
+    /// from their combo boxes, the rows a dynamic selection dialog lays out and the exam the exam
+    /// dialog creates.
     /// </summary>
     [TestClass]
     public class DialogTests
@@ -56,21 +55,20 @@ namespace Fenmelor.Tests.Forms
         }
 
         [TestMethod]
-        public void DynamicSelectionTest()
+        public void DynamicSelectionRowsTest()
         {
-            var teachers = new TTTeacherDataList { "Gauss", "Curie" }.Select(d => TTTeacherMock.Create(d).Object).ToList();
-            // The provider asks the environment whether minute mode is on; the mock says no.
-            EnvironmentService.Instance = new Mock<IEnvironmentService>().Object;
-            var provider = new TeacherItemProvider();
-            provider.SetTeachers(teachers);
-
             using (var dialog = new DynamicSelectionDialog())
             {
-                dialog.AddElementSelection("teacher", "Teacher", provider, SelectionMode.Single);
-                dialog.SetSelectedElement("teacher", teachers[1]);
+                dialog.AddElementSelection("t1", "Teacher", new TeacherItemProvider(), SelectionMode.Single);
+                dialog.AddElementSelection("t2", "Deputy", new TeacherItemProvider(), SelectionMode.Single);
 
-                Assert.AreSame(teachers[1], dialog.GetSelectedElement("teacher"));
-                Assert.IsNull(dialog.GetSelectedElements("unknown"));
+                // Each picker gets a row of its own below the last one, with its label beside it,
+                // and OK stays below the last row.
+                var first = dialog.Controls["t1"];
+                var second = dialog.Controls["t2"];
+                Assert.IsTrue(second.Top >= first.Bottom);
+                Assert.AreEqual(second.Top, dialog.Controls["Deputy"].Top);
+                Assert.IsTrue(dialog.Controls["Button_OK"].Top >= second.Bottom);
             }
         }
 

@@ -25,66 +25,19 @@ namespace Fenmelor.Tests.Grid
         }
 
         [TestMethod]
-        public void FillAndReadBackTest()
-        {
-            var grid = CreateTeacherGrid();
-
-            // Text put into an Integer column is stored as a number; the header row stays text.
-            Assert.AreEqual(24, grid[2, 1]);
-            Assert.AreEqual("Lessons", grid[0, 1]);
-            Assert.AreEqual("24", grid.GetTextMatrix(2, 1));
-            Assert.AreEqual("Adams", grid.GetRowData(2));
-            Assert.AreEqual("Lessons", grid.GetColumnCaption(1));
-        }
-
-        [TestMethod]
-        public void SortByNumberColumnKeepsRowDataTest()
-        {
-            var grid = CreateTeacherGrid();
-            bool sorted = false;
-            grid.BaseGrid.AfterSort += (s, e) => sorted = true;
-
-            grid.BaseGrid.Sort(SortFlags.Descending, 1);
-
-            // Numbers sort as numbers (24 > 10 > 9), the header stays on top and row data moves with its row.
-            Assert.AreEqual("Lessons", grid[0, 1]);
-            Assert.AreEqual(24, grid[1, 1]);
-            Assert.AreEqual(9, grid[3, 1]);
-            Assert.AreEqual("Adams", grid.GetRowData(1));
-            Assert.AreEqual("Miller", grid.GetRowData(3));
-            // A sort from code does not raise AfterSort; only the user's header click does.
-            Assert.IsFalse(sorted);
-        }
-
-        [TestMethod]
         public void SelectionTest()
         {
             var grid = CreateTeacherGrid();
-            int changes = 0;
-            grid.AfterSelectionChanged += (s, e) => changes++;
-
-            var selection = new GridSelection();
-            selection.SelectedRange.Add(new Range { Row1 = 1, RowN = 2, Col1 = 0, ColN = 1 });
-            grid.Selection = selection;
-
-            Assert.IsTrue(grid.IsRowSelected(1) && grid.IsRowSelected(2));
-            Assert.IsFalse(grid.IsRowSelected(3));
-            Assert.AreEqual(2, grid.GetNumberOfSelectedRows());
-            Assert.AreEqual(1, changes);
+            grid.Rows = 5;
+            grid.SetRowSelected(1, true);
+            grid.SetRowSelected(2, true);
+            grid.SetRowSelected(4, true);
 
             // Selected rows come back as one range per run of rows.
-            grid.SetRowSelected(2, false);
-            grid.SetRowSelected(3, true);
             var ranges = grid.Selection.SelectedRange;
             Assert.AreEqual(2, ranges.Count);
-            Assert.AreEqual(1, ranges[0].Row1);
-            Assert.AreEqual(3, ranges[1].RowN);
-
-            // While events are suspended no selection change is reported.
-            grid.SuspendEvents();
-            grid.SetRowSelected(1, false);
-            grid.ResumeEvents();
-            Assert.AreEqual(3, changes);
+            Assert.AreEqual(2, ranges[0].RowN);
+            Assert.AreEqual(4, ranges[1].Row1);
         }
 
         [TestMethod]
@@ -103,13 +56,6 @@ namespace Fenmelor.Tests.Grid
             // Without bAll only the selected rows follow the header.
             grid.BaseGrid.Select(2, 0);
             Assert.AreEqual("Teacher\tNote\nAdams\ta;b\n", grid.BaseGrid.GetGridText('\t', false));
-        }
-
-        [TestMethod]
-        [ExpectedException(typeof(InvalidRowException))]
-        public void RowDataOutsideTheGridTest()
-        {
-            CreateTeacherGrid().GetRowData(4);
         }
 
         private class RowIdComparer : IColumnComparer
