@@ -3,8 +3,8 @@ using System.Drawing;
 namespace Fenmelor.Forms.UntisGrid
 {
     /// <summary>
-    /// Images of the expand/collapse button in the header of C1FlexGridControl. The resource file that held them is
-    /// missing, so they are drawn here: a small box with a plus or a minus.
+    /// Images of the expand/collapse button in the header of C1FlexGridControl, drawn here: a small box with a plus
+    /// or a minus.
     /// </summary>
     internal static class UntisGridResources
     {

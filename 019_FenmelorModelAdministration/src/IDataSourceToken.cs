@@ -3,7 +3,7 @@ using CppExport;
 namespace Fenmelor.Model.Administration
 {
     /// <summary>
-    /// Stands for one data source of the host (the main file, a compare file or a history epoch);
+    /// Stands for one data source of the program (the main file, a compare file or a history epoch);
     /// handed out by the environment service and passed back to it unchanged.
     /// </summary>
     [CppExport.Class(true, true, false, false, false, false, false)]

@@ -12,7 +12,7 @@ namespace Fenmelor.Tests.Backend
 {
     /// <summary>
     /// Import from and export to the school-administration service through Importer and Exporter,
-    /// against the stand-in server started here on 127.0.0.1.
+    /// against a local server started here on 127.0.0.1.
     /// </summary>
     [TestClass]
     public class LanbeRaImportExportTests

@@ -6,7 +6,7 @@ using System.Linq;
 namespace Fenmelor.Tests.Backend
 {
     /// <summary>
-    /// The usage upload with the upload server's address set to the stand-in server started here:
+    /// The usage upload with the upload server's address set to a local server started here:
     /// the server certificate check refuses it (plain HTTP has no certificate), so nothing is posted.
     /// </summary>
     [TestClass]

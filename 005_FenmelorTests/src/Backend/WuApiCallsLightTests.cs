@@ -16,7 +16,7 @@ namespace Fenmelor.Tests.Backend
 {
     /// <summary>
     /// Calendar entries, teacher absences and period groups through WuApiCallsLight: with the real
-    /// clients against the stand-in server started here (also the proxy, for the substitution
+    /// clients against a local server started here (also the proxy, for the substitution
     /// server's host name), and with the debug clients from JSON files.
     /// </summary>
     [TestClass]

@@ -4,7 +4,7 @@ namespace Fenmelor.Forms.Controls
 {
     /// <summary>
     /// The print settings panel of the list printout, which DragDropCanvasPreview places beside
-    /// its preview; its settings were the native caller's.
+    /// its preview; it holds no settings of its own.
     /// </summary>
     public class PrintSettingsListDru : UserControl
     {

@@ -621,7 +621,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             CooleComboBox comboBox = (untisGrid.GetColumnEditor(e.Col) as CooleComboBox);
             if (comboBox != null)
             {
-                // The list opens only when the click lands on the standard part of the combo box.
+                // The list opens only when the click lands on the combo box's drop-down button.
                 if (comboBox.HitTest(Cursor.Position.X, Cursor.Position.Y).Type == CooleComboBoxHitTestEnum.DropDownButton)
                 {
                     comboBox.DropDown();

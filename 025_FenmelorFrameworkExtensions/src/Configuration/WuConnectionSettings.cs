@@ -30,7 +30,7 @@ namespace Fenmelor.FrameworkExtensions.Configuration
     }
 
     /// <summary>
-    /// The store of saved log-in credentials, provided by the host program.
+    /// The store of saved log-in credentials, provided by the main program.
     /// </summary>
     public interface IPasswordManagerDao
     {
@@ -43,7 +43,7 @@ namespace Fenmelor.FrameworkExtensions.Configuration
     public static class WuConnectionSettingsHelper
     {
         /// <summary>
-        /// Set by the host program; without it no credentials are known.
+        /// Set by the main program; without it no credentials are known.
         /// </summary>
         public static IPasswordManagerDao PasswordManagerDao { get; set; }
 

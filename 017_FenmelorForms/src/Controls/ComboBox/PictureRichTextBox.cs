@@ -79,7 +79,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
     }
 
     /// <summary>
-    /// The row's text box. An empty search pattern finds nothing (Mono's RichTextBox.Find fails on it).
+    /// The row's text box. An empty search pattern finds nothing.
     /// </summary>
     public class MatchRichTextBox : RichTextBox
     {

@@ -33,8 +33,8 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.View
         private int _regularRowHeight = 20;
 
         /// <summary>
-        /// The column layout and style strings the designer sets; the stand-in grid keeps no such
-        /// strings on this grid class, the columns are set up in the constructor.
+        /// The column layout and style strings the designer sets; the grid does not read them, its
+        /// columns are set up in the constructor.
         /// </summary>
         public string ColumnInfo { get; set; }
         public string StyleInfo { get; set; }
