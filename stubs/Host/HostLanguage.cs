@@ -28,8 +28,8 @@ namespace Fenmelor.Host
         private static void SetLanguage(HostFrame frame, string language)
         {
             LingNet.Instance.SetLanguage(language);
-            // A text of the translated resources, one found only among the untranslated ones, and a
-            // label with no text, which LingNet shows as the label.
+            // A text of Resource, one found only in UntranslatedResources, and a label with no text,
+            // which LingNet shows as the label.
             frame.Report("Language " + language + " (" + Resource.Culture.Name + "): " + LingNet.Instance.Txt(201671) + " | "
                 + LingNet.Instance.Txt(11331, 2) + " | " + LingNet.Instance.Txt(1));
         }

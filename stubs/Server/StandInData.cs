@@ -18,8 +18,6 @@ namespace Fenmelor.Stubs.Server
         public string SchoolName { get; set; } = "school";
         public string User { get; set; } = "admin";
         public string Password { get; set; } = "secret";
-        /// <summary>A user who signs in but whose token lacks the substitution planning permission.</summary>
-        public string UserWithoutPermission { get; set; } = "guest";
 
         // Accounts of the school-administration service: client, its secret, the API key and the school.
         public string ClientId { get; set; } = "fenmelor";
@@ -174,18 +172,17 @@ namespace Fenmelor.Stubs.Server
         }
 
         /// <summary>
-        /// The token endpoint answers one line: a token for a known user, -8504 for a wrong user or
-        /// password, -8509 for a user without the permission. The token carries the permission "sp"
-        /// only for users who have it.
+        /// The token endpoint answers one line: a token carrying the permission "sp" for the known
+        /// user, -8504 for a wrong user or password.
         /// </summary>
         private StandInResponse Token(StandInRequest r)
         {
             if (r.Arg("mandant") != Mandant || r.Arg("sn") != SchoolName) return new StandInResponse(200, "-8504", "text/plain");
             var user = r.Arg("user");
-            if (r.Arg("pw") != Password || (user != User && user != UserWithoutPermission)) return new StandInResponse(200, "-8504", "text/plain");
+            if (r.Arg("pw") != Password || user != User) return new StandInResponse(200, "-8504", "text/plain");
             var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
             string Part(object o) => Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(o))).TrimEnd('=').Replace('+', '-').Replace('/', '_');
-            var token = Part(new { alg = "none", typ = "JWT" }) + "." + Part(new { sub = user, per = user == User ? new[] { "sp" } : new string[0], iat = now, nbf = now, exp = now + 3600, jti = Guid.NewGuid() }) + ".";
+            var token = Part(new { alg = "none", typ = "JWT" }) + "." + Part(new { sub = user, per = new[] { "sp" }, iat = now, nbf = now, exp = now + 3600, jti = Guid.NewGuid() }) + ".";
             lock (_tokens) _tokens.Add(token);
             return new StandInResponse(200, token + "\n", "text/plain");
         }

@@ -45,7 +45,7 @@ namespace Fenmelor.Stubs.Server
 
     /// <summary>
     /// The server: listens on 127.0.0.1 at the given port, hands each request to <see cref="StandInData"/>
-    /// and writes its answer. Each connection carries one request.
+    /// and writes its answer, request after request on each connection.
     /// </summary>
     public sealed class StandInServer : IDisposable
     {

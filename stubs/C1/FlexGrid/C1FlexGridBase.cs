@@ -104,7 +104,6 @@ namespace C1.Win.C1FlexGrid
         public int Row { get { return _row; } set { Select(value, _col); } }
         public int Col { get { return _col; } set { Select(_row, value); } }
         public int RowSel { get { return _rowSel; } set { SetSelection(_row, _col, value, _colSel); } }
-        public int ColSel { get { return _colSel; } set { SetSelection(_row, _col, _rowSel, value); } }
         public int MouseRow => _mouseRow;
         public int MouseCol => _mouseCol;
 

@@ -82,7 +82,6 @@ namespace C1.Win.C1FlexGrid.Classic
         public int get_ColWidth(int col) { return base.Cols[col].WidthDisplay; }
         public bool get_RowHidden(int row) { return !base.Rows[row].Visible; }
         public string get_TextMatrix(int row, int col) { return GetDataDisplay(row, col); }
-        public void set_TextMatrix(int row, int col, string value) { SetData(row, col, value); }
         public bool get_IsSubtotal(int row) { return base.Rows[row].IsNode; }
         public void set_IsSubtotal(int row, bool value) { base.Rows[row].IsNode = value; }
 
