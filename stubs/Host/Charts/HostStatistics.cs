@@ -28,15 +28,15 @@ namespace Fenmelor.Host.Charts
         public static readonly string[] Times = { "08:00", "08:55", "09:50", "10:45", "11:40", "12:35" };
         public static readonly string[] Days = { "Mon", "Tue", "Wed", "Thu", "Fri" };
 
-        // The host's absences: day offset from the range start, period, absent teacher, substitute (null:
-        // cancelled), reason index, absence number.
+        // The host's absences: day of the school year (0: its first day), period, absent teacher, substitute
+        // (null: cancelled), reason index, absence number.
         private static readonly object[][] Absences =
         {
-            new object[] { 1, 1, "Noether", "Euler", 0, 1 }, new object[] { 1, 2, "Noether", null, 0, 1 },
-            new object[] { 2, 3, "Noether", "Curie", 0, 1 }, new object[] { 8, 2, "Gauss", null, 1, 2 },
-            new object[] { 8, 3, "Gauss", null, 1, 2 }, new object[] { 9, 4, "Gauss", "Curie", 1, 2 },
-            new object[] { 15, 5, "Euler", "Noether", 2, 3 }, new object[] { 17, 1, "Curie", "Gauss", 0, 4 },
-            new object[] { 18, 2, "Curie", null, 0, 4 },
+            new object[] { 15, 1, "Noether", "Euler", 0, 1 }, new object[] { 15, 2, "Noether", null, 0, 1 },
+            new object[] { 16, 3, "Noether", "Curie", 0, 1 }, new object[] { 22, 2, "Gauss", null, 1, 2 },
+            new object[] { 22, 3, "Gauss", null, 1, 2 }, new object[] { 23, 4, "Gauss", "Curie", 1, 2 },
+            new object[] { 29, 5, "Euler", "Noether", 2, 3 }, new object[] { 31, 1, "Curie", "Gauss", 0, 4 },
+            new object[] { 32, 2, "Curie", null, 0, 4 },
         };
 
         public DateTime Start { get; }
@@ -51,8 +51,8 @@ namespace Fenmelor.Host.Charts
             foreach (var a in Absences)
             {
                 var lesson = _lessons.FirstOrDefault(l => l.Teacher?.Name == (string)a[2]);
-                var date = start.AddDays((int)a[0]);
-                if (date > end || lesson == null) continue;
+                var date = HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified().AddDays((int)a[0]);
+                if (date < start.Date || date > end || lesson == null) continue;
                 Events.Add(new Event
                 {
                     Date = date, Period = (int)a[1], Absent = (string)a[2], Substitute = (string)a[3], Reason = (int)a[4], AbsenceNo = (int)a[5],
