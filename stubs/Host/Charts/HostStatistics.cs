@@ -41,10 +41,14 @@ namespace Fenmelor.Host.Charts
 
         public DateTime Start { get; }
         public DateTime End { get; }
-        public List<Event> Events { get; } = new List<Event>();
+        /// <summary>The events of the range with the absence reasons asked for.</summary>
+        public List<Event> Events { get; }
+        /// <summary>The events of the range of every absence reason (the pies show them all).</summary>
+        public List<Event> All { get; } = new List<Event>();
         private readonly List<TTLesson> _lessons = HostData.Store.Table<TTLesson>();
 
-        public HostStatistics(DateTime start, DateTime end)
+        /// <summary>The figures from start to end; reasons (short names) keeps the events of these reasons, null or none all.</summary>
+        public HostStatistics(DateTime start, DateTime end, string[] reasons = null)
         {
             Start = start;
             End = end;
@@ -53,12 +57,13 @@ namespace Fenmelor.Host.Charts
                 var lesson = _lessons.FirstOrDefault(l => l.Teacher?.Name == (string)a[2]);
                 var date = HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified().AddDays((int)a[0]);
                 if (date < start.Date || date > end || lesson == null) continue;
-                Events.Add(new Event
+                All.Add(new Event
                 {
                     Date = date, Period = (int)a[1], Absent = (string)a[2], Substitute = (string)a[3], Reason = (int)a[4], AbsenceNo = (int)a[5],
                     Class = lesson.Classes.Select(c => c.Name).FirstOrDefault(), Subject = lesson.Subject?.Name,
                 });
             }
+            Events = All.Where(e => reasons == null || reasons.Length == 0 || reasons.Contains(ReasonsShort[e.Reason])).ToList();
         }
 
         public string[] Teachers => HostData.Store.Table<Teacher>().Where(t => !t.IsQuestionMarkTeacher).Select(t => t.Name).ToArray();
@@ -111,7 +116,7 @@ namespace Fenmelor.Host.Charts
         {
             var series = new Series();
             for (int r = 0; r < ReasonsShort.Length; r++)
-                series.Points.AddY(Events.Count(e => e.Reason == r && events(e)));
+                series.Points.AddY(All.Count(e => e.Reason == r && events(e)));
             return series;
         }
 
@@ -142,12 +147,13 @@ namespace Fenmelor.Host.Charts
             return rows;
         }
 
-        /// <summary>Share of all substituted or cancelled periods per period and weekday.</summary>
-        public double[,] WeekDistribution()
+        /// <summary>Share of the substituted or cancelled periods that pass the filter per period and weekday.</summary>
+        public double[,] WeekDistribution(Func<Event, bool> events)
         {
             var shares = new double[Times.Length, Days.Length];
-            foreach (var e in Events.Where(e => e.Period <= Times.Length))
-                shares[e.Period - 1, ((int)e.Date.DayOfWeek + 6) % 7] += 1.0 / Events.Count;
+            var counted = Events.Where(events).ToList();
+            foreach (var e in counted.Where(e => e.Period <= Times.Length))
+                shares[e.Period - 1, ((int)e.Date.DayOfWeek + 6) % 7] += 1.0 / counted.Count;
             return shares;
         }
 
