@@ -102,10 +102,11 @@ namespace Fenmelor.Model.Api.WebUntis
                 }
 
                 // Runs after every compound is parsed, so a lecture whose teachers all failed to
-                // parse still receives the placeholder teacher.
+                // parse still receives the placeholder teacher; one whose LS line failed has no
+                // date range to give it.
                 foreach (var compound in compounds)
                 {
-                    if (!compound.TeacherAssignments.Any() && !compound.Lecture.HasDistinctLecturePerTeacherProperty)
+                    if (compound.Lecture.DateRange != null && !compound.TeacherAssignments.Any() && !compound.Lecture.HasDistinctLecturePerTeacherProperty)
                     {
                         // Create a TeacherAssignment to the Question Mark Teacher if no other Teacher assigned
                         // This is used by the Partitioning Engine (#15438)
@@ -312,11 +313,12 @@ namespace Fenmelor.Model.Api.WebUntis
 
         /// <summary>
         /// Sets an error message but does not stop processing; when both checks fail, the
-        /// duplicate-id message replaces the missing-subject message.
+        /// duplicate-id message replaces the missing-subject message. A lecture whose lines failed
+        /// to parse keeps that message rather than the missing-subject one.
         /// </summary>
         private void ValidateCompound(LectureSerializationCompound currentCompound)
         {
-            if (currentCompound.Lecture.Subject == null)
+            if (currentCompound.Lecture.Subject == null && currentCompound.IsValid)
             {
                 currentCompound.ParsingErrorMsg = "Lectures without subject cannot be imported.";
             }

@@ -84,6 +84,24 @@ namespace Fenmelor.Tests.WebUntisAPI
             Assert.AreEqual(expectedResult.Count, result.Count);
         }
 
+        [TestMethod]
+        public void DeserializeKeepsRowWithBadDateAsError()
+        {
+            // The second lecture's start date has separators, so only that lecture fails.
+            string csvPayload = "LS\t21804\t20180809\t20190703\t4\t\t\t0\n" +
+                "LE\tDE\t3\n" +
+                "LE\tbob\t2\t\t\t4\n" +
+                "LS\t21805\t2018-08-09\t20190703\t4\t\t\t0\n" +
+                "LE\tDE\t3\n";
+            var subjectDao = SubjectDaoMock.Create(new List<Subject>() { new Subject() { Name = "DE" } }).Object;
+
+            var result = new LectureCsvSerializer().Deserialize(csvPayload, DefaultDeserializationInfo, subjectDao);
+
+            Assert.AreEqual(2, result.Count);
+            Assert.IsTrue(result[0].IsValid, result[0].ParsingErrorMsg);
+            StringAssert.StartsWith(result[1].ParsingErrorMsg, "Parsing Error");
+        }
+
         string GetValidCSVPayload()
         {
             // Lines are tab-separated and newline-terminated; the trailing LE line has no final
