@@ -126,6 +126,23 @@ namespace Fenmelor.Tests.LessonSync
             _lectureServiceMock.Verify(s => s.ChangeLectureId(1, 9), Times.Once(), "The local lecture should take the remote id.");
             _lectureServiceMock.Verify(s => s.UpdateLectureFlags(It.Is<CsLecture>(l => l.Id == 9 && !l.StudentAbsenceCheck)), Times.Once(), "The remote flags should be written.");
         }
+
+        [TestMethod]
+        public void RefreshAfterKeyErrorGivesSameRowTest()
+        {
+            // The remote side holds the local lecture's id under another subject, so its key differs.
+            var local = _localLectures.Keys.Single();
+            var remote = LectureBuilder.BuildLectures().WithId(1).WithClass("1a").WithSubject("D").WithStudentGroup("M_1a").WithDateRange(_schoolYear.DateRange).Build();
+            var patcher = new DefaultLecturePatcher(new[] { new LectureSerializationCompound { Lecture = remote, TeacherAssignments = _localLectures[local] } }, LecturePatcherOptions.None);
+            var localData = new[] { new LectureAssignments(local, _localLectures[local]) };
+
+            var first = patcher.UpdatePatches(localData).Single();
+            var refreshed = patcher.UpdatePatches(localData).Single();
+
+            Assert.AreEqual(LecturePatchChangeType.Modified, refreshed.Item1);
+            Assert.AreSame(first.Item2, refreshed.Item2, "A refresh should give the same row, not a new one.");
+            Assert.AreEqual(1, patcher.Patches.Count());
+        }
     }
 
 

@@ -121,15 +121,17 @@ namespace Fenmelor.Services.Administration.LecturesSync
             else
             {
                 // A known id under a different key means the key no longer agrees with the remote
-                // lecture. The patch is moved to the faulty list.
+                // lecture. The patch is moved to the faulty list and stays under its id, so a
+                // refresh finds it again.
                 if (_patchByLectureId.TryGetValue(localLectureData.Lecture.Id, out patch))
                 {
                     patch.ErrorInfo = LingNet.Instance.GetText("LECTURE_IMPORT_FATAL_KEYERROR_SHORT");
                     patch.CurrentLecture = localLectureData.Lecture;
                     patch.CurrentTeacherAssignments = localLectureData.TeacherAssignments;
-                    _patchByKey.Remove(patch.IdentifyingString);
-                    _patchByLectureId.Remove(patch.Id);
-                    _faultyPatches.Add(patch);
+                    if (_patchByKey.Remove(patch.IdentifyingString))
+                    {
+                        _faultyPatches.Add(patch);
+                    }
                     patches?.Add((LecturePatchChangeType.Modified, patch));
                 }
                 else
