@@ -741,13 +741,14 @@ namespace C1.Win.C1FlexGrid
 
         public bool StartEditing() { return StartEditing(_row, _col); }
 
-        /// <summary>Shows the cell's editor (the column's Editor or a text box) over the cell.</summary>
+        /// <summary>Shows the cell's editor (the column's Editor or a text box) over the cell. A fixed cell
+        /// is edited only where a StartEdit handler clears the Cancel it starts with.</summary>
         public bool StartEditing(int row, int col)
         {
-            if (!IsValid(row, col) || !AllowEditing || IsCellFixed(row, col)) return false;
-            if (!Cols[col].AllowEditing || !Rows[row].AllowEditing) return false;
+            if (!IsValid(row, col) || !AllowEditing) return false;
+            if (!IsCellFixed(row, col) && (!Cols[col].AllowEditing || !Rows[row].AllowEditing)) return false;
             FinishEditing(false);
-            var args = new RowColEventArgs(row, col);
+            var args = new RowColEventArgs(row, col) { Cancel = IsCellFixed(row, col) };
             StartEdit?.Invoke(this, args);
             if (args.Cancel) return false;
             Select(row, col);
@@ -838,7 +839,7 @@ namespace C1.Win.C1FlexGrid
                     _resizeStartWidth = ColWidthOf(Cols[ht.Column]);
                     return;
                 case HitTestTypeEnum.ColumnHeader:
-                    if (AllowSorting != AllowSortingEnum.None && ht.Column >= Cols.Fixed && ht.Row == Rows.Fixed - 1)
+                    if (AllowSorting != AllowSortingEnum.None && ht.Column >= Cols.Fixed && ht.Row == 0)
                     {
                         var order = (_sortCol == ht.Column && _sortOrder == SortFlags.Ascending) ? SortFlags.Descending : SortFlags.Ascending;
                         var args = new SortColEventArgs(ht.Column, order);
@@ -849,6 +850,7 @@ namespace C1.Win.C1FlexGrid
                         Invalidate();
                         OnAfterSort(args);
                     }
+                    else if (ht.Row > 0) StartEditing(ht.Row, ht.Column);
                     return;
                 case HitTestTypeEnum.OutlineTree:
                     Rows[ht.Row].Node.Collapsed = !Rows[ht.Row].Node.Collapsed;
@@ -1174,10 +1176,10 @@ namespace C1.Win.C1FlexGrid
                 }
                 if (!string.IsNullOrEmpty(e.Text) && display != DisplayEnum.ImageOnly && display != DisplayEnum.None && !(row >= Rows.Fixed && GetData(row, col) is bool))
                 {
-                    if (row == Rows.Fixed - 1 && col == _sortCol && col >= Cols.Fixed) content.Width -= 12;
+                    if (row == 0 && col == _sortCol && col >= Cols.Fixed) content.Width -= 12;
                     TextRenderer.DrawText(g, e.Text, style.Font, content, style.ForeColor, TextFlags(style.TextAlign, GetData(row, col), e.Text));
                 }
-                if (row == Rows.Fixed - 1 && col == _sortCol && col >= Cols.Fixed) DrawSortGlyph(g, bounds);
+                if (row == 0 && col == _sortCol && col >= Cols.Fixed) DrawSortGlyph(g, bounds);
             }
             if ((flags & DrawCellFlags.Border) != 0 && style.Border.Width > 0)
             {
