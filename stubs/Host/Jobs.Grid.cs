@@ -1,10 +1,13 @@
 // Stand-in for the native program's menu: the entries of this area.
-// "SimpleGrid" opens the simple table control filled with a few teachers (click a header to sort);
-// "TreeGrid" opens the statistics tree grid with subject nodes, teacher rows and percentage bars.
+// "SimpleGrid" opens the simple table control filled with the school's teachers and their lessons
+// (click a header to sort); "TreeGrid" opens the statistics tree grid with subject nodes, teacher rows
+// and bars for the share of each teacher's weekly periods.
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Fenmelor.Forms.UntisGrid;
+using Fenmelor.Services.Timetabling;
 
 namespace Fenmelor.Host
 {
@@ -16,15 +19,21 @@ namespace Fenmelor.Host
             new HostJob("Grid", "TreeGrid", TreeGrid),
         };
 
-        private static readonly object[][] GridTeachers =
+        /// <summary>
+        /// The school's teachers with their lessons from the host's data, one row per teacher and
+        /// subject: short name, name, subject, weekly periods, share of the teacher's weekly periods.
+        /// </summary>
+        private static object[][] GridTeachers()
         {
-            new object[] { "MIL", "Miller", "Mathematics", 24, 0.92 },
-            new object[] { "ADA", "Adams", "English", 18, 0.69 },
-            new object[] { "BRO", "Brown", "Physics", 22, 0.85 },
-            new object[] { "CLA", "Clark", "Mathematics", 9, 0.35 },
-            new object[] { "EVA", "Evans", "History", 26, 1.0 },
-            new object[] { "FOX", "Fox", "English", 12, 0.46 },
-        };
+            var lessons = TTLessonService.Instance.GetAllLessons().Where(l => l.Teacher != null && !l.Teacher.IsQuestionMarkTeacher).ToList();
+            return lessons.GroupBy(l => l.Teacher.Name + ";" + l.Subject.Name).Select(g =>
+            {
+                var lesson = g.First();
+                var periods = g.Sum(l => l.SchedulingUnit.WeeklyPeriods);
+                var total = lessons.Where(l => l.Teacher.Name == lesson.Teacher.Name).Sum(l => l.SchedulingUnit.WeeklyPeriods);
+                return new object[] { lesson.Teacher.Name, lesson.Teacher.LongName, lesson.Subject.LongName, (int)periods, (double)(periods / total) };
+            }).ToArray();
+        }
 
         /// <summary>The grid colours the native program set at start (the grid's own defaults).</summary>
         private static void SetGridTheme()
@@ -46,23 +55,24 @@ namespace Fenmelor.Host
         private static void SimpleGrid(HostFrame frame)
         {
             SetGridTheme();
-            var grid = new UntisSimpleGridC1Flex { Rows = GridTeachers.Length + 1, Cols = 4, AllowSorting = true };
+            var teachers = GridTeachers();
+            var grid = new UntisSimpleGridC1Flex { Rows = teachers.Length + 1, Cols = 4, AllowSorting = true };
             string[] captions = { "Short name", "Name", "Subject", "Lessons" };
             for (int c = 0; c < captions.Length; c++)
                 grid[0, c] = captions[c];
             grid.SetColumnDataType(3, DataType.Integer);
             grid.SetColumnAlignment(3, AlignmentSettings.Right);
-            for (int r = 0; r < GridTeachers.Length; r++)
+            for (int r = 0; r < teachers.Length; r++)
             {
                 for (int c = 0; c < 4; c++)
-                    grid[r + 1, c] = GridTeachers[r][c];
-                grid.SetRowData(r + 1, GridTeachers[r][1]);
+                    grid[r + 1, c] = teachers[r][c];
+                grid.SetRowData(r + 1, teachers[r][1]);
             }
             grid.AutoSizeAllColumns(true);
             grid.AfterSort += (s, e) => frame.Report("SimpleGrid sorted by " + grid.GetColumnCaption(e.Col) + " (" + e.Order + "): " + RowDataOrder(grid));
             grid.AfterSelectionChanged += (s, e) => frame.Report("SimpleGrid selected rows: " + grid.GetNumberOfSelectedRows());
             ShowGridWindow(frame, "SimpleGrid", grid);
-            frame.Report("SimpleGrid: " + (grid.Rows - 1) + " teachers; click a column header to sort. As text:");
+            frame.Report("SimpleGrid: " + (grid.Rows - 1) + " teachers' subjects; click a column header to sort. As text:");
             frame.Report(grid.BaseGrid.GetGridText(';', true).TrimEnd('\n'));
         }
 
@@ -84,7 +94,7 @@ namespace Fenmelor.Host
             grid.FixedCols = 0;
             grid.ColumnCollection[0].Caption = "Subject / teacher";
             grid.ColumnCollection[1].Caption = "Lessons";
-            grid.ColumnCollection[2].Caption = "Load";
+            grid.ColumnCollection[2].Caption = "Share";
             grid.ColumnCollection[2].Format = "P0";
             grid.ColumnCollection[0].Width = 160;
             grid.ColumnCollection[2].Width = 140;
@@ -92,13 +102,14 @@ namespace Fenmelor.Host
             grid.BarColor = Color.SteelBlue;
             grid.UseBarsForPercentages = true;
             ulong id = 1;
-            foreach (var subject in new[] { "Mathematics", "English", "Physics", "History" })
+            var teachers = GridTeachers();
+            foreach (var subject in teachers.Select(t => (string)t[2]).Distinct())
             {
                 int parent = grid.Rows;
                 control.AddRow(id++, parent, -1, false);
                 control[parent, 0] = subject;
                 int total = 0;
-                foreach (var t in GridTeachers)
+                foreach (var t in teachers)
                 {
                     if ((string)t[2] != subject) continue;
                     int row = grid.Rows;
