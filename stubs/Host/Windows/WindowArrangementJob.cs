@@ -56,7 +56,7 @@ namespace Fenmelor.Host
             var restored = manager.GetWindowArrangement(ArrangementName);
             restored.ShowWindows();
             Report(frame, "Restored from '" + ArrangementName + "'", restored);
-            var saved = arrangement.ToInfo(ArrangementName).WindowInfos;
+            var saved = manager.Settings.GetWindowArrangement(ArrangementName).WindowInfos;
             frame.Report(restored.GetWindows().All(w => saved.Any(i => i.Name == w.Name && i.Left == w.Bounds.Left && i.Top == w.Bounds.Top && i.Width == w.Bounds.Width && i.Height == w.Bounds.Height))
                 ? "Every window is back where the arrangement was saved."
                 : "Some window is not where the arrangement was saved.");
