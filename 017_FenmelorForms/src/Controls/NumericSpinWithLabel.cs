@@ -27,6 +27,15 @@ namespace Fenmelor.Forms.Controls
       set { m_label.Text = value; }
     }
 
+    /// <summary>
+    /// Text is kept in the label, as ToolStripNumericSpinWithLabel and the print settings pages set it.
+    /// </summary>
+    public override string Text
+    {
+      get { return m_label.Text; }
+      set { m_label.Text = value; }
+    }
+
     public int Minimum
     {
       get { return (int)m_spin.Minimum; }
