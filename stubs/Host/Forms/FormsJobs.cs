@@ -29,13 +29,15 @@ namespace Fenmelor.Host.Forms
         private static string Names(IEnumerable<IElement> elements) => string.Join(", ", elements.Select(e => e?.Name));
 
         /// <summary>Shows a control in a window of its own until it is closed.</summary>
-        private static void ShowControl(HostFrame f, Control control, string title)
+        internal static void ShowControl(HostFrame f, Control control, string title)
         {
             using (var form = new Form { Text = title, ClientSize = new System.Drawing.Size(Math.Max(control.Width, 300), Math.Max(control.Height, 200)), StartPosition = FormStartPosition.CenterParent })
             {
                 control.Dock = DockStyle.Fill;
                 form.Controls.Add(control);
                 form.ShowDialog(f);
+                // Kept out of the form's disposal, so that the caller can read what was entered.
+                form.Controls.Remove(control);
             }
         }
 
