@@ -217,8 +217,8 @@ namespace Fenmelor.Host.PrintSettings
 
         /// <summary>
         /// The preview with its settings page: the page's settings are handed over before it shows, and
-        /// what depends on the shown state (positions, the icons) once it shows; a drop on the preview
-        /// page is reported.
+        /// what depends on the shown state (positions, the icons) once it shows; the page buttons and a
+        /// drop on the preview page are reported (the native program turned its own pages).
         /// </summary>
         private static void ShowPreview(HostFrame f, DragDropCanvasPreview preview, Control page, Action shown)
         {
@@ -226,6 +226,8 @@ namespace Fenmelor.Host.PrintSettings
             preview.Size = new Size(1000, 650);
             preview.ClickPortrait += (s, e) => f.Report("Portrait");
             preview.ClickLandscape += (s, e) => f.Report("Landscape");
+            foreach (var button in new[] { preview.m_ButtonPrev1, preview.m_ButtonNext1, preview.m_ButtonPrevN, preview.m_ButtonNextN })
+                button.Click += (s, e) => f.Report($"{button.Name} clicked");
             preview.m_DragDropCanvasPreview.AfterDrop += (s, e) =>
             {
                 var position = e.GetPosition((System.Windows.IInputElement)s);
