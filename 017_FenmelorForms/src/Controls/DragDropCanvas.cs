@@ -79,7 +79,7 @@ namespace Fenmelor.Forms.Controls
             DeltaXArrowKey = 1;
             DeltaYArrowKey = 1;
 
-            _DragDropCanvas.PreviewMouseLeftButtonDown += OnCanvasHandleMouseLeftButtonDown;
+            _DragDropCanvas.PreviewMouseLeftButtonDown += (s, e) => { PreviewMouseLeftButtonDown?.Invoke(s, e); OnCanvasHandleMouseLeftButtonDown(s, e); };
             _DragDropCanvas.PreviewMouseLeftButtonUp += (s, e) => { PreviewMouseLeftButtonUp?.Invoke(s, e); if (!e.Handled) OnCanvasMouseLeftButtonUp(s, e); };
             _DragDropCanvas.PreviewMouseRightButtonDown += (s, e) => { PreviewMouseRightButtonDown?.Invoke(s, e); if (!e.Handled) OnCanvasMouseRightButtonDown(s, e); };
             _DragDropCanvas.PreviewMouseRightButtonUp += (s, e) => { PreviewMouseRightButtonUp?.Invoke(s, e); if (!e.Handled) OnCanvasMouseRightButtonUp(s, e); };
@@ -414,9 +414,12 @@ namespace Fenmelor.Forms.Controls
 
         #region Mouse, keyboard, drag and drop
 
+        /// <summary>
+        /// The canvas's own click handling after the PreviewMouseLeftButtonDown subscribers; a
+        /// derived canvas may do it elsewhere.
+        /// </summary>
         protected virtual void OnCanvasHandleMouseLeftButtonDown(object sender, MouseButtonEventArgs args)
         {
-            PreviewMouseLeftButtonDown?.Invoke(sender, args);
             if (!args.Handled)
                 OnCanvasMouseLeftButtonDown(sender, args);
         }
@@ -469,8 +472,16 @@ namespace Fenmelor.Forms.Controls
             }
         }
 
+        /// <summary>
+        /// Opens the panel's context menu at the mouse for the selection the button down made; the
+        /// hosted WPF canvas takes the mouse, so WinForms would not open it by itself.
+        /// </summary>
         public void OnCanvasMouseRightButtonUp(object sender, MouseButtonEventArgs e)
         {
+            if (ContextMenuStrip == null)
+                return;
+            ContextMenuStrip.Show(System.Windows.Forms.Control.MousePosition);
+            e.Handled = true;
         }
 
         /// <summary>
