@@ -12,5 +12,15 @@ namespace Fenmelor
         public TimetableHeaderDataDay()
         {
         }
+
+        public override void ShowGUI(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.ShowDayHeaderGUI();
+        }
+
+        public override void PrepareFieldSettings(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.PrepareDayHeaderContextMenu();
+        }
     }
 }

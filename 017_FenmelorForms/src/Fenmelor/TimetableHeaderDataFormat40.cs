@@ -16,5 +16,15 @@ namespace Fenmelor
         public TimetableHeaderDataFormat40()
         {
         }
+
+        public override void ShowGUI(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.ShowFormat40ColumnHeaderGUI();
+        }
+
+        public override void PrepareFieldSettings(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.PrepareFormat40ColumnHeaderContextMenu();
+        }
     }
 }

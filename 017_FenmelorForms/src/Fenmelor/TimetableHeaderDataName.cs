@@ -16,5 +16,15 @@ namespace Fenmelor
         public TimetableHeaderDataName()
         {
         }
+
+        public override void ShowGUI(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.ShowNameHeaderGUI();
+        }
+
+        public override void PrepareFieldSettings(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.PrepareNameHeaderContextMenu();
+        }
     }
 }

@@ -33,5 +33,15 @@ namespace Fenmelor
         public TimetableHeaderDataPeriod()
         {
         }
+
+        public override void ShowGUI(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.ShowPeriodHeaderGUI();
+        }
+
+        public override void PrepareFieldSettings(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.PreparePeriodHeaderFieldSettings();
+        }
     }
 }

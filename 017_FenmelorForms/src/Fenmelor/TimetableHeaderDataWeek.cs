@@ -12,5 +12,15 @@ namespace Fenmelor
         public TimetableHeaderDataWeek()
         {
         }
+
+        public override void ShowGUI(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.ShowWeekHeaderGUI();
+        }
+
+        public override void PrepareFieldSettings(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.PrepareWeekHeaderContextMenu();
+        }
     }
 }

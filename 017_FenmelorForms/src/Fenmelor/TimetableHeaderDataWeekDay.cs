@@ -16,5 +16,15 @@ namespace Fenmelor
         public TimetableHeaderDataWeekDay()
         {
         }
+
+        public override void ShowGUI(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.ShowWeekDayHeaderGUI();
+        }
+
+        public override void PrepareFieldSettings(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.PrepareWeekDayHeaderContextMenu();
+        }
     }
 }

@@ -16,5 +16,18 @@ namespace Fenmelor
         public TimetableHeaderDataWeeklyPeriod()
         {
         }
+
+        public override void ShowGUI(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            TTPeriodSettings.ShowWeeklyPeriodHeaderGUI();
+        }
+
+        public override void PrepareFieldSettings(Fenmelor.Forms.Controls.TimetablePeriodSettings TTPeriodSettings)
+        {
+            if (Format == EditorFormat.Format20)
+                TTPeriodSettings.PrepareFormat20ColumnHeaderContextMenu();
+            else
+                TTPeriodSettings.PrepareFormat21ColumnHeaderContextMenu();
+        }
     }
 }
