@@ -55,13 +55,26 @@ namespace C1.Win.C1Input
             form.Show(FindForm());
         }
 
-        /// <summary>Closes the drop-down form; with doPost the form posts its changes first.</summary>
+        private bool _closing;
+
+        /// <summary>
+        /// Closes the drop-down form; with doPost the form posts its changes first. A call while it
+        /// is closing (from its PostChanges handler) does nothing, as in the real control.
+        /// </summary>
         public void CloseDropDown(bool doPost)
         {
             var form = DropDownForm;
-            if (form == null) return;
-            if (doPost) form.RaisePostChanges();
-            form.Hide();
+            if (form == null || _closing) return;
+            _closing = true;
+            try
+            {
+                if (doPost) form.RaisePostChanges();
+                form.Hide();
+            }
+            finally
+            {
+                _closing = false;
+            }
         }
     }
 
@@ -69,7 +82,8 @@ namespace C1.Win.C1Input
     {
         public DropDownForm()
         {
-            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            // A frameless pop-up as the real one, so its size is its content's size.
+            FormBorderStyle = FormBorderStyle.None;
             ShowInTaskbar = false;
         }
 
@@ -78,5 +92,24 @@ namespace C1.Win.C1Input
         public event EventHandler PostChanges;
 
         internal void RaisePostChanges() { PostChanges?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>Escape dismisses the drop-down; it posts its changes only with AlwaysPostChanges.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData != Keys.Escape || OwnerControl == null) return base.ProcessDialogKey(keyData);
+            OwnerControl.CloseDropDown((Options & DropDownFormOptionsFlags.AlwaysPostChanges) != 0);
+            return true;
+        }
+
+        /// <summary>Closing the window dismisses the drop-down the same way; the form stays for the next opening.</summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing && OwnerControl != null)
+            {
+                e.Cancel = true;
+                OwnerControl.CloseDropDown((Options & DropDownFormOptionsFlags.AlwaysPostChanges) != 0);
+            }
+            base.OnFormClosing(e);
+        }
     }
 }
