@@ -29,7 +29,7 @@ namespace Fenmelor.Host.Forms
         private static string Names(IEnumerable<IElement> elements) => string.Join(", ", elements.Select(e => e?.Name));
 
         /// <summary>Shows a control in a window of its own until it is closed.</summary>
-        private static void ShowControl(HostFrame f, Control control, string title)
+        internal static void ShowControl(HostFrame f, Control control, string title)
         {
             using (var form = new Form { Text = title, ClientSize = new System.Drawing.Size(Math.Max(control.Width, 300), Math.Max(control.Height, 200)), StartPosition = FormStartPosition.CenterParent })
             {

@@ -128,6 +128,13 @@ namespace Fenmelor.Host.Forms2
 
         public static void BookingImport(HostFrame frame)
         {
+            Host(BookingImportView(frame), "Booking import", new Size(1200, 600)).Show(frame);
+            frame.Report("Booking import open");
+        }
+
+        /// <summary>The booking import's change view over the host's lessons of the week from Today.</summary>
+        internal static TimetableLectureChangeUiView BookingImportView(HostFrame frame)
+        {
             var from = Today;
             var to = from.AddDays(6);
             var service = new HostBookingImport(frame.Report, from, to);
@@ -140,8 +147,7 @@ namespace Fenmelor.Host.Forms2
             service.Grid = view.GetChangeUiGrid();
             service.Grid.SetPatchSet(service.Build());
             view.UpdateFonts();
-            Host(view, "Booking import", new Size(1200, 600)).Show(frame);
-            frame.Report("Booking import open");
+            return view;
         }
 
         public static void ReportTree(HostFrame frame)
