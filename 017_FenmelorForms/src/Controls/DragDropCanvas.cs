@@ -21,8 +21,8 @@ namespace Fenmelor.Forms.Controls
     /// adds to the selection when HasMultiSelect is set), the selection is shown by a border and/or
     /// background colour, moved by the arrow keys and removed by Delete when allowed. Elements are
     /// dragged within the canvas or to another one; the drag data carries the source canvas under
-    /// "DragDropCanvas" and the element under "UIElement", and a DropPreviewAdorner follows the
-    /// mouse over the target.
+    /// "DragDropCanvas", the element under "UIElement" and the dragged elements under
+    /// "DragDropElements", and a DropPreviewAdorner follows the mouse over the target.
     /// </summary>
     public class DragDropCanvas : System.Windows.Forms.Panel
     {
@@ -499,6 +499,8 @@ namespace Fenmelor.Forms.Controls
             var data = new DataObject();
             data.SetData("DragDropCanvas", this);
             data.SetData("UIElement", _mouseDownElement);
+            data.SetData("DragDropElements", isSelected(_mouseDownElement)
+                ? Selection.Where(el => !_notDraggable.Contains(el)).ToList() : new List<UIElement> { _mouseDownElement });
             _isDragActive = true;
             _dragDropElement = _mouseDownElement;
             _mouseDownElement = null;
@@ -554,11 +556,30 @@ namespace Fenmelor.Forms.Controls
         }
 
         /// <summary>
-        /// A drop of this canvas's own element moves the selection by the distance dragged.
+        /// A drop of this canvas's own element moves the selection by the distance dragged. A drop
+        /// from another canvas places copies of its dragged elements where they were let go, and
+        /// the drag data's "DragDropElements" then holds the copies.
         /// </summary>
         public void OnCanvasDrop(object sender, System.Windows.DragEventArgs e)
         {
-            if (e.Data.GetData("DragDropCanvas") == this)
+            var source = e.Data.GetData("DragDropCanvas") as DragDropCanvas;
+            var elements = e.Data.GetData("DragDropElements") as List<UIElement>;
+            if (source != null && source != this && elements != null)
+            {
+                var position = e.GetPosition(_DragDropCanvas);
+                var dropped = new List<UIElement>();
+                foreach (var element in elements)
+                {
+                    var copy = CopyElement(element);
+                    if (copy == null)
+                        continue;
+                    Place(copy, position.X - (source._mouseDownPosition.X - GetLeft(element)), position.Y - (source._mouseDownPosition.Y - GetTop(element)), element.Uid, 0);
+                    SetZIndex(copy);
+                    dropped.Add(copy);
+                }
+                e.Data.SetData("DragDropElements", dropped);
+            }
+            if (source == this)
             {
                 var delta = e.GetPosition(_DragDropCanvas) - _mouseDownPosition;
                 foreach (var element in Selection.Where(el => !_notDraggable.Contains(el)))
@@ -568,6 +589,24 @@ namespace Fenmelor.Forms.Controls
                 }
             }
             RemoveDropPreviews();
+        }
+
+        /// <summary>
+        /// A new text block or image like the element, or null for other kinds.
+        /// </summary>
+        private static UIElement CopyElement(UIElement element)
+        {
+            var textBlock = element as TextBlock;
+            if (textBlock != null)
+                return new TextBlock
+                {
+                    Text = textBlock.Text, FontFamily = textBlock.FontFamily, FontSize = textBlock.FontSize, FontWeight = textBlock.FontWeight, FontStyle = textBlock.FontStyle,
+                    Width = textBlock.Width, Height = textBlock.Height, Background = textBlock.Background, TextAlignment = textBlock.TextAlignment
+                };
+            var image = element as System.Windows.Controls.Image;
+            if (image != null)
+                return new System.Windows.Controls.Image { Source = image.Source, Width = image.Width, Height = image.Height, Stretch = image.Stretch };
+            return null;
         }
 
         private void RemoveDropPreviews()
