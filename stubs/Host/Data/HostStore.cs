@@ -8,6 +8,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using Fenmelor.FrameworkExtensions.Time;
+using Fenmelor.Host.Forms;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using NodaTime;
@@ -25,6 +26,7 @@ namespace Fenmelor.Host.Data
         public DateScheme Holidays { get; } = new DateScheme();
         public ITTHorizon ActiveHorizon { get; set; }
         public ITTDepartment ActiveDepartment { get; set; }
+        public ITTTimeGrid TimeGrid { get; } = new HostTimeGrid();
         /// <summary>The native program's switches (modules, modes), by name.</summary>
         public Dictionary<string, string> Options { get; } = new Dictionary<string, string>();
         /// <summary>The global and the user settings, each as section, option and value.</summary>
@@ -137,6 +139,13 @@ namespace Fenmelor.Host.Data
                         SchedulingUnits = Table<TTSchedulingUnit>().Where(u => u.Lessons.Any(l => List(f[3]).Contains(l.Lecture?.Id.ToString(CultureInfo.InvariantCulture)))).Cast<ITTSchedulingUnit>().ToList(),
                     });
                     break;
+                case "classteacher":
+                    Find<TTClass>(f[1]).ClassTeachers.UnionWith(List(f[2]).Select(Find<TTTeacher>));
+                    break;
+                case "period":
+                    foreach (var unit in Table<TTSchedulingUnit>().Where(u => u.Lessons.Any(l => l.Lecture.Id.ToString(CultureInfo.InvariantCulture) == f[1] && l.Teacher.Name == f[2])))
+                        unit.Periods.UnionWith(List(f[3]).Select(slot => slot.Split(' ')).Select(slot => new HostPeriod(unit, TimeGrid.GetSlot((IsoDayOfWeek)Enum.Parse(typeof(IsoDayOfWeek), slot[0]), int.Parse(slot[1], CultureInfo.InvariantCulture)))));
+                    break;
                 case "horizon":
                     Table<TTHorizon>().Add(new TTHorizon { Id = NextId<TTHorizon>(h => h.Id), Name = f[1], DateRange = new DateRange(Date(f[2]), Date(f[3])) });
                     break;
@@ -185,6 +194,7 @@ namespace Fenmelor.Host.Data
                         SchedulingUnit = unit,
                         Horizon = horizon,
                         ValidDateRange = range,
+                        LessonDateScheme = new TTLessonDateScheme { DateScheme = new DateScheme { range } },
                         Lecture = lecture,
                         Subject = Find<TTSubject>(f[2]),
                         Teacher = Find<TTTeacher>(parts[0]),

@@ -1,6 +1,6 @@
 // Stand-ins for what the native program kept for the timetable dialogs: its time grid (ITTTimeGrid:
 // Monday to Friday, eight 50-minute periods from 8:00), its check whether a teacher or room is free
-// (IEntitySelectorItemAvailabilityHelper: the host keeps no timetable, so every one is free) and a
+// (IEntitySelectorItemAvailabilityHelper: every one is free) and a
 // scheduled period of a lesson (ITTPeriod: the unit placed in a slot of the grid).
 using System.Collections.Generic;
 using Fenmelor.Forms.EntitySelector;
