@@ -1,12 +1,14 @@
 // Stand-in for the native program's booking import (IBookingImportService) behind the change view:
-// it turns the host's lessons of the date range into patches (one group per lesson), applies or
-// ignores the patches selected in the grid, and reports what it did.
+// it turns the periods of the host's lessons on the school days of the date range into patches (one
+// group per lesson), applies, ignores or deletes the patches selected in the grid, and reports what it did.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.Forms.TimetableLectureChangeUi;
 using Fenmelor.Forms.TimetableLectureChangeUi.Model;
 using Fenmelor.Forms.TimetableLectureChangeUi.View;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Services.Administration;
 using Fenmelor.Services.Timetabling;
 using NodaTime;
 
@@ -18,6 +20,8 @@ namespace Fenmelor.Host.Forms2
         private DateTime _from;
         private DateTime _to;
         private ulong _nextId = 1;
+        private readonly Dictionary<Patch, (uint Lesson, LocalDate Day, int Period)> _lessonPeriods = new Dictionary<Patch, (uint, LocalDate, int)>();
+        private readonly HashSet<(uint Lesson, LocalDate Day, int Period)> _deleted = new HashSet<(uint, LocalDate, int)>();
 
         public HostBookingImport(Action<string> report, DateTime from, DateTime to)
         {
@@ -31,24 +35,34 @@ namespace Fenmelor.Host.Forms2
         public PatchSet Build()
         {
             var set = new PatchSet();
-            var lessons = TTLessonService.Instance.GetAllLessons().ToList();
-            var day = LocalDate.FromDateTime(_from);
+            _lessonPeriods.Clear();
+            var lessons = TTHorizonService.Instance.GetAllHorizons().SelectMany(TTLessonService.Instance.GetLessonsByHorizon).ToList();
             foreach (var lesson in lessons)
             {
                 var group = new PatchGroup(new PatchGroupId(PatchGroupCategory.WebUntisActivity, lesson.Subject?.Name + " " + string.Join(",", lesson.Classes.Select(c => c.Name))));
-                var teachers = new List<TeacherDiff>
+                for (var day = LocalDate.FromDateTime(_from); day <= LocalDate.FromDateTime(_to); day = day.PlusDays(1))
                 {
-                    new TeacherDiff(lesson.Teacher?.Name ?? "", Diff(lesson.Teacher?.Name ?? "?", DiffState.Assigned), new StringDiff(), new StringDiff())
-                };
-                var date = new StringDiff();
-                date.Add(day.ToString("yyyy-MM-dd", null), DiffState.Added);
-                var patch = new Patch(_nextId++, group.Id, date, day, Diff("08:00-08:50", DiffState.Added), Diff("1", DiffState.Added), Diff("1", DiffState.Added),
-                    Diff("Lesson", DiffState.Added), Diff(lesson.Id.ToString(), DiffState.Added), Diff(group.Id.Name, DiffState.Added), teachers,
-                    Diff("", DiffState.Added), Diff("host", DiffState.Added), new List<Patch>(), false, new List<string>(), false, false,
-                    Patch.PatchType.Booking, new List<UntisSourceObject>(), 0, false);
-                group.Patches.Add(patch);
-                set.PatchGroups.Add(group);
-                day = day.PlusDays(1);
+                    if (!lesson.LessonDateScheme.DateScheme.Contains(day) || SchoolService.Instance.IsDayOffFromSchool(day))
+                        continue;
+                    foreach (var slot in lesson.SchedulingUnit.Periods.Where(p => p.GetDay() == day.DayOfWeek).Select(p => p.Slot).Where(s => !_deleted.Contains((lesson.Id, day, s.SlotOfDay))))
+                    {
+                        var teachers = new List<TeacherDiff>
+                        {
+                            new TeacherDiff(lesson.Teacher?.Name ?? "", Diff(lesson.Teacher?.Name ?? "?", DiffState.Assigned), new StringDiff(), new StringDiff())
+                        };
+                        var date = new StringDiff();
+                        date.Add(day.ToString("yyyy-MM-dd", null), DiffState.Added);
+                        var time = $"{slot.WeekTime.Start.Time:HH:mm}-{slot.WeekTime.End.Time:HH:mm}";
+                        var patch = new Patch(_nextId++, group.Id, date, day, Diff(time, DiffState.Added), Diff(slot.SlotOfDay.ToString(), DiffState.Added), Diff(slot.SlotOfDay.ToString(), DiffState.Added),
+                            Diff("Lesson", DiffState.Added), Diff(lesson.Id.ToString(), DiffState.Added), Diff(group.Id.Name, DiffState.Added), teachers,
+                            Diff("", DiffState.Added), Diff("host", DiffState.Added), new List<Patch>(), false, new List<string>(), false, false,
+                            Patch.PatchType.Booking, new List<UntisSourceObject>(), 0, false);
+                        _lessonPeriods[patch] = (lesson.Id, day, slot.SlotOfDay);
+                        group.Patches.Add(patch);
+                    }
+                }
+                if (group.Patches.Count > 0)
+                    set.PatchGroups.Add(group);
             }
             return set;
         }
@@ -74,7 +88,10 @@ namespace Fenmelor.Host.Forms2
 
         public void DeleteBookings()
         {
-            _report($"Deleted {Selected().Count} booking(s) in WebUntis");
+            var patches = Selected();
+            _deleted.UnionWith(patches.Select(p => _lessonPeriods[p]));
+            _report($"Deleted {patches.Count} booking(s) in WebUntis");
+            Grid?.SetPatchSet(Build());
         }
 
         public void IgnoreBookings()
