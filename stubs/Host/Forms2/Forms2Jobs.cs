@@ -60,7 +60,7 @@ namespace Fenmelor.Host.Forms2
         {
             var date = Today;
             var controller = new SpecialDutyWindowController(date, HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified(),
-                HostData.Store.SchoolYear.DateRange.End.ToDateTimeUnspecified(), 1, 8, false);
+                HostData.Store.SchoolYear.DateRange.End.ToDateTimeUnspecified(), 1, 8, false) { TimeSlots = HostData.Store.TimeGrid.Slots.ToList() };
             var window = new SpecialDutyWindow(controller);
             var result = window.ShowDialog(frame);
             frame.Report($"{result}: {controller.SpecialDuties.Count} special duties");
