@@ -161,12 +161,14 @@ namespace Fenmelor.Host.Forms2
             Directory.CreateDirectory(Path.Combine(folder, "cache"));
             File.WriteAllText(Path.Combine(folder, "settings.ini"), "[View]");
             File.WriteAllText(Path.Combine(folder, "cache", "grid.tmp"), "x");
+            File.WriteAllText(Path.Combine(folder, "windows.ini"), "[Windows]");
             var model = new VUntisFileDeleterModel();
-            model.Add(Path.Combine(folder, "settings.ini"), "Settings", false, true);
+            model.Add(Path.Combine(folder, "settings.ini"), "Settings", true, true);
             model.Add(Path.Combine(folder, "cache"), "Cache", false, false);
+            model.SetClearAllOption(new List<string> { Path.Combine(folder, "windows.ini") }, "Clear all", true);
             var dialog = new VUntisFileDeleterDialog("Delete files", model, () => frame.Report("Restart requested"));
             dialog.ShowDialog(frame);
-            frame.Report($"settings.ini {(File.Exists(Path.Combine(folder, "settings.ini")) ? "kept" : "deleted")}, cache {(Directory.Exists(Path.Combine(folder, "cache")) ? "kept" : "deleted")}");
+            frame.Report($"settings.ini {(File.Exists(Path.Combine(folder, "settings.ini")) ? "kept" : "deleted")}, cache {(Directory.Exists(Path.Combine(folder, "cache")) ? "kept" : "deleted")}, windows.ini {(File.Exists(Path.Combine(folder, "windows.ini")) ? "kept" : "deleted")}");
         }
 
         public static void PostboxSubmissions(HostFrame frame)
