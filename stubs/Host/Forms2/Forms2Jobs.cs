@@ -251,10 +251,12 @@ namespace Fenmelor.Host.Forms2
             var model = new BindingList<ValidationIssue>();
             var builder = new ValidationModelBuilder(model);
             var validator = new Validator { Key = 1, Name = "Teacher load" };
-            var issues = TTTeacherService.Instance.GetAllTeachers().Where(t => !t.IsQuestionMarkTeacher).Select((t, i) => new ValidationIssue(validator,
-                new ValidationObject { SortKey = (ulong) i, Identifier = t.Name, OnSelected = () => frame.Report($"{t.Name} selected") },
-                new List<ValidationFailure> { new ValidationFailure { Title = "Load", ShortDescription = "no lessons", FullDescription = $"{t.LongName} has no lessons in the horizon." } },
-                new List<ValidationFix> { new ValidationFix { Identifier = "Ignore", Explanation = "Leave the load as it is.", ApplyFix = () => { frame.Report($"Fix applied to {t.Name}"); return true; } } })).ToList();
+            var issues = TTTeacherService.Instance.GetAllTeachers().Where(t => !t.IsQuestionMarkTeacher)
+                .SelectMany(t => TTHorizonService.Instance.GetAllHorizons().Where(h => !TTLessonService.Instance.GetLessonsByTeacherAndHorizon(t, h).Any()), (t, h) => (t, h))
+                .Select((x, i) => new ValidationIssue(validator,
+                new ValidationObject { SortKey = (ulong) i, Identifier = x.t.Name, OnSelected = () => frame.Report($"{x.t.Name} selected") },
+                new List<ValidationFailure> { new ValidationFailure { Title = "Load", ShortDescription = $"no lessons in {x.h.Name}", FullDescription = $"{x.t.LongName} has no lessons in the horizon {x.h.Name}." } },
+                new List<ValidationFix> { new ValidationFix { Identifier = "Ignore", Explanation = "Leave the load as it is.", ApplyFix = () => { frame.Report($"Fix applied to {x.t.Name}"); return true; } } })).ToList();
             builder.Update(validator.Key, issues);
             frame.Report($"{model.Count} validation issues");
             Host(new ValidationView(model), "Validation", new Size(900, 400)).Show(frame);
