@@ -223,17 +223,36 @@ namespace Fenmelor.Host.Forms2
             timer.Start();
         }
 
+        private static readonly BubbleMessagesModel Messages = new BubbleMessagesModel();
+        private static Form _messagesPane;
+
         public static void BubbleMessages(HostFrame frame)
         {
-            var model = new BubbleMessagesModel();
+            ShowMessagesPane(frame);
+            Messages.AddMessage(new BubbleMessage(DateTime.Now, "Import finished", "12 lectures read, 3 changed."));
+            Messages.AddMessage(new BubbleMessage(DateTime.Now, "Files deleted", "The cache was deleted."));
+        }
+
+        /// <summary>The native program's display of 006's message bubbles (UntisMessageBubble): each goes into the messages pane.</summary>
+        public static bool ShowBubble(HostFrame frame, string text)
+        {
+            ShowMessagesPane(frame);
+            Messages.AddMessage(new BubbleMessage(DateTime.Now, text, ""));
+            return true;
+        }
+
+        private static void ShowMessagesPane(HostFrame frame)
+        {
+            if (_messagesPane != null)
+                return;
             var panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoScroll = true, WrapContents = false };
-            model.MessageAdded += (s, m) =>
+            BubbleMessagesModel.MessageAddedEventHandler added = (s, m) =>
             {
-                var control = new BubbleMessageControl(m, model);
+                var control = new BubbleMessageControl(m, Messages);
                 control.UpdateMessageSize(320);
                 panel.Controls.Add(control);
             };
-            model.MessageRemoved += (s, m) =>
+            BubbleMessagesModel.MessageRemovedEventHandler removed = (s, m) =>
             {
                 foreach (var control in panel.Controls.OfType<BubbleMessageControl>().Where(c => c.HasBubbleMessage(m)).ToList())
                 {
@@ -241,9 +260,16 @@ namespace Fenmelor.Host.Forms2
                 }
                 frame.Report($"Message '{m.Title}' closed");
             };
-            model.AddMessage(new BubbleMessage(DateTime.Now, "Import finished", "12 lectures read, 3 changed."));
-            model.AddMessage(new BubbleMessage(DateTime.Now, "Files deleted", "The cache was deleted."));
-            Host(panel, "Messages", new Size(360, 400)).Show(frame);
+            Messages.MessageAdded += added;
+            Messages.MessageRemoved += removed;
+            _messagesPane = Host(panel, "Messages", new Size(360, 400));
+            _messagesPane.FormClosed += (s, e) =>
+            {
+                Messages.MessageAdded -= added;
+                Messages.MessageRemoved -= removed;
+                _messagesPane = null;
+            };
+            _messagesPane.Show(frame);
         }
 
         public static void ValidationResults(HostFrame frame)
