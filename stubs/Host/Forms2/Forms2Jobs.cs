@@ -60,7 +60,7 @@ namespace Fenmelor.Host.Forms2
         {
             var date = Today;
             var controller = new SpecialDutyWindowController(date, HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified(),
-                HostData.Store.SchoolYear.DateRange.End.ToDateTimeUnspecified(), 1, 8, false);
+                HostData.Store.SchoolYear.DateRange.End.ToDateTimeUnspecified(), 1, 8, false) { TimeSlots = HostData.Store.TimeGrid.Slots.ToList() };
             var window = new SpecialDutyWindow(controller);
             var result = window.ShowDialog(frame);
             frame.Report($"{result}: {controller.SpecialDuties.Count} special duties");
@@ -167,12 +167,14 @@ namespace Fenmelor.Host.Forms2
             Directory.CreateDirectory(Path.Combine(folder, "cache"));
             File.WriteAllText(Path.Combine(folder, "settings.ini"), "[View]");
             File.WriteAllText(Path.Combine(folder, "cache", "grid.tmp"), "x");
+            File.WriteAllText(Path.Combine(folder, "windows.ini"), "[Windows]");
             var model = new VUntisFileDeleterModel();
-            model.Add(Path.Combine(folder, "settings.ini"), "Settings", false, true);
+            model.Add(Path.Combine(folder, "settings.ini"), "Settings", true, true);
             model.Add(Path.Combine(folder, "cache"), "Cache", false, false);
+            model.SetClearAllOption(new List<string> { Path.Combine(folder, "windows.ini") }, "Clear all", true);
             var dialog = new VUntisFileDeleterDialog("Delete files", model, () => frame.Report("Restart requested"));
             dialog.ShowDialog(frame);
-            frame.Report($"settings.ini {(File.Exists(Path.Combine(folder, "settings.ini")) ? "kept" : "deleted")}, cache {(Directory.Exists(Path.Combine(folder, "cache")) ? "kept" : "deleted")}");
+            frame.Report($"settings.ini {(File.Exists(Path.Combine(folder, "settings.ini")) ? "kept" : "deleted")}, cache {(Directory.Exists(Path.Combine(folder, "cache")) ? "kept" : "deleted")}, windows.ini {(File.Exists(Path.Combine(folder, "windows.ini")) ? "kept" : "deleted")}");
         }
 
         public static void PostboxSubmissions(HostFrame frame)
@@ -227,17 +229,36 @@ namespace Fenmelor.Host.Forms2
             timer.Start();
         }
 
+        private static readonly BubbleMessagesModel Messages = new BubbleMessagesModel();
+        private static Form _messagesPane;
+
         public static void BubbleMessages(HostFrame frame)
         {
-            var model = new BubbleMessagesModel();
+            ShowMessagesPane(frame);
+            Messages.AddMessage(new BubbleMessage(DateTime.Now, "Import finished", "12 lectures read, 3 changed."));
+            Messages.AddMessage(new BubbleMessage(DateTime.Now, "Files deleted", "The cache was deleted."));
+        }
+
+        /// <summary>The native program's display of 006's message bubbles (UntisMessageBubble): each goes into the messages pane.</summary>
+        public static bool ShowBubble(HostFrame frame, string text)
+        {
+            ShowMessagesPane(frame);
+            Messages.AddMessage(new BubbleMessage(DateTime.Now, text, ""));
+            return true;
+        }
+
+        private static void ShowMessagesPane(HostFrame frame)
+        {
+            if (_messagesPane != null)
+                return;
             var panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoScroll = true, WrapContents = false };
-            model.MessageAdded += (s, m) =>
+            BubbleMessagesModel.MessageAddedEventHandler added = (s, m) =>
             {
-                var control = new BubbleMessageControl(m, model);
+                var control = new BubbleMessageControl(m, Messages);
                 control.UpdateMessageSize(320);
                 panel.Controls.Add(control);
             };
-            model.MessageRemoved += (s, m) =>
+            BubbleMessagesModel.MessageRemovedEventHandler removed = (s, m) =>
             {
                 foreach (var control in panel.Controls.OfType<BubbleMessageControl>().Where(c => c.HasBubbleMessage(m)).ToList())
                 {
@@ -245,9 +266,16 @@ namespace Fenmelor.Host.Forms2
                 }
                 frame.Report($"Message '{m.Title}' closed");
             };
-            model.AddMessage(new BubbleMessage(DateTime.Now, "Import finished", "12 lectures read, 3 changed."));
-            model.AddMessage(new BubbleMessage(DateTime.Now, "Files deleted", "The cache was deleted."));
-            Host(panel, "Messages", new Size(360, 400)).Show(frame);
+            Messages.MessageAdded += added;
+            Messages.MessageRemoved += removed;
+            _messagesPane = Host(panel, "Messages", new Size(360, 400));
+            _messagesPane.FormClosed += (s, e) =>
+            {
+                Messages.MessageAdded -= added;
+                Messages.MessageRemoved -= removed;
+                _messagesPane = null;
+            };
+            _messagesPane.Show(frame);
         }
 
         public static void ValidationResults(HostFrame frame)
@@ -255,10 +283,12 @@ namespace Fenmelor.Host.Forms2
             var model = new BindingList<ValidationIssue>();
             var builder = new ValidationModelBuilder(model);
             var validator = new Validator { Key = 1, Name = "Teacher load" };
-            var issues = TTTeacherService.Instance.GetAllTeachers().Where(t => !t.IsQuestionMarkTeacher).Select((t, i) => new ValidationIssue(validator,
-                new ValidationObject { SortKey = (ulong) i, Identifier = t.Name, OnSelected = () => frame.Report($"{t.Name} selected") },
-                new List<ValidationFailure> { new ValidationFailure { Title = "Load", ShortDescription = "no lessons", FullDescription = $"{t.LongName} has no lessons in the horizon." } },
-                new List<ValidationFix> { new ValidationFix { Identifier = "Ignore", Explanation = "Leave the load as it is.", ApplyFix = () => { frame.Report($"Fix applied to {t.Name}"); return true; } } })).ToList();
+            var issues = TTTeacherService.Instance.GetAllTeachers().Where(t => !t.IsQuestionMarkTeacher)
+                .SelectMany(t => TTHorizonService.Instance.GetAllHorizons().Where(h => !TTLessonService.Instance.GetLessonsByTeacherAndHorizon(t, h).Any()), (t, h) => (t, h))
+                .Select((x, i) => new ValidationIssue(validator,
+                new ValidationObject { SortKey = (ulong) i, Identifier = x.t.Name, OnSelected = () => frame.Report($"{x.t.Name} selected") },
+                new List<ValidationFailure> { new ValidationFailure { Title = "Load", ShortDescription = $"no lessons in {x.h.Name}", FullDescription = $"{x.t.LongName} has no lessons in the horizon {x.h.Name}." } },
+                new List<ValidationFix> { new ValidationFix { Identifier = "Ignore", Explanation = "Leave the load as it is.", ApplyFix = () => { frame.Report($"Fix applied to {x.t.Name}"); return true; } } })).ToList();
             builder.Update(validator.Key, issues);
             frame.Report($"{model.Count} validation issues");
             Host(new ValidationView(model), "Validation", new Size(900, 400)).Show(frame);
