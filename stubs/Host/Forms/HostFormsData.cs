@@ -1,5 +1,5 @@
 // Stand-ins for the data sources the forms' screens read that the native program kept and the host's
-// school has no table for: subject groups (none) and the accounting of lesson values
+// school has no table for: the accounting of lesson values
 // (ITTAccountingService: a lesson counts its weekly periods for its teacher and its classes, a teacher's
 // target is the teacher's weekly target, there are no reductions). The school file gives no targets
 // and no lesson dates: each teacher's weekly target is zero, each lesson runs through its unit's dates.
@@ -21,7 +21,6 @@ namespace Fenmelor.Host.Forms
             if (_installed)
                 return;
             _installed = true;
-            TTSubjectService.Instance.SubjectGroupDao = new HostTTSubjectGroupDao();
             if (TTAccountingService.Instance == null)
                 TTAccountingService.Instance = new HostAccountingService();
             foreach (var teacher in TTTeacherService.Instance.GetAllTeachers().OfType<TTTeacher>().Where(t => t.WeeklyTarget == null))
@@ -29,18 +28,6 @@ namespace Fenmelor.Host.Forms
             foreach (var lesson in TTLessonService.Instance.GetAllLessons().OfType<TTLesson>().Where(l => l.LessonDateScheme == null))
                 lesson.LessonDateScheme = new TTLessonDateScheme { DateScheme = new DateScheme { lesson.SchedulingUnit.DateRange } };
         }
-    }
-
-    internal sealed class HostTTSubjectGroupDao : ITTSubjectGroupDao
-    {
-        private readonly List<ITTSubjectGroup> _groups = new List<ITTSubjectGroup>();
-
-        public IReadOnlyList<ITTSubjectGroup> GetAll() => _groups;
-        public IEnumerable<ITTSubjectGroup> GetBySubject(ITTSubject subject) => _groups.Where(g => g.Subjects.Contains(subject));
-        public ITTSubjectGroup GetByName(string name) => _groups.FirstOrDefault(g => g.Name == name);
-        public ITTSubjectGroup Create(string name) => null;
-        public void Update(ITTSubjectGroup subjectGroup) { }
-        public void Delete(ITTSubjectGroup subjectGroup) => _groups.Remove(subjectGroup);
     }
 
     internal sealed class HostAccountingService : ITTAccountingService
