@@ -127,7 +127,14 @@ namespace Fenmelor.Host.Data
                     Table<HostSubjectGroup>().Add(new HostSubjectGroup { Name = f[1], LongName = f[2], Subjects = List(f[3]).Select(Find<TTSubject>).Cast<ITTSubject>().ToList() });
                     break;
                 case "coursechoice":
-                    Table<HostCourseChoice>().Add(new HostCourseChoice { LectureId = int.Parse(f[1], CultureInfo.InvariantCulture), Choice = new StudentCourseChoice { Student = Find<Student>(f[2]), DateScheme = new DateScheme { new DateRange(SchoolYear.DateRange) } } });
+                    var choice = new HostCourseChoice { LectureId = int.Parse(f[1], CultureInfo.InvariantCulture), Choice = new StudentCourseChoice { Student = Find<Student>(f[2]), DateScheme = new DateScheme { new DateRange(SchoolYear.DateRange) } } };
+                    Table<HostCourseChoice>().Add(choice);
+                    // The student who chose the course is a member of the lecture's student group.
+                    if (Table<CsLecture>().Single(l => l.Id == choice.LectureId).StudentGroup is StudentGroup group)
+                    {
+                        group.Students = group.Students.Append(choice.Choice.Student).ToList();
+                        Find<TTStudentGroup>(group.Name).Students.Add(Find<HostTTStudent>(f[2]));
+                    }
                     break;
                 case "sequencerule":
                     Table<HostSchedulingSequenceRule>().Add(new HostSchedulingSequenceRule

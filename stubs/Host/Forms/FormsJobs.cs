@@ -180,7 +180,7 @@ namespace Fenmelor.Host.Forms
         public static void StudentCourseChoiceAddition(HostFrame f)
         {
             var choices = CourseChoices();
-            using (var dialog = new StudentCourseChoiceAdditionDialog(choices.Keys.ToList(), choices.Values.SelectMany(s => s).ToList()))
+            using (var dialog = new StudentCourseChoiceAdditionDialog(choices.Keys.ToList(), choices.Values.SelectMany(s => s).GroupBy(s => s.Student).Select(g => g.First()).ToList()))
             {
                 f.Report("Dialog: " + dialog.ShowDialog(f));
             }
