@@ -4,6 +4,7 @@ using System.Linq;
 using Fenmelor.Forms;
 using Fenmelor.Forms.Controls.ComboBox;
 using Fenmelor.Forms.EntitySelector;
+using Fenmelor.Forms.UntisGrid;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Services.Timetabling;
 using Fenmelor.Services.Environment;
@@ -17,8 +18,8 @@ namespace Fenmelor.Tests.Forms
 {
     /// <summary>
     /// The dialogs of 017 whose result is computed: the Untis id range, the sort levels read back
-    /// from their combo boxes, the elements picked in a dynamic selection dialog and the exam the
-    /// exam dialog creates.
+    /// from their combo boxes, the elements picked in a dynamic selection dialog, the students the
+    /// course choice removal dialog shows and the exam the exam dialog creates.
     /// </summary>
     [TestClass]
     public class DialogTests
@@ -71,6 +72,24 @@ namespace Fenmelor.Tests.Forms
 
                 Assert.AreSame(teachers[1], dialog.GetSelectedElement("teacher"));
                 Assert.IsNull(dialog.GetSelectedElements("unknown"));
+            }
+        }
+
+        [TestMethod]
+        public void StudentCourseChoiceRemovalTest()
+        {
+            var choices = new Dictionary<StudentCourseChoiceCourseInfo, StudentCourseChoiceStudentInfoList>
+            {
+                { new StudentCourseChoiceCourseInfo { WahlFach = "MA", KursFach = "MA_1ab" }, new StudentCourseChoiceStudentInfoList { new StudentCourseChoiceStudentInfo { Student = "Clara", Klasse = "1b" } } },
+                { new StudentCourseChoiceCourseInfo { WahlFach = "BI", KursFach = "BI_2a" }, new StudentCourseChoiceStudentInfoList { new StudentCourseChoiceStudentInfo { Student = "David", Klasse = "2a" } } }
+            };
+
+            using (var dialog = new StudentCourseChoiceRemovalDialog(choices))
+            {
+                // The courses are sorted by subject, and the first one's students show on open.
+                var students = (UntisSimpleGridC1Flex)dialog.Controls.Find("pelratroSimpleGridC1FlexStudents", true).Single();
+                Assert.AreEqual(2, students.Rows);
+                Assert.AreEqual("David", students[1, 0]);
             }
         }
 
