@@ -847,6 +847,8 @@ namespace Fenmelor.Forms.Controls.ComboBox
             int nItems = Controller.QueryItems.Count;
             // The default label is shown only while the combo text is empty.
             defaultLabel.Visible = ComboBox.ComboBoxText.Equals("");
+            // The rows are rebuilt for the new query, so the old list's highlight goes with them.
+            if (currentHighlighted != null) { RemoveHighlight(currentHighlighted); }
             flowLayoutPanel1.Controls.Clear();
             FillItems(Math.Min(MaxItemShow, nItems), Controller.CurrentPattern);
             Shrink();

@@ -1,0 +1,37 @@
+using System.Linq;
+using Fenmelor.Forms.Controls.ComboBox;
+using Fenmelor.Tests.Mocks.Data;
+using Fenmelor.Tests.Mocks.Entity;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace Fenmelor.Tests.Forms
+{
+    [TestClass]
+    public class CooleComboBoxTests
+    {
+        /// <summary>Shows the highlighted row of the drop-down list, the one Enter takes.</summary>
+        private sealed class ListComboBox : CooleComboBox
+        {
+            public IComboBoxItem Highlighted => Form.GetSelectedItem();
+        }
+
+        [TestMethod]
+        public void TypingDropsStaleHighlightTest()
+        {
+            var provider = new ClassItemProvider();
+            provider.SetClasses(new[] { "1a", "1b", "2a" }.Select(n => TTClassMock.Create(new TTClassData { Name = n }).Object));
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var combo = new ListComboBox { SelectionMode = SelectionMode.Multiple };
+                form.Controls.Add(combo);
+                form.Show();
+                combo.SetItemProvider(provider);
+                combo.SetSelectedIndex(0);
+
+                // The list opens on the selected 1a; typing filters it out, so no row is left to take.
+                combo.textBox1.Text = "1a, 2";
+                Assert.IsNull(combo.Highlighted);
+            }
+        }
+    }
+}
