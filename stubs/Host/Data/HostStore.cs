@@ -8,6 +8,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using Fenmelor.FrameworkExtensions.Time;
+using Fenmelor.Host.Forms;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using NodaTime;
@@ -150,6 +151,16 @@ namespace Fenmelor.Host.Data
                 case "lecture":
                     ReadLecture(f);
                     break;
+                case "period":
+                    var slot = new HostTimeGrid().GetSlot((IsoDayOfWeek)Enum.Parse(typeof(IsoDayOfWeek), f[2]), int.Parse(f[3], CultureInfo.InvariantCulture));
+                    foreach (var unit in Table<TTSchedulingUnit>().Where(u => u.Lessons.Any(l => l.Lecture.Id == int.Parse(f[1], CultureInfo.InvariantCulture))))
+                    {
+                        var period = new HostPeriod(unit, slot);
+                        foreach (var lesson in unit.Lessons)
+                            period.ElementsPerLesson[lesson] = new TTPeriodElements(List(f[4]).Select(Find<HostTTRoom>));
+                        unit.Periods.Add(period);
+                    }
+                    break;
                 default:
                     throw new InvalidDataException("unknown record kind " + f[0]);
             }
@@ -197,6 +208,7 @@ namespace Fenmelor.Host.Data
                         Teacher = Find<TTTeacher>(parts[0]),
                         StudentGroup = f[4].Length > 0 ? Find<TTStudentGroup>(f[4]) : null,
                         Classes = new HashSet<ITTClass>(List(f[3]).Select(Find<TTClass>)),
+                        LessonDateScheme = new TTLessonDateScheme { DateScheme = new DateScheme { new DateRange(range) } },
                     };
                     unit.Lessons.Add(lesson);
                     lecture.TTSchedulingUnitIds.Add(unit.Id);

@@ -1,12 +1,15 @@
 // Stand-ins for what the native program kept for the timetable dialogs: its time grid (ITTTimeGrid:
 // Monday to Friday, eight 50-minute periods from 8:00), its check whether a teacher or room is free
-// (IEntitySelectorItemAvailabilityHelper: the host keeps no timetable, so every one is free) and a
+// (IEntitySelectorItemAvailabilityHelper: it asks TTTimetableService for each time range) and a
 // scheduled period of a lesson (ITTPeriod: the unit placed in a slot of the grid).
 using System.Collections.Generic;
+using System.Linq;
 using Fenmelor.Forms.EntitySelector;
 using Fenmelor.Model.Administration;
+using Fenmelor.FrameworkExtensions;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Model.Timetabling;
+using Fenmelor.Services.Timetabling;
 using NodaTime;
 
 namespace Fenmelor.Host.Forms
@@ -45,8 +48,14 @@ namespace Fenmelor.Host.Forms
     internal sealed class HostAvailability : IEntitySelectorItemAvailabilityHelper
     {
         public IEnumerable<DateTimeRange> TimeRanges { get; set; }
-        public bool IsAvailable(ITTTeacher teacher) => true;
-        public bool IsAvailable(ITTRoom room) => true;
+        public bool IsAvailable(ITTTeacher teacher) => RegularTimes.All(t => TTTimetableService.Instance.IsTeacherAvailable(teacher, t));
+        public bool IsAvailable(ITTRoom room) => RegularTimes.All(t => TTTimetableService.Instance.IsRoomAvailable(room, t));
+
+        private IEnumerable<TTRegularTime> RegularTimes => TimeRanges.Select(r => new TTRegularTime
+        {
+            DateScheme = new DateScheme { new DateRange(r.Start.Date, r.End.Date) },
+            WeekTime = new WeekTimeRange(new WeekTime(r.Start.DayOfWeek, r.Start.TimeOfDay), new WeekTime(r.End.DayOfWeek, r.End.TimeOfDay)),
+        });
     }
 
     internal sealed class HostPeriod : ITTPeriod

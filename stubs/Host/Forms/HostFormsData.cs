@@ -1,12 +1,11 @@
 // Stand-ins for the data sources the forms' screens read that the native program kept and the host's
 // school has no table for: the accounting of lesson values
 // (ITTAccountingService: a lesson counts its weekly periods for its teacher and its classes, a teacher's
-// target is the teacher's weekly target, there are no reductions). The school file gives no targets
-// and no lesson dates: each teacher's weekly target is zero, each lesson runs through its unit's dates.
+// target is the teacher's weekly target, there are no reductions). The school file gives no targets:
+// each teacher's weekly target is zero.
 using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.FrameworkExtensions.Accounting;
-using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Services.Timetabling;
 
@@ -25,8 +24,6 @@ namespace Fenmelor.Host.Forms
                 TTAccountingService.Instance = new HostAccountingService();
             foreach (var teacher in TTTeacherService.Instance.GetAllTeachers().OfType<TTTeacher>().Where(t => t.WeeklyTarget == null))
                 teacher.WeeklyTarget = Value.Zero(ValueUnit.UnitsPerWeek);
-            foreach (var lesson in TTLessonService.Instance.GetAllLessons().OfType<TTLesson>().Where(l => l.LessonDateScheme == null))
-                lesson.LessonDateScheme = new TTLessonDateScheme { DateScheme = new DateScheme { lesson.SchedulingUnit.DateRange } };
         }
     }
 
