@@ -129,7 +129,14 @@ namespace Fenmelor.Host.Data
                     Table<HostSubjectGroup>().Add(new HostSubjectGroup { Name = f[1], LongName = f[2], Subjects = List(f[3]).Select(Find<TTSubject>).Cast<ITTSubject>().ToList() });
                     break;
                 case "coursechoice":
-                    Table<HostCourseChoice>().Add(new HostCourseChoice { LectureId = int.Parse(f[1], CultureInfo.InvariantCulture), Choice = new StudentCourseChoice { Student = Find<Student>(f[2]), DateScheme = new DateScheme { new DateRange(SchoolYear.DateRange) } } });
+                    var choice = new HostCourseChoice { LectureId = int.Parse(f[1], CultureInfo.InvariantCulture), Choice = new StudentCourseChoice { Student = Find<Student>(f[2]), DateScheme = new DateScheme { new DateRange(SchoolYear.DateRange) } } };
+                    Table<HostCourseChoice>().Add(choice);
+                    // The student who chose the course is a member of the lecture's student group.
+                    if (Table<CsLecture>().Single(l => l.Id == choice.LectureId).StudentGroup is StudentGroup group)
+                    {
+                        group.Students = group.Students.Append(choice.Choice.Student).ToList();
+                        Find<TTStudentGroup>(group.Name).Students.Add(Find<HostTTStudent>(f[2]));
+                    }
                     break;
                 case "sequencerule":
                     Table<HostSchedulingSequenceRule>().Add(new HostSchedulingSequenceRule
@@ -144,7 +151,13 @@ namespace Fenmelor.Host.Data
                     break;
                 case "period":
                     foreach (var unit in Table<TTSchedulingUnit>().Where(u => u.Lessons.Any(l => l.Lecture.Id.ToString(CultureInfo.InvariantCulture) == f[1] && l.Teacher.Name == f[2])))
-                        unit.Periods.UnionWith(List(f[3]).Select(slot => slot.Split(' ')).Select(slot => new HostPeriod(unit, TimeGrid.GetSlot((IsoDayOfWeek)Enum.Parse(typeof(IsoDayOfWeek), slot[0]), int.Parse(slot[1], CultureInfo.InvariantCulture)))));
+                        foreach (var slot in List(f[3]).Select(slot => slot.Split(' ')))
+                        {
+                            var period = new HostPeriod(unit, TimeGrid.GetSlot((IsoDayOfWeek)Enum.Parse(typeof(IsoDayOfWeek), slot[0]), int.Parse(slot[1], CultureInfo.InvariantCulture)));
+                            foreach (var lesson in unit.Lessons)
+                                period.ElementsPerLesson[lesson] = new TTPeriodElements(List(f[4]).Select(Find<HostTTRoom>));
+                            unit.Periods.Add(period);
+                        }
                     break;
                 case "horizon":
                     Table<TTHorizon>().Add(new TTHorizon { Id = NextId<TTHorizon>(h => h.Id), Name = f[1], DateRange = new DateRange(Date(f[2]), Date(f[3])) });
@@ -194,12 +207,12 @@ namespace Fenmelor.Host.Data
                         SchedulingUnit = unit,
                         Horizon = horizon,
                         ValidDateRange = range,
-                        LessonDateScheme = new TTLessonDateScheme { DateScheme = new DateScheme { range } },
                         Lecture = lecture,
                         Subject = Find<TTSubject>(f[2]),
                         Teacher = Find<TTTeacher>(parts[0]),
                         StudentGroup = f[4].Length > 0 ? Find<TTStudentGroup>(f[4]) : null,
                         Classes = new HashSet<ITTClass>(List(f[3]).Select(Find<TTClass>)),
+                        LessonDateScheme = new TTLessonDateScheme { DateScheme = new DateScheme { new DateRange(range) } },
                     };
                     unit.Lessons.Add(lesson);
                     lecture.TTSchedulingUnitIds.Add(unit.Id);
