@@ -44,5 +44,31 @@ namespace Fenmelor.Tests.Forms2
                 CollectionAssert.AreEqual(new ulong[] { 2 }, grid.GetSelectedPatches().Select(p => p.UniqueId).ToList());
             }
         }
+
+        [TestMethod]
+        public void FilterRowUnreadableDateClearsFilterTest()
+        {
+            var set = new PatchSet();
+            set.PatchGroups.Add(Group(1, "DE 1a", "Noether", Patch.PatchType.Booking));
+            set.PatchGroups.Add(Group(2, "MA 2a", "Gauss", Patch.PatchType.Booking));
+            using (var grid = new ChangeUiGrid())
+            {
+                grid.SetPatchSet(set);
+                grid.SetFilterRowActive(true);
+                // A teacher typed into the filter row filters; a date that does not parse is cleared
+                // and the teacher filter still holds.
+                foreach (var (col, text) in new[] { (6, "Gau[ss"), (2, "31.02.x") })
+                {
+                    grid.StartEditing(1, col);
+                    grid.Editor.Text = text;
+                    grid.FinishEditing(false);
+                }
+                grid.SelectAllRows(Patch.PatchType.Booking);
+
+                Assert.AreEqual("Gauss", grid[1, 6]);
+                Assert.IsNull(grid[1, 2]);
+                CollectionAssert.AreEqual(new ulong[] { 2 }, grid.GetSelectedPatches().Select(p => p.UniqueId).ToList());
+            }
+        }
     }
 }

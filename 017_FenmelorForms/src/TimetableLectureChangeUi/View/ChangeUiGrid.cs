@@ -285,8 +285,22 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.View
         public void SetClassSubjectFilter(string s) => SetFilter("ClassSubject", s);
         public void SetTeacherRoomsFilter(string s) => SetFilter("TeacherRooms", s);
 
+        /// <summary>
+        /// Keeps the filter as its filter reads it back (characters it drops are gone); a string it
+        /// cannot read, such as a date that does not parse, clears the column's filter.
+        /// </summary>
         private void SetFilter(string columnName, string filterString)
         {
+            var column = _columns.First(c => c.Name == columnName);
+            try
+            {
+                if (!string.IsNullOrEmpty(filterString) && column.MakeFilter != null)
+                    filterString = column.MakeFilter(filterString).AsString();
+            }
+            catch (FormatException)
+            {
+                filterString = null;
+            }
             if (string.IsNullOrEmpty(filterString))
             {
                 _filterStrings.Remove(columnName);
