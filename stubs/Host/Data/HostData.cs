@@ -47,7 +47,7 @@ namespace Fenmelor.Host.Data
             TTDescriptionService.Instance.DescriptionDao = new HostTTDescriptionDao(store);
             TTExamService.Instance.TTExamDao = new HostTTExamDao(store);
             TTSchedulingSequenceRuleService.Instance.TTSchedulingSequenceRuleDao = new HostTTSchedulingSequenceRuleDao(store);
-            var teacherRequests = new HostTTTeacherRequestsDao();
+            var teacherRequests = new HostTTTeacherRequestsDao(store);
             TTTeacherService.Instance.TeacherDao = new HostTTTeacherDao(store);
             TTTeacherService.Instance.TeacherQualificationDao = teacherRequests;
             TTTeacherService.Instance.TimeRequestDao = teacherRequests;

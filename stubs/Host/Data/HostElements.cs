@@ -1,7 +1,8 @@
 // Stand-in for the native program's timetable elements that the model parts describe only as
-// interfaces (departments, rooms, students, descriptions, groups, exams): the host's plain implementations, held in HostStore.
+// interfaces (departments, rooms, students, descriptions, groups, exams, reductions, qualifications): the host's plain implementations, held in HostStore.
 using System.Collections.Generic;
 using System.Drawing;
+using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using NodaTime;
@@ -45,6 +46,27 @@ namespace Fenmelor.Host.Data
 
     internal sealed class HostReductionReason : HostElement, IReductionReason
     {
+    }
+
+    /// <summary>A teacher's reduction: weekly periods credited for a reason over a range of dates.</summary>
+    internal sealed class HostReduction
+    {
+        public ITTTeacher Teacher { get; set; }
+        public IReductionReason Reason { get; set; }
+        public decimal WeeklyPeriods { get; set; }
+        public DateRange DateRange { get; set; }
+    }
+
+    /// <summary>The subjects a teacher may teach, at every class level.</summary>
+    internal sealed class HostQualification : ITTTeacherQualification
+    {
+        public int Id { get; set; }
+        public ITTTeacher Teacher { get; set; }
+        public List<ITTSubject> Subjects { get; set; } = new List<ITTSubject>();
+        IEnumerable<ITTSubject> ITTTeacherQualification.Subjects => Subjects;
+        public IEnumerable<ITTSubjectGroup> SubjectGroups => new ITTSubjectGroup[0];
+        public IEnumerable<int> Levels => new int[0];
+        public bool Valid { get; set; } = true;
     }
 
     internal sealed class HostRoomGroup : HostElement, ITTRoomGroup

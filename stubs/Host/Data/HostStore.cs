@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using Fenmelor.FrameworkExtensions.Accounting;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
@@ -100,7 +101,11 @@ namespace Fenmelor.Host.Data
                 case "teacher":
                     var questionMark = f.Length > 4 && f[4] == "questionmark";
                     Table<Teacher>().Add(new Teacher { RecordId = NextId<Teacher>(t => t.RecordId), Name = f[1], LongName = f[2], IsQuestionMarkTeacher = questionMark });
-                    Table<TTTeacher>().Add(new TTTeacher { RecordId = NextId<TTTeacher>(t => t.RecordId), Name = f[1], LongName = f[2], IsQuestionMarkTeacher = questionMark, Departments = new HashSet<ITTDepartment>(List(f[3]).Select(Department)) });
+                    Table<TTTeacher>().Add(new TTTeacher { RecordId = NextId<TTTeacher>(t => t.RecordId), Name = f[1], LongName = f[2], IsQuestionMarkTeacher = questionMark, Departments = new HashSet<ITTDepartment>(List(f[3]).Select(Department)),
+                        WeeklyTarget = f.Length > 5 ? Value.Fixed(decimal.Parse(f[5], CultureInfo.InvariantCulture), ValueUnit.UnitsPerWeek) : null });
+                    break;
+                case "qualification":
+                    Table<HostQualification>().Add(new HostQualification { Id = Table<HostQualification>().Count + 1, Teacher = Find<TTTeacher>(f[1]), Subjects = List(f[2]).Select(Find<TTSubject>).Cast<ITTSubject>().ToList() });
                     break;
                 case "room":
                     Table<Room>().Add(new Room { Id = Table<Room>().Count + 1, Name = f[1], LongName = f[2] });
@@ -119,6 +124,9 @@ namespace Fenmelor.Host.Data
                     break;
                 case "reductionreason":
                     Table<HostReductionReason>().Add(new HostReductionReason { Name = f[1], LongName = f[2] });
+                    break;
+                case "reduction":
+                    Table<HostReduction>().Add(new HostReduction { Teacher = Find<TTTeacher>(f[1]), Reason = Find<HostReductionReason>(f[2]), WeeklyPeriods = decimal.Parse(f[3], CultureInfo.InvariantCulture), DateRange = new DateRange(Date(f[4]), Date(f[5])) });
                     break;
                 case "roomgroup":
                     Table<HostRoomGroup>().Add(new HostRoomGroup { Name = f[1], LongName = f[2], Rooms = List(f[3]).Select(Find<HostTTRoom>).Cast<ITTRoom>().ToList() });

@@ -323,17 +323,21 @@ namespace Fenmelor.Host.Data
         }
     }
 
-    /// <summary>The host's school records no time requests and no teacher qualifications.</summary>
+    /// <summary>The host's school records no time requests; its teacher qualifications are the school's.</summary>
     internal sealed class HostTTTeacherRequestsDao : ITTTimeRequestDao, ITTTeacherQualificationDao
     {
+        private readonly HostStore _store;
+
+        public HostTTTeacherRequestsDao(HostStore store) => _store = store;
+
         public IEnumerable<ITTWeekTimeRequest> GetWeekTimeRequestsByTeacher(ITTTeacher teacher, DateScheme dateScheme) => Enumerable.Empty<ITTWeekTimeRequest>();
 
         public IEnumerable<ITTUnspecificSlotTimeRequest> GetUnspecificSlotTimeRequestsByTeacher(ITTTeacher teacher) => Enumerable.Empty<ITTUnspecificSlotTimeRequest>();
 
         public IEnumerable<ITTUnspecificTimeOfDayRequest> GetUnspecificTimeOfDayRequestsByTeacher(ITTTeacher teacher) => Enumerable.Empty<ITTUnspecificTimeOfDayRequest>();
 
-        public IEnumerable<ITTTeacherQualification> GetQualificationsForTeacher(ITTTeacher teacher) => Enumerable.Empty<ITTTeacherQualification>();
+        public IEnumerable<ITTTeacherQualification> GetQualificationsForTeacher(ITTTeacher teacher) => _store.Table<HostQualification>().Where(q => Equals(q.Teacher, teacher)).ToList();
 
-        public IEnumerable<ITTTeacherQualification> GetQualificationsForSubject(ITTSubject subject) => Enumerable.Empty<ITTTeacherQualification>();
+        public IEnumerable<ITTTeacherQualification> GetQualificationsForSubject(ITTSubject subject) => _store.Table<HostQualification>().Where(q => q.Subjects.Contains(subject)).ToList();
     }
 }
