@@ -25,6 +25,11 @@ namespace Fenmelor.Services.Timetabling
         IValue GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit);
 
         /// <summary>
+        /// The teacher's reductions averaged over the school year, in the given unit.
+        /// </summary>
+        IValue GetYearAverageReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit);
+
+        /// <summary>
         /// The teacher's target (the weekly periods the teacher is to teach) in the given unit.
         /// </summary>
         IValue GetTargetValueForTeacher(ITTTeacher teacher, IValueUnit unit);

@@ -1,11 +1,13 @@
 // Stand-ins for the data sources the forms' screens read that the native program kept and the host's
 // school has no table for: subject groups (none) and the accounting of lesson values
 // (ITTAccountingService: a lesson counts its weekly periods for its teacher and its classes, a teacher's
-// target is the teacher's weekly target, there are no reductions). The school file gives no targets
-// and no lesson dates: each teacher's weekly target is zero, each lesson runs through its unit's dates.
+// target is the teacher's weekly target, the reductions are the school's, each for its weekly periods,
+// averaged over the year by the weeks it runs). The school file gives no lesson dates: each lesson runs
+// through its unit's dates; a teacher without a target has a target of zero.
 using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.FrameworkExtensions.Accounting;
+using Fenmelor.Host.Data;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Services.Timetabling;
@@ -59,7 +61,12 @@ namespace Fenmelor.Host.Forms
         public IValue GetTotalLessonValueForTeacher(ITTTeacher teacher, IValueUnit unit) =>
             Value.Fixed(Lessons.Where(l => Equals(l.Teacher, teacher)).Sum(l => l.SchedulingUnit.WeeklyPeriods), unit);
 
-        public IValue GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit) => Value.Zero(unit);
+        private static IEnumerable<HostReduction> Reductions(ITTTeacher teacher) => HostData.Store.Table<HostReduction>().Where(r => Equals(r.Teacher, teacher));
+
+        public IValue GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit) => Value.Fixed(Reductions(teacher).Sum(r => r.WeeklyPeriods), unit);
+
+        public IValue GetYearAverageReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit) =>
+            Value.Fixed(Reductions(teacher).Sum(r => r.WeeklyPeriods * r.DateRange.NumberOfWeeks) / HostData.Store.SchoolYear.DateRange.NumberOfWeeks, unit);
         public IValue GetTargetValueForTeacher(ITTTeacher teacher, IValueUnit unit) => Value.Fixed(teacher.WeeklyTarget?.Amount ?? 0m, unit);
     }
 }
