@@ -3,6 +3,7 @@
 // project's own (the controllers and services).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Fenmelor.Forms;
@@ -233,42 +234,93 @@ namespace Fenmelor.Host.Forms
             ShowControl(f, view, "Lesson assistant");
         }
 
-        /// <summary>The first teacher's figures from the lesson accounting: periods held, target, difference.</summary>
-        private static (ITTTeacher Teacher, decimal Periods, decimal Target) FirstTeacherFigures()
+        private static ITTAccountingService Accounting => TTAccountingService.Instance;
+        private static IValue LessonValue(ITTTeacher t) => Accounting.GetTotalLessonValueForTeacher(t, ValueUnit.UnitsPerWeek);
+        private static IValue ReductionValue(ITTTeacher t) => Accounting.GetTotalReductionValueForTeacher(t, ValueUnit.UnitsPerWeek);
+        private static IValue YearAverageReductionValue(ITTTeacher t) => Accounting.GetYearAverageReductionValueForTeacher(t, ValueUnit.UnitsPerWeek);
+        private static IValue Target(ITTTeacher t) => Accounting.GetTargetValueForTeacher(t, ValueUnit.UnitsPerWeek);
+        private static IValue Total(ITTTeacher t) => LessonValue(t).Add(ReductionValue(t)).Resolve();
+        private static IValue Difference(ITTTeacher t) => Total(t).Subtract(Target(t)).Resolve();
+
+        private static ITTTeacher FirstTeacher()
         {
             HostFormsData.Install();
-            var teacher = Teachers.First(t => !t.IsQuestionMarkTeacher);
-            var periods = TTAccountingService.Instance.GetTotalLessonValueForTeacher(teacher, ValueUnit.UnitsPerWeek).Amount;
-            var target = TTAccountingService.Instance.GetTargetValueForTeacher(teacher, ValueUnit.UnitsPerWeek).Amount;
-            return (teacher, periods, target);
+            return Teachers.First(t => !t.IsQuestionMarkTeacher);
+        }
+
+        /// <summary>The teacher's weekly target, as the page shows and changes it.</summary>
+        private static HostDataField TargetField(int identifier, ITTTeacher teacher) =>
+            new HostDataField(identifier, "Target", () => Target(teacher).ToString(), amount => ((TTTeacher)teacher).WeeklyTarget = Value.Fixed(amount, ValueUnit.UnitsPerWeek));
+
+        /// <summary>The teacher's lessons and reductions as a percentage of the target; none for no target.</summary>
+        private static HostDataField PercentField(int identifier, ITTTeacher teacher) =>
+            new HostDataField(identifier, "Percent of target", () => Target(teacher).Amount == 0m ? "" : Total(teacher).PercentOf(Target(teacher)).ToString());
+
+        /// <summary>The native program's handler of WertEingetragen: the typed value goes into the field's place.</summary>
+        private static void WriteValue(HostFrame f, WertEingetragenEventArgs e)
+        {
+            var field = (HostDataField)e.dataField;
+            if (e.val == field.Text)
+                return;
+            f.Report(field.Write(e.val) ? $"{field.Name}: {e.val} written, shown as {field.Text}" : $"{field.Name}: '{e.val}' is no number; kept {field.Text}");
         }
 
         public static void TeacherValues(HostFrame f)
         {
-            var (teacher, periods, target) = FirstTeacherFigures();
+            var teacher = FirstTeacher();
             var page = new PropertyPageLehrerWerte();
-            page.gpStatic_IstWoche_Value.Text = periods.ToString();
-            page.gpEdit_SollWoche_Value.Text = target.ToString();
-            page.gpStatic_Differenz_Value.Text = (periods - target).ToString();
-            f.Report($"{teacher.Name}: {periods} periods, target {target}");
+            page.SetGroupBoxAbteilungVisible(false);
+            page.gpStatic_Unterrichtswert_Value.m_Data = new HostDataField(1, "Lesson value", () => LessonValue(teacher).ToString());
+            page.gpStatic_Anrechnungen_Value.m_Data = new HostDataField(2, "Reductions", () => ReductionValue(teacher).ToString());
+            page.gpStatic_Anrechnungen_Jahresmittel_Value.m_Data = new HostDataField(3, "Reductions, year average", () => YearAverageReductionValue(teacher).ToString());
+            page.gpStatic_IstWoche_Value.m_Data = new HostDataField(4, "Actual", () => Total(teacher).ToString());
+            page.gpEdit_SollWoche_Value.m_Data = TargetField(5, teacher);
+            page.gpStatic_Differenz_Value.m_Data = new HostDataField(6, "Difference", () => Difference(teacher).ToString());
+            page.gpStatic_ProzentVomSoll_Value.m_Data = PercentField(7, teacher);
+            page.gpEdit_Faktor_Value.m_Data = HostDataField.Stored(8, "Factor");
+            page.gpEdit_MaximalWoche_Value.m_Data = HostDataField.Stored(9, "Maximum");
+            page.WertEingetragen += (sender, e) => WriteValue(f, e);
+            page.UpdateValues();
+            f.Report($"{teacher.Name}: lessons {LessonValue(teacher)}, reductions {ReductionValue(teacher)}, target {Target(teacher)}");
             ShowControl(f, page, "Teacher values: " + teacher.Name);
         }
 
+        /// <summary>The first lesson's values, and its teacher's.</summary>
         public static void LessonTeacherValues(HostFrame f)
         {
+            HostFormsData.Install();
+            var lesson = TTLessonService.Instance.GetAllLessons().First();
+            var teacher = lesson.Teacher;
             var page = new PropertyPageUntLehWerte();
+            page.gpEdit_WertBzwFaktor_Value.m_Data = HostDataField.Stored(1, "Value or factor");
+            page.gpEdit_Zeilenwert_Value.m_Data = HostDataField.Stored(2, "Line value");
+            page.gpEdit_SollstdJahr_Value.m_Data = new HostDataField(3, "Yearly target", () => teacher.YearlyTarget?.ToString() ?? "", amount => ((TTTeacher)teacher).YearlyTarget = Value.Fixed(amount, ValueUnit.Units));
+            page.gpStatic_Werteinheiten_Value.m_Data = new HostDataField(4, "Value", () => Accounting.GetFixedLessonValue(lesson, ValueUnit.UnitsPerWeek).ToString());
+            page.gpStatic_Faktor_Gesamt_Value.m_Data = new HostDataField(5, "Total factor", () => Accounting.GetTotalLessonFactor(lesson, ValueUnit.One).ToString());
+            page.gpStatic_Wochenstunden_Value.m_Data = new HostDataField(6, "Weekly periods", () => lesson.SchedulingUnit.WeeklyPeriods.ToString(CultureInfo.InvariantCulture));
+            page.gpStatic_Unterrichtswochen_Value.m_Data = new HostDataField(7, "Weeks", () => lesson.SchedulingUnit.DateRange.NumberOfWeeks.ToString(CultureInfo.InvariantCulture));
+            page.gpStatic_SollWoche_Value.m_Data = TargetField(8, teacher);
+            page.gpStatic_Anrechnungen_Value.m_Data = new HostDataField(9, "Reductions", () => ReductionValue(teacher).ToString());
+            page.gpStatic_IstWoche_Value.m_Data = new HostDataField(11, "Actual", () => Total(teacher).ToString());
+            page.gpStatic_ProzentVomSoll_Value.m_Data = PercentField(12, teacher);
+            page.gpStatic_Differenz_Value.m_Data = new HostDataField(10, "Difference", () => Difference(teacher).ToString());
+            page.WertEingetragen += (sender, e) => WriteValue(f, e);
             page.UpdateValues();
+            f.Report($"Lesson {lesson.Id} ({lesson.Subject?.Name}, {teacher?.Name}): {lesson.SchedulingUnit.WeeklyPeriods} periods; teacher target {Target(teacher)}");
             ShowControl(f, page, "Lesson and teacher values");
         }
 
         public static void Reductions(HostFrame f)
         {
-            var (teacher, periods, target) = FirstTeacherFigures();
+            var teacher = FirstTeacher();
             var form = new ReductionForm
             {
-                LessonValueText = periods.ToString(), TargetValueText = target.ToString(), TotalReductionText = "0",
-                TotalValueText = periods.ToString(), TotalDifferenceText = (periods - target).ToString()
+                LessonValueText = LessonValue(teacher).ToString(), TargetValueText = Target(teacher).ToString(), TotalReductionText = ReductionValue(teacher).ToString(),
+                TotalReductionYearAverageText = YearAverageReductionValue(teacher).ToString(), TotalValueText = Total(teacher).ToString(), TotalDifferenceText = Difference(teacher).ToString()
             };
+            form.ReductionFormLinkClicked += (sender, e) => f.Report(e.LinkClicked == ReductionFormLinkClickedEnum.LessonClicked
+                ? $"{teacher.Name}'s lessons: " + string.Join(", ", TTLessonService.Instance.GetAllLessons().Where(l => Equals(l.Teacher, teacher)).Select(l => $"{l.Id} {l.Subject?.Name} {l.SchedulingUnit.WeeklyPeriods}"))
+                : $"{teacher.Name}'s target: {Target(teacher)}");
             ShowControl(f, form, "Reductions: " + teacher.Name);
         }
 
