@@ -1,7 +1,7 @@
 // Stand-in for the native program's lesson matrix window (ILessonMatrixView): a plain grid that shows
 // what LessonMatrixController puts in it. Row 0 and column 0 hold the headlines, row 1 and column 1
 // the sums; the data cells start at row and column 2, as the controller expects. Every element it
-// is given is shown.
+// is given is shown. A cell made current has the controller list its lessons below the matrix.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -30,6 +30,7 @@ namespace Fenmelor.Host.Forms
             Controls.Add(_matrix);
             Controls.Add(_lessons);
             Resize(2, 2);
+            _matrix.CurrentCellChanged += (sender, e) => Controller?.PopulateLessonGrid();
         }
 
         public LessonMatrixController Controller { get; set; }
