@@ -229,6 +229,15 @@ namespace Fenmelor.Host.Forms
             controller.Classes = Classes.ToList();
             controller.Subjects = Subjects.ToList();
             controller.Lessons = Units.ToList();
+            controller.OpenWindowGroup += (sender, e) =>
+            {
+                f.Report("Window group: " + e.Section);
+                if (e.Section == LessonAssistantSection.UNTERRICHTSMATRIX)
+                    LessonMatrix(f);
+                else if (e.Section == LessonAssistantSection.ANRECHNUNGEN)
+                    Reductions(f);
+            };
+            controller.Help += (sender, e) => f.Report("Help: " + e.Section);
             controller.UpdateView();
             f.Report($"Lessons {controller.GetLessonCount()}, without teacher {controller.GetLessonWithoutTeacherCount()}, teachers {controller.GetTeacherCount()}, without target {controller.GetTeacherWithoutTargetCount()}");
             ShowControl(f, view, "Lesson assistant");
