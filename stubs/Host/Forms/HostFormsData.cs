@@ -67,6 +67,7 @@ namespace Fenmelor.Host.Forms
 
         public IValue GetYearAverageReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit) =>
             Value.Fixed(Reductions(teacher).Sum(r => r.WeeklyPeriods * r.DateRange.NumberOfWeeks) / HostData.Store.SchoolYear.DateRange.NumberOfWeeks, unit);
+
         public IValue GetTargetValueForTeacher(ITTTeacher teacher, IValueUnit unit) => Value.Fixed(teacher.WeeklyTarget?.Amount ?? 0m, unit);
     }
 }
