@@ -90,7 +90,6 @@ namespace Fenmelor.Host.Forms
             _lessons.Items.Clear();
             foreach (var unit in data?.Lessons ?? new ITTSchedulingUnit[0])
                 if (unit != null) _lessons.Items.Add(unit);
-            _lessons.DisplayMember = "Id";
             if (selectUnit != null) _lessons.SelectedItem = selectUnit;
         }
 
