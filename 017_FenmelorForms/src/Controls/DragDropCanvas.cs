@@ -76,6 +76,7 @@ namespace Fenmelor.Forms.Controls
             Controls.Add(_host);
             AutoScroll = true;
             Selection = new List<UIElement>();
+            AllowDragStart = true;
             DeltaXArrowKey = 1;
             DeltaYArrowKey = 1;
 
@@ -557,7 +558,7 @@ namespace Fenmelor.Forms.Controls
 
         /// <summary>
         /// A drop of this canvas's own element moves the selection by the distance dragged. A drop
-        /// from another canvas places copies of its dragged elements where they were let go, and
+        /// from another canvas places copies of its dragged text blocks where they were let go, and
         /// the drag data's "DragDropElements" then holds the copies.
         /// </summary>
         public void OnCanvasDrop(object sender, System.Windows.DragEventArgs e)
@@ -592,7 +593,7 @@ namespace Fenmelor.Forms.Controls
         }
 
         /// <summary>
-        /// A new text block or image like the element, or null for other kinds.
+        /// A new text block like the element, or null for other kinds.
         /// </summary>
         private static UIElement CopyElement(UIElement element)
         {
@@ -603,9 +604,6 @@ namespace Fenmelor.Forms.Controls
                     Text = textBlock.Text, FontFamily = textBlock.FontFamily, FontSize = textBlock.FontSize, FontWeight = textBlock.FontWeight, FontStyle = textBlock.FontStyle,
                     Width = textBlock.Width, Height = textBlock.Height, Background = textBlock.Background, TextAlignment = textBlock.TextAlignment
                 };
-            var image = element as System.Windows.Controls.Image;
-            if (image != null)
-                return new System.Windows.Controls.Image { Source = image.Source, Width = image.Width, Height = image.Height, Stretch = image.Stretch };
             return null;
         }
 
