@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -13,6 +12,7 @@ using Fenmelor.Forms.Controls.LessonMatrix;
 using Fenmelor.Host.Data;
 using Fenmelor.Host.Forms;
 using Fenmelor.Host.Forms2;
+using Fenmelor.Host.PrintSettings;
 using Fenmelor.Model.Administration;
 using Fenmelor.Services.Timetabling;
 
@@ -133,17 +133,7 @@ namespace Fenmelor.Host.Controls
         /// The period editor on the WPF canvas. Its types are loaded only in PeriodEditor, so a
         /// missing WPF (Mono) is reported here and does not touch the host's start.
         /// </summary>
-        public static void PeriodSettings(HostFrame f)
-        {
-            try
-            {
-                PeriodEditor(f);
-            }
-            catch (Exception ex) when (ex is FileNotFoundException || ex is TypeLoadException)
-            {
-                f.Report("WPF is missing here (Mono has no PresentationFramework or WindowsFormsIntegration): " + ex.Message);
-            }
-        }
+        public static void PeriodSettings(HostFrame f) => PrintSettingsJobs.OnWpfCanvas(f, "TimetablePeriodSettings", PeriodEditor);
 
         /// <summary>
         /// A lesson cell of the teachers' timetable: the editor data's default fields, as the

@@ -150,10 +150,10 @@ namespace Fenmelor.Host.PrintSettings
         }
 
         /// <summary>
-        /// Runs a page that sits on the WPF canvas. The WPF types load only inside show; where they are
+        /// Runs a page that sits on a WPF canvas. The WPF types load only inside show; where they are
         /// missing (Mono) the failure is reported instead.
         /// </summary>
-        private static void OnWpfCanvas(HostFrame f, string name, Action<HostFrame> show)
+        internal static void OnWpfCanvas(HostFrame f, string name, Action<HostFrame> show)
         {
             try
             {
@@ -161,7 +161,7 @@ namespace Fenmelor.Host.PrintSettings
             }
             catch (Exception ex) when (ex is FileNotFoundException || ex is TypeLoadException)
             {
-                f.Report($"{name}: WPF is missing here, so the print preview it sits on cannot be made ({ex.GetType().Name}: {ex.Message})");
+                f.Report($"{name}: WPF is missing here, so the WPF canvas it sits on cannot be made ({ex.GetType().Name}: {ex.Message})");
             }
         }
 
@@ -170,10 +170,8 @@ namespace Fenmelor.Host.PrintSettings
         {
             var preview = new DragDropCanvasPreview();
             var page = preview.AddPrintSettings0110();
-            page.ClickSelection += (s, e) => f.Report($"Selection button: the native program opened its selection of {page.TextSelection}");
+            ReportButtons(f, page);
             page.DoorsignModeCheckClicked += (s, e) => f.Report($"Door sign mode: {page.DoorsignModeChecked}");
-            page.OptimizeTimetableSizeClicked += (s, e) => f.Report("Optimize timetable size");
-            page.ClickPicturePlacementMode += (s, e) => f.Report($"Picture placement mode: {page.PicturePlacementMode}");
             ShowPreview(f, preview, page, () =>
             {
                 page.InitPositions();
@@ -195,9 +193,7 @@ namespace Fenmelor.Host.PrintSettings
         {
             var preview = new DragDropCanvasPreview();
             var page = preview.AddPrintSettingsOverview();
-            page.ClickSelection += (s, e) => f.Report($"Selection button: the native program opened its selection of {page.TextSelection}");
-            page.OptimizeTimetableSizeClicked += (s, e) => f.Report("Optimize timetable size");
-            page.ClickPicturePlacementMode += (s, e) => f.Report($"Picture placement mode: {page.PicturePlacementMode}");
+            ReportButtons(f, page);
             ShowPreview(f, preview, page, () =>
             {
                 page.InitPositions();
@@ -206,6 +202,15 @@ namespace Fenmelor.Host.PrintSettings
                     toggle.Click += (s, e) => f.Report($"{toggle.Name}: {toggle.Pressed}");
                 BackgroundImage(f, preview, page.GetToggleButtonBackgroundImage(), page.SetToggleButtonBackgroundImagePicture, b => page.PicturePlacementButtonEnabled = b);
             });
+        }
+
+        /// <summary>The buttons both timetable pages have (selection, optimise size, picture placement), by their event names.</summary>
+        private static void ReportButtons(HostFrame f, Control page)
+        {
+            void On(string name, Func<string> what) => page.GetType().GetEvent(name).AddEventHandler(page, new EventHandler((s, e) => f.Report(what())));
+            On("ClickSelection", () => $"Selection button: the native program opened its selection of {Get(page, "TextSelection")}");
+            On("OptimizeTimetableSizeClicked", () => "Optimize timetable size");
+            On("ClickPicturePlacementMode", () => $"Picture placement mode: {Get(page, "PicturePlacementMode")}");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
