@@ -156,9 +156,9 @@ namespace Fenmelor.Host.Data
             _store = store;
         }
 
-        /// <summary>The periods held for the lecture that fall into the date range.</summary>
+        /// <summary>The periods held for the lecture that fall into the date range, in time order.</summary>
         public IEnumerable<Fenmelor.Model.Administration.Period> GetByLessonAndDateRange(CsLecture lecture, DateRange dateRange, bool forWuExport) =>
-            _store.Table<Fenmelor.Model.Administration.Period>().Where(p => lecture.Equals(p.Lecture) && dateRange.Contains(p.Time.Start.Date)).ToList();
+            _store.Table<Fenmelor.Model.Administration.Period>().Where(p => lecture.Equals(p.Lecture) && dateRange.Contains(p.Time.Start.Date)).OrderBy(p => p.Time.Start).ToList();
     }
 
     internal sealed class HostSchoolDao : ISchoolDao

@@ -165,6 +165,19 @@ namespace Fenmelor.Host.Data
                             foreach (var lesson in unit.Lessons)
                                 period.ElementsPerLesson[lesson] = new TTPeriodElements(List(f[4]).Select(Find<HostTTRoom>));
                             unit.Periods.Add(period);
+                            // The lecture's periods: the slot on each school day of the unit's dates.
+                            var lecture = unit.Lessons.First().Lecture;
+                            for (var day = unit.DateRange.Start; day <= unit.DateRange.End; day = day.PlusDays(1))
+                                if (day.DayOfWeek == period.GetDay() && SchoolYear.DateRange.Contains(day) && !Holidays.Contains(day))
+                                    Table<Fenmelor.Model.Administration.Period>().Add(new Fenmelor.Model.Administration.Period
+                                    {
+                                        Time = new DateTimeRange(day + period.Slot.WeekTime.Start.Time, day + period.Slot.WeekTime.End.Time),
+                                        Teachers = { Find<Teacher>(f[2]) },
+                                        Classes = new HashSet<IClass>(lecture.Classes),
+                                        Rooms = new HashSet<IRoom>(List(f[4]).Select(Find<Room>)),
+                                        Lecture = lecture,
+                                        Subject = lecture.Subject,
+                                    });
                         }
                     break;
                 case "horizon":
