@@ -204,6 +204,7 @@ namespace Fenmelor.Host.Data
                 Classes = new HashSet<IClass>(List(f[3]).Select(Find<Class>)),
                 StudentGroup = f[4].Length > 0 ? Find<StudentGroup>(f[4]) : null,
                 DateRange = new DateRange(Date(f[5]), Date(f[6])),
+                WeeklyTargetPeriods = (int)f.Skip(7).Sum(a => decimal.Parse(a.Split(':')[1], CultureInfo.InvariantCulture)),
                 TTSchedulingUnitIds = new HashSet<int>(),
             };
             Table<CsLecture>().Add(lecture);
