@@ -1,12 +1,15 @@
 // Stand-in for the native program's booking import (IBookingImportService) behind the change view:
 // it turns the periods of the host's lessons on the school days of the date range into patches (one
-// group per lesson), applies, ignores or deletes the patches selected in the grid, and reports what it did.
+// group per lesson), applies, ignores or deletes the patches selected in the grid, keeping that per booking,
+// and reports what it did.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Fenmelor.FrameworkExtensions.Configuration;
 using Fenmelor.Forms.TimetableLectureChangeUi;
 using Fenmelor.Forms.TimetableLectureChangeUi.Model;
 using Fenmelor.Forms.TimetableLectureChangeUi.View;
+using Fenmelor.Host.Rest;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Services.Administration;
 using Fenmelor.Services.Timetabling;
@@ -22,6 +25,8 @@ namespace Fenmelor.Host.Forms2
         private ulong _nextId = 1;
         private readonly Dictionary<Patch, (uint Lesson, LocalDate Day, int Period)> _lessonPeriods = new Dictionary<Patch, (uint, LocalDate, int)>();
         private readonly HashSet<(uint Lesson, LocalDate Day, int Period)> _deleted = new HashSet<(uint, LocalDate, int)>();
+        private readonly HashSet<(uint Lesson, LocalDate Day, int Period)> _applied = new HashSet<(uint, LocalDate, int)>();
+        private readonly HashSet<(uint Lesson, LocalDate Day, int Period)> _ignored = new HashSet<(uint, LocalDate, int)>();
 
         public HostBookingImport(Action<string> report, DateTime from, DateTime to)
         {
@@ -36,6 +41,7 @@ namespace Fenmelor.Host.Forms2
         {
             var set = new PatchSet();
             _lessonPeriods.Clear();
+            var user = WuConnectionSettingsHelper.GetCredentials(RestSettings.WebUntis)?.UserName;
             var lessons = TTHorizonService.Instance.GetAllHorizons().SelectMany(TTLessonService.Instance.GetLessonsByHorizon).ToList();
             foreach (var lesson in lessons)
             {
@@ -44,20 +50,23 @@ namespace Fenmelor.Host.Forms2
                 {
                     if (!lesson.LessonDateScheme.DateScheme.Contains(day) || SchoolService.Instance.IsDayOffFromSchool(day))
                         continue;
-                    foreach (var slot in lesson.SchedulingUnit.Periods.Where(p => p.GetDay() == day.DayOfWeek).Select(p => p.Slot).Where(s => !_deleted.Contains((lesson.Id, day, s.SlotOfDay))))
+                    foreach (var period in lesson.SchedulingUnit.Periods.Where(p => p.GetDay() == day.DayOfWeek && !_deleted.Contains((lesson.Id, day, p.Slot.SlotOfDay))))
                     {
+                        var slot = period.Slot;
+                        var key = (lesson.Id, day, slot.SlotOfDay);
                         var teachers = new List<TeacherDiff>
                         {
-                            new TeacherDiff(lesson.Teacher?.Name ?? "", Diff(lesson.Teacher?.Name ?? "?", DiffState.Assigned), new StringDiff(), new StringDiff())
+                            new TeacherDiff(lesson.Teacher?.Name ?? "", Diff(lesson.Teacher?.Name ?? "?", DiffState.Assigned), new StringDiff(),
+                                new StringDiff(period.ElementsPerLesson[lesson].Rooms.Select(r => new StringDiffEntry(r.Name, DiffState.Added))))
                         };
                         var date = new StringDiff();
                         date.Add(day.ToString("yyyy-MM-dd", null), DiffState.Added);
                         var time = $"{slot.WeekTime.Start.Time:HH:mm}-{slot.WeekTime.End.Time:HH:mm}";
                         var patch = new Patch(_nextId++, group.Id, date, day, Diff(time, DiffState.Added), Diff(slot.SlotOfDay.ToString(), DiffState.Added), Diff(slot.SlotOfDay.ToString(), DiffState.Added),
                             Diff("Lesson", DiffState.Added), Diff(lesson.Id.ToString(), DiffState.Added), Diff(group.Id.Name, DiffState.Added), teachers,
-                            Diff("", DiffState.Added), Diff("host", DiffState.Added), new List<Patch>(), false, new List<string>(), false, false,
+                            Diff("", DiffState.Added), Diff(user, DiffState.Added), new List<Patch>(), _applied.Contains(key), new List<string>(), _ignored.Contains(key), false,
                             Patch.PatchType.Booking, new List<UntisSourceObject>(), 0, false);
-                        _lessonPeriods[patch] = (lesson.Id, day, slot.SlotOfDay);
+                        _lessonPeriods[patch] = key;
                         group.Patches.Add(patch);
                     }
                 }
@@ -82,6 +91,7 @@ namespace Fenmelor.Host.Forms2
         {
             var patches = Selected();
             patches.ForEach(p => p.Reflected = true);
+            _applied.UnionWith(patches.Select(p => _lessonPeriods[p]));
             _report($"Applied {patches.Count} booking(s): {string.Join(", ", patches.Select(p => p.PatchGroupId.Name))}");
             Grid?.UpdateAllRows();
         }
@@ -98,6 +108,7 @@ namespace Fenmelor.Host.Forms2
         {
             var patches = Selected();
             patches.ForEach(p => p.Ignored = !p.Ignored);
+            _ignored.SymmetricExceptWith(patches.Select(p => _lessonPeriods[p]));
             _report($"Ignored {patches.Count} booking(s)");
             Grid?.UpdateAllRows();
         }
