@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Fenmelor.Forms.Controls;
+using Fenmelor.Forms.UntisGrid;
 using Fenmelor.Host.Data;
 using Fenmelor.Reports;
 using Fenmelor.VtrStatistik;
@@ -61,14 +62,20 @@ namespace Fenmelor.Host.Charts
                 lehrer.setVerursachteFusszeile(figures.Events.Where(ev => ev.Absent == teacher).Select(ev => ev.AbsenceNo).Distinct().Count(),
                     figures.Events.Where(ev => ev.Absent == teacher).Select(ev => ev.Date).Distinct().Count(), caused.GetLength(0));
                 lehrer.setVerursachteReiter(caused.GetLength(0));
-                lehrer.setGehalten(held.GetLength(0), 0, 0);
+                // Held in the teacher's free periods of the range: those of the week grid the teacher teaches nothing in.
+                var free = figures.Free(teacher);
+                lehrer.setGehalten(held.GetLength(0), free, free - held.GetLength(0));
+                Week(lehrer.wochentagsverteilungGrid, figures.WeekDistribution(ev => ev.Absent == teacher && (ev.Substitute == null ? cancelled : substituted)));
                 frame.Report($"Teacher {teacher}: {caused.GetLength(0)} periods substituted or cancelled, {held.GetLength(0)} substitutions held");
             }
+            void FillClass(string klasse) =>
+                Week(window.vtrStatistikKlassenView1.wochentagsverteilungGrid, figures.WeekDistribution(ev => ev.Class == klasse && (ev.Substitute == null ? cancelled : substituted)));
             void Refill(DateTime start, DateTime end)
             {
                 figures = new HostStatistics(start, end, reasons);
                 Feed(frame, window, figures, cancelled, substituted);
                 if (VtrStatistikLehrerView.GetSelectedLehrer() != "") FillTeacher(VtrStatistikLehrerView.GetSelectedLehrer());
+                if (VtrStatistikKlassenView.GetSelectedKlasse() != "") FillClass(VtrStatistikKlassenView.GetSelectedKlasse());
                 window.updateCharts();
                 foreach (var pie in pies)
                     foreach (var reason in reasons ?? new string[0]) pie.SetExploded(reason, true);
@@ -79,7 +86,7 @@ namespace Fenmelor.Host.Charts
                 window.updateCharts();
                 window.setViewTeacher();
             };
-            window.KlasseChanged += (s, e) => { frame.Report($"Class {e.Klasse}"); window.updateCharts(); };
+            window.KlasseChanged += (s, e) => { FillClass(e.Klasse); frame.Report($"Class {e.Klasse}"); window.updateCharts(); };
             window.TimeRangeChanged += (s, e) => Refill(e.startDate, e.endDate);
             window.AbsenceReasonFilter += (s, e) =>
             {
@@ -145,7 +152,7 @@ namespace Fenmelor.Host.Charts
         {
             window.setTimeRange(s.Start, s.End);
             window.setTeacher(s.Teachers);
-            window.setClasses(s.Classes, new string[0]);
+            window.setClasses(s.Classes, s.ClassTeachers);
             // The teacher and class pies count the list on their view's tab: the periods lost or substituted.
             var lehrerHeld = window.vtrStatistikLehrerView1.GetSelectedTab() == VtrListeTabEnum.VertretungenTab;
             var klasseHeld = window.vtrStatistikKlassenView1.GetSelectedTab() == VtrListeTabEnum.VertretungenTab;
@@ -173,6 +180,13 @@ namespace Fenmelor.Host.Charts
             main.stundenGrid.c1FlexGridClassic1.Select(1, 0);
             frame.Report($"Statistics {s.Start:yyyy-MM-dd} to {s.End:yyyy-MM-dd}: {s.Planned(l => true)} periods planned, "
                 + $"{s.Events.Count(e => e.Substitute != null)} substituted, {s.Events.Count(e => e.Substitute == null)} cancelled");
+        }
+
+        /// <summary>Writes the shares into a view's weekday grid as the main view's setWochenVerteilung does (the teacher and class views have no such call).</summary>
+        private static void Week(C1FlexGridControl grid, double[,] shares)
+        {
+            for (int i = 0; i < shares.GetLength(0); i++)
+                for (int j = 0; j < shares.GetLength(1); j++) grid[i + 1, j + 2] = new Percentage(shares[i, j]);
         }
 
         /// <summary>Draws the control and its visible children, each where it stands (Mono's DrawToBitmap draws no children).</summary>

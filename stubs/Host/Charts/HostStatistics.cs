@@ -5,6 +5,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using Fenmelor.Host.Data;
@@ -25,18 +26,21 @@ namespace Fenmelor.Host.Charts
 
         public static readonly string[] ReasonsShort = { "ILL", "TRIP", "CONF" };
         public static readonly string[] ReasonsLong = { "Illness", "School trip", "Conference" };
-        public static readonly string[] Times = { "08:00", "08:55", "09:50", "10:45", "11:40", "12:35" };
+        /// <summary>The start times of the periods of a day in the school's week grid.</summary>
+        public static string[] Times => HostData.Store.TimeGrid.Slots.Where(s => s.WeekTime.Start.Day == HostData.Store.TimeGrid.FirstDayOfWeek)
+            .Select(s => s.WeekTime.Start.Time.ToString("HH:mm", CultureInfo.InvariantCulture)).ToArray();
         public static readonly string[] Days = { "Mon", "Tue", "Wed", "Thu", "Fri" };
 
-        // The host's absences: day of the school year (0: its first day), period, absent teacher, substitute
-        // (null: cancelled), reason index, absence number.
+        // The host's absences: day of the school year (0: its first day), period of the week grid the absent
+        // teacher teaches in that day, absent teacher, substitute (null: cancelled; free in that period),
+        // reason index, absence number.
         private static readonly object[][] Absences =
         {
             new object[] { 15, 1, "Noether", "Euler", 0, 1 }, new object[] { 15, 2, "Noether", null, 0, 1 },
-            new object[] { 16, 3, "Noether", "Curie", 0, 1 }, new object[] { 22, 2, "Gauss", null, 1, 2 },
-            new object[] { 22, 3, "Gauss", null, 1, 2 }, new object[] { 23, 4, "Gauss", "Curie", 1, 2 },
-            new object[] { 29, 5, "Euler", "Noether", 2, 3 }, new object[] { 31, 1, "Curie", "Gauss", 0, 4 },
-            new object[] { 32, 2, "Curie", null, 0, 4 },
+            new object[] { 16, 1, "Noether", "Curie", 0, 1 }, new object[] { 21, 2, "Gauss", null, 1, 2 },
+            new object[] { 22, 2, "Gauss", null, 1, 2 }, new object[] { 23, 2, "Gauss", "Curie", 1, 2 },
+            new object[] { 29, 3, "Euler", "Noether", 2, 3 }, new object[] { 30, 3, "Curie", "Gauss", 0, 4 },
+            new object[] { 35, 3, "Curie", null, 0, 4 },
         };
 
         public DateTime Start { get; }
@@ -54,8 +58,8 @@ namespace Fenmelor.Host.Charts
             End = end;
             foreach (var a in Absences)
             {
-                var lesson = _lessons.FirstOrDefault(l => l.Teacher?.Name == (string)a[2]);
                 var date = HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified().AddDays((int)a[0]);
+                var lesson = Lesson((string)a[2], date, (int)a[1]);
                 if (date < start.Date || date > end || lesson == null) continue;
                 All.Add(new Event
                 {
@@ -69,6 +73,21 @@ namespace Fenmelor.Host.Charts
         public string[] Teachers => HostData.Store.Table<Teacher>().Where(t => !t.IsQuestionMarkTeacher).Select(t => t.Name).ToArray();
 
         public string[] Classes => HostData.Store.Table<Class>().Select(c => c.Name).ToArray();
+
+        /// <summary>Each class's (first) class teacher, in the classes' order: the view links the name to the teacher's view.</summary>
+        public string[] ClassTeachers => Classes.Select(c => HostData.Store.Table<TTClass>().Single(k => k.Name == c).ClassTeachers.Select(t => t.Name).FirstOrDefault() ?? "").ToArray();
+
+        /// <summary>The teacher's lesson placed in that period of the week grid on that day, or null.</summary>
+        private TTLesson Lesson(string teacher, DateTime day, int period)
+        {
+            var date = LocalDate.FromDateTime(day);
+            return _lessons.FirstOrDefault(l => l.Teacher?.Name == teacher && l.ValidDateRange.Contains(date)
+                && l.SchedulingUnit.Periods.Any(p => p.Slot.WeekTime.Start.Day == date.DayOfWeek && p.Slot.SlotOfDay == period));
+        }
+
+        /// <summary>The periods of the week grid on the range's school days in which the teacher teaches nothing.</summary>
+        public int Free(string teacher) => SchoolDays.Sum(d => HostData.Store.TimeGrid.Slots
+            .Count(s => s.WeekTime.Start.Day == LocalDate.FromDateTime(d).DayOfWeek && Lesson(teacher, d, s.SlotOfDay) == null));
 
         public IEnumerable<DateTime> SchoolDays
         {
