@@ -102,13 +102,12 @@ namespace Fenmelor.Host.Charts
             }
         }
 
-        /// <summary>Periods a day of the lessons that pass the filter: each lesson's weekly periods spread over the week from Monday.</summary>
+        /// <summary>Periods a day of the lessons that pass the filter: each lesson's periods of the week grid on that weekday.</summary>
         private int Planned(DateTime day, Func<TTLesson, bool> filter)
         {
             var date = LocalDate.FromDateTime(day);
-            var weekday = ((int)day.DayOfWeek + 6) % 7;
             return _lessons.Where(l => l.ValidDateRange.Start <= date && date <= l.ValidDateRange.End && filter(l))
-                .Sum(l => (int)l.SchedulingUnit.WeeklyPeriods / 5 + (weekday < (int)l.SchedulingUnit.WeeklyPeriods % 5 ? 1 : 0));
+                .Sum(l => l.SchedulingUnit.Periods.Count(p => p.Slot.WeekTime.Start.Day == date.DayOfWeek));
         }
 
         public int Planned(Func<TTLesson, bool> filter) => SchoolDays.Sum(d => Planned(d, filter));

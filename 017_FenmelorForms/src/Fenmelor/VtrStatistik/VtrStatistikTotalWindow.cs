@@ -566,7 +566,7 @@ namespace Fenmelor.VtrStatistik
 						}
 					}
 
-					if (i < vtrStatistikLehrerView1.comboBox1.Items.Count - 1)
+					if (i < vtrStatistikLehrerView1.comboBox1.Items.Count)
 					{
 						// Only a different teacher is assigned. When it is already selected, the
 						// teacher view is opened directly.
