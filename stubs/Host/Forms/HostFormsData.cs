@@ -1,8 +1,9 @@
 // Stand-ins for the data sources the forms' screens read that the native program kept and the host's
 // school has no table for: the accounting of lesson values
 // (ITTAccountingService: a lesson counts its weekly periods for its teacher and its classes, a teacher's
-// target is the teacher's weekly target, the reductions are the school's, each for its weekly periods,
-// averaged over the year by the weeks it runs); a teacher without a target has a target of zero.
+// target is the teacher's weekly target, the reductions are the school's, each for its weekly periods in
+// every horizon its dates reach into, averaged over the year by the weeks it runs); a teacher without a
+// target has a target of zero.
 using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.FrameworkExtensions.Accounting;
@@ -47,7 +48,8 @@ namespace Fenmelor.Host.Forms
 
         private static IEnumerable<HostReduction> Reductions(ITTTeacher teacher) => HostData.Store.Table<HostReduction>().Where(r => Equals(r.Teacher, teacher));
 
-        public IValue GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit) => Value.Fixed(Reductions(teacher).Sum(r => r.WeeklyPeriods), unit);
+        public IValue GetTotalReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit) =>
+            Value.Fixed(Reductions(teacher).Where(r => r.DateRange.IntersectsWith(HostData.Store.ActiveHorizon.DateRange)).Sum(r => r.WeeklyPeriods), unit);
 
         /// <summary>The teacher's reductions averaged over the school year, as the native program gave the reduction form.</summary>
         public static IValue GetYearAverageReductionValueForTeacher(ITTTeacher teacher, IValueUnit unit) =>
