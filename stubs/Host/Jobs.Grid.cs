@@ -7,6 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Fenmelor.Forms.UntisGrid;
+using Fenmelor.FrameworkExtensions.Accounting;
+using Fenmelor.Host.Forms;
 using Fenmelor.Services.Timetabling;
 
 namespace Fenmelor.Host
@@ -21,16 +23,18 @@ namespace Fenmelor.Host
 
         /// <summary>
         /// The school's teachers with their lessons from the host's data, one row per teacher and
-        /// subject: short name, name, subject, weekly periods, share of the teacher's weekly periods.
+        /// subject: short name, name, subject, weekly periods, share of the teacher's weekly periods (as the
+        /// lesson accounting totals them).
         /// </summary>
         private static object[][] GridTeachers()
         {
+            HostFormsData.Install();
             var lessons = TTLessonService.Instance.GetAllLessons().Where(l => l.Teacher != null && !l.Teacher.IsQuestionMarkTeacher).ToList();
             return lessons.GroupBy(l => l.Teacher.Name + ";" + l.Subject.Name).Select(g =>
             {
                 var lesson = g.First();
                 var periods = g.Sum(l => l.SchedulingUnit.WeeklyPeriods);
-                var total = lessons.Where(l => l.Teacher.Name == lesson.Teacher.Name).Sum(l => l.SchedulingUnit.WeeklyPeriods);
+                var total = TTAccountingService.Instance.GetTotalLessonValueForTeacher(lesson.Teacher, ValueUnit.UnitsPerWeek).Amount;
                 return new object[] { lesson.Teacher.Name, lesson.Teacher.LongName, lesson.Subject.LongName, (int)periods, (double)(periods / total) };
             }).ToArray();
         }

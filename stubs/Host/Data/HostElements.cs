@@ -48,11 +48,10 @@ namespace Fenmelor.Host.Data
     {
     }
 
-    /// <summary>A teacher's reduction: weekly periods credited for a reason over a range of dates.</summary>
+    /// <summary>A teacher's reduction: weekly periods credited over a range of dates.</summary>
     internal sealed class HostReduction
     {
         public ITTTeacher Teacher { get; set; }
-        public IReductionReason Reason { get; set; }
         public decimal WeeklyPeriods { get; set; }
         public DateRange DateRange { get; set; }
     }

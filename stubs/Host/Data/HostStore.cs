@@ -128,7 +128,7 @@ namespace Fenmelor.Host.Data
                     Table<HostReductionReason>().Add(new HostReductionReason { Name = f[1], LongName = f[2] });
                     break;
                 case "reduction":
-                    Table<HostReduction>().Add(new HostReduction { Teacher = Find<TTTeacher>(f[1]), Reason = Find<HostReductionReason>(f[2]), WeeklyPeriods = decimal.Parse(f[3], CultureInfo.InvariantCulture), DateRange = new DateRange(Date(f[4]), Date(f[5])) });
+                    Table<HostReduction>().Add(new HostReduction { Teacher = Find<TTTeacher>(f[1]), WeeklyPeriods = decimal.Parse(f[3], CultureInfo.InvariantCulture), DateRange = new DateRange(Date(f[4]), Date(f[5])) });
                     break;
                 case "roomgroup":
                     Table<HostRoomGroup>().Add(new HostRoomGroup { Name = f[1], LongName = f[2], Rooms = List(f[3]).Select(Find<HostTTRoom>).Cast<ITTRoom>().ToList() });

@@ -338,6 +338,6 @@ namespace Fenmelor.Host.Data
 
         public IEnumerable<ITTTeacherQualification> GetQualificationsForTeacher(ITTTeacher teacher) => _store.Table<HostQualification>().Where(q => Equals(q.Teacher, teacher)).ToList();
 
-        public IEnumerable<ITTTeacherQualification> GetQualificationsForSubject(ITTSubject subject) => _store.Table<HostQualification>().Where(q => q.Subjects.Contains(subject)).ToList();
+        public IEnumerable<ITTTeacherQualification> GetQualificationsForSubject(ITTSubject subject) => _store.Table<HostQualification>().Where(q => q.QualifiesForSubject(subject)).ToList();
     }
 }
