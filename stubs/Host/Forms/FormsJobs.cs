@@ -232,13 +232,7 @@ namespace Fenmelor.Host.Forms
             controller.Subjects = Subjects.ToList();
             controller.Lessons = Units.ToList();
             controller.OpenWindowGroup += (sender, e) =>
-            {
-                f.Report("Window group: " + e.Section);
-                if (e.Section == LessonAssistantSection.UNTERRICHTSMATRIX)
-                    LessonMatrix(f);
-                else if (e.Section == LessonAssistantSection.ANRECHNUNGEN)
-                    Reductions(f);
-            };
+                OpenWindowGroup(f, e.Section.ToString(), FirstTeacher());
             controller.Help += (sender, e) => f.Report("Help: " + e.Section);
             controller.UpdateView();
             f.Report($"Lessons {controller.GetLessonCount()}, without teacher {controller.GetLessonWithoutTeacherCount()}, teachers {controller.GetTeacherCount()}, without target {controller.GetTeacherWithoutTargetCount()}");
@@ -273,7 +267,20 @@ namespace Fenmelor.Host.Forms
             var field = (HostDataField)e.dataField;
             if (e.val == field.Text)
                 return;
-            f.Report(field.Write(e.val) ? $"{field.Name}: {e.val} written, shown as {field.Text}" : $"{field.Name}: '{e.val}' is no number; kept {field.Text}");
+            f.Report(field.Write(e.val) ? $"{field.Name}: {e.val} written, shown as {field.Text}" : $"{field.Name}: '{e.val}' not written (no number, or a figure of the accounting); kept {field.Text}");
+        }
+
+        /// <summary>
+        /// The native program's handler of the links to a window group (the lesson assistant's sections, the
+        /// value pages' links), matched by name: the host opens the windows it has for the teacher, and reports the group.
+        /// </summary>
+        private static void OpenWindowGroup(HostFrame f, string group, ITTTeacher teacher)
+        {
+            f.Report("Window group: " + group);
+            if (group == nameof(LessonAssistantSection.UNTERRICHTSMATRIX))
+                LessonMatrix(f);
+            else if (group == nameof(LessonAssistantSection.ANRECHNUNGEN))
+                Reductions(f, teacher);
         }
 
         public static void TeacherValues(HostFrame f)
@@ -291,6 +298,7 @@ namespace Fenmelor.Host.Forms
             page.gpEdit_Faktor_Value.m_Data = HostDataField.Stored(8, "Factor");
             page.gpEdit_MaximalWoche_Value.m_Data = HostDataField.Stored(9, "Maximum");
             page.WertEingetragen += (sender, e) => WriteValue(f, e);
+            page.LinkAngeklickt += (sender, e) => OpenWindowGroup(f, e.link.ToString(), teacher);
             page.UpdateValues();
             f.Report($"{teacher.Name}: lessons {LessonValue(teacher)}, reductions {ReductionValue(teacher)}, target {Target(teacher)}");
             ShowControl(f, page, "Teacher values: " + teacher.Name);
@@ -303,8 +311,8 @@ namespace Fenmelor.Host.Forms
             var lesson = TTLessonService.Instance.GetAllLessons().First();
             var teacher = lesson.Teacher;
             var page = new PropertyPageUntLehWerte();
-            page.gpEdit_WertBzwFaktor_Value.m_Data = HostDataField.Stored(1, "Value or factor");
-            page.gpEdit_Zeilenwert_Value.m_Data = HostDataField.Stored(2, "Line value");
+            page.gpEdit_WertBzwFaktor_Value.m_Data = new HostDataField(1, "Value or factor", () => Accounting.GetFixedLessonValue(lesson, ValueUnit.UnitsPerWeek).ToString());
+            page.gpEdit_Zeilenwert_Value.m_Data = new HostDataField(2, "Line value", () => Accounting.GetLessonValueForTeacher(lesson, teacher, ValueUnit.UnitsPerWeek, false).ToString());
             page.gpEdit_SollstdJahr_Value.m_Data = new HostDataField(3, "Yearly target", () => teacher.YearlyTarget?.ToString() ?? "", amount => ((TTTeacher)teacher).YearlyTarget = Value.Fixed(amount, ValueUnit.Units));
             page.gpStatic_Werteinheiten_Value.m_Data = new HostDataField(4, "Value", () => Accounting.GetFixedLessonValue(lesson, ValueUnit.UnitsPerWeek).ToString());
             page.gpStatic_Faktor_Gesamt_Value.m_Data = new HostDataField(5, "Total factor", () => Accounting.GetTotalLessonFactor(lesson, ValueUnit.One).ToString());
@@ -316,14 +324,16 @@ namespace Fenmelor.Host.Forms
             page.gpStatic_ProzentVomSoll_Value.m_Data = PercentField(12, teacher);
             page.gpStatic_Differenz_Value.m_Data = new HostDataField(10, "Difference", () => Difference(teacher).ToString());
             page.WertEingetragen += (sender, e) => WriteValue(f, e);
+            page.LinkAngeklickt += (sender, e) => OpenWindowGroup(f, e.link.ToString(), teacher);
             page.UpdateValues();
             f.Report($"Lesson {lesson.Id} ({lesson.Subject?.Name}, {teacher?.Name}): {lesson.SchedulingUnit.WeeklyPeriods} periods; teacher target {Target(teacher)}");
             ShowControl(f, page, "Lesson and teacher values");
         }
 
-        public static void Reductions(HostFrame f)
+        public static void Reductions(HostFrame f) => Reductions(f, FirstTeacher());
+
+        private static void Reductions(HostFrame f, ITTTeacher teacher)
         {
-            var teacher = FirstTeacher();
             var form = new ReductionForm
             {
                 LessonValueText = LessonValue(teacher).ToString(), TargetValueText = Target(teacher).ToString(), TotalReductionText = ReductionValue(teacher).ToString(),
