@@ -7,8 +7,8 @@ namespace Fenmelor.Host
     {
         private static readonly HostJob[] Charts =
         {
-            new HostJob("Forms", "Substitution statistics", ChartsJobs.SubstitutionStatistics),
-            new HostJob("Forms", "Charts", ChartsJobs.Charts),
+            new HostJob("Statistics", "Substitution statistics", ChartsJobs.SubstitutionStatistics),
+            new HostJob("Statistics", "Charts", ChartsJobs.Charts),
         };
     }
 }

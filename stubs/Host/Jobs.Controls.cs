@@ -7,11 +7,11 @@ namespace Fenmelor.Host
     {
         private static readonly HostJob[] Controls =
         {
-            new HostJob("Forms", "DateTimeControl", ControlsJobs.DateAndTime),
-            new HostJob("Forms", "ElementSelectionDropDownForm", ControlsJobs.ElementSelection),
-            new HostJob("Forms", "GpGroupCenterFields", ControlsJobs.CenterFields),
-            new HostJob("Forms", "ValbeRaViewHostControl", ControlsJobs.ViewHost),
-            new HostJob("Forms", "TimetablePeriodSettings", ControlsJobs.PeriodSettings),
+            new HostJob("Controls", "DateTimeControl", ControlsJobs.DateAndTime),
+            new HostJob("Controls", "ElementSelectionDropDownForm", ControlsJobs.ElementSelection),
+            new HostJob("Controls", "GpGroupCenterFields", ControlsJobs.CenterFields),
+            new HostJob("Controls", "ValbeRaViewHostControl", ControlsJobs.ViewHost),
+            new HostJob("Controls", "TimetablePeriodSettings", ControlsJobs.PeriodSettings),
         };
     }
 }

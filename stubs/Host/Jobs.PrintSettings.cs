@@ -7,16 +7,16 @@ namespace Fenmelor.Host
     {
         private static readonly HostJob[] PrintSettings =
         {
-            new HostJob("Forms", "PrintSettingsAbsenceHeader", PrintSettingsJobs.AbsenceHeader),
-            new HostJob("Forms", "PrintSettingsLessonView", PrintSettingsJobs.LessonView),
-            new HostJob("Forms", "PrintSettingsMiscView", PrintSettingsJobs.MiscView),
-            new HostJob("Forms", "PrintSettingsSPEinzel", PrintSettingsJobs.SPEinzel),
-            new HostJob("Forms", "PrintSettingsSPOverviewInlineHeader", PrintSettingsJobs.SPOverviewInlineHeader),
-            new HostJob("Forms", "PrintSettingsSPOverviewRowsCols", PrintSettingsJobs.SPOverviewRowsCols),
-            new HostJob("Forms", "PrintSettingsSubstView", PrintSettingsJobs.SubstView),
-            new HostJob("Forms", "PrintSettingsSP0110", PrintSettingsJobs.SP0110),
-            new HostJob("Forms", "PrintSettingsSPOverview", PrintSettingsJobs.SPOverview),
-            new HostJob("Forms", "PrintSettingsListDru", PrintSettingsJobs.ListDru),
+            new HostJob("Print settings", "PrintSettingsAbsenceHeader", PrintSettingsJobs.AbsenceHeader),
+            new HostJob("Print settings", "PrintSettingsLessonView", PrintSettingsJobs.LessonView),
+            new HostJob("Print settings", "PrintSettingsMiscView", PrintSettingsJobs.MiscView),
+            new HostJob("Print settings", "PrintSettingsSPEinzel", PrintSettingsJobs.SPEinzel),
+            new HostJob("Print settings", "PrintSettingsSPOverviewInlineHeader", PrintSettingsJobs.SPOverviewInlineHeader),
+            new HostJob("Print settings", "PrintSettingsSPOverviewRowsCols", PrintSettingsJobs.SPOverviewRowsCols),
+            new HostJob("Print settings", "PrintSettingsSubstView", PrintSettingsJobs.SubstView),
+            new HostJob("Print settings", "PrintSettingsSP0110", PrintSettingsJobs.SP0110),
+            new HostJob("Print settings", "PrintSettingsSPOverview", PrintSettingsJobs.SPOverview),
+            new HostJob("Print settings", "PrintSettingsListDru", PrintSettingsJobs.ListDru),
         };
     }
 }
