@@ -235,8 +235,6 @@ namespace Fenmelor.Host.Forms2
         public static void BubbleMessages(HostFrame frame)
         {
             ShowMessagesPane(frame);
-            Messages.AddMessage(new BubbleMessage(DateTime.Now, "Import finished", "12 lectures read, 3 changed."));
-            Messages.AddMessage(new BubbleMessage(DateTime.Now, "Files deleted", "The cache was deleted."));
         }
 
         /// <summary>The native program's display of 006's message bubbles (UntisMessageBubble): each goes into the messages pane.</summary>
