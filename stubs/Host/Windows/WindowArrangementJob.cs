@@ -57,7 +57,7 @@ namespace Fenmelor.Host
             restored.ShowWindows();
             Report(frame, "Restored from '" + ArrangementName + "'", restored);
             var saved = manager.Settings.GetWindowArrangement(ArrangementName).WindowInfos;
-            frame.Report(restored.GetWindows().All(w => saved.Any(i => i.Name == w.Name && i.Left == w.Bounds.Left && i.Top == w.Bounds.Top && i.Width == w.Bounds.Width && i.Height == w.Bounds.Height))
+            frame.Report(restored.GetWindows().Count() == saved.Count && restored.GetWindows().All(w => saved.Any(i => i.Name == w.Name && i.Left == w.Bounds.Left && i.Top == w.Bounds.Top && i.Width == w.Bounds.Width && i.Height == w.Bounds.Height))
                 ? "Every window is back where the arrangement was saved."
                 : "Some window is not where the arrangement was saved.");
         }
