@@ -9,7 +9,6 @@ using System.IO;
 using System.Linq;
 using Fenmelor.FrameworkExtensions.Accounting;
 using Fenmelor.FrameworkExtensions.Time;
-using Fenmelor.Host.Forms;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
 using NodaTime;

@@ -78,7 +78,7 @@ namespace Fenmelor.Host.Forms
             var students = TTStudentService.Instance.GetAllStudents();
             var date = HostData.Store.SchoolYear.DateRange.Start.Next(IsoDayOfWeek.Monday);
             f.Report($"Lessons of {firstClass.Name}: {lessons.Count}, students: {students.Count}, date {date}");
-            using (var dialog = new CreateExamDialog(lessons, students, date, 1, 2, new HostTimeGrid(), new HostAvailability()))
+            using (var dialog = new CreateExamDialog(lessons, students, date, 1, 2, HostData.Store.TimeGrid, new HostAvailability()))
             {
                 dialog.Controller.InitValues();
                 var result = dialog.ShowDialog(f);
@@ -124,7 +124,7 @@ namespace Fenmelor.Host.Forms
         {
             HostFormsData.Install();
             var unit = Units.First();
-            var grid = new HostTimeGrid();
+            var grid = HostData.Store.TimeGrid;
             var periods = grid.Slots.Take(2).Select(s => new HostPeriod(unit, s)).ToList();
             var teachers = new TeacherItemProvider();
             teachers.SetTeachers(Teachers);

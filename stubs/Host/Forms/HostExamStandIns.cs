@@ -1,7 +1,5 @@
-// Stand-ins for what the native program kept for the timetable dialogs: its time grid (ITTTimeGrid:
-// Monday to Friday, eight 50-minute periods from 8:00), its check whether a teacher or room is free
-// (IEntitySelectorItemAvailabilityHelper: it asks TTTimetableService for each time range) and a
-// scheduled period of a lesson (ITTPeriod: the unit placed in a slot of the grid).
+// Stand-in for what the native program kept for the timetable dialogs: its check whether a teacher or
+// room is free (IEntitySelectorItemAvailabilityHelper: it asks TTTimetableService for each time range).
 using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.Forms.EntitySelector;
@@ -10,41 +8,9 @@ using Fenmelor.FrameworkExtensions;
 using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Services.Timetabling;
-using NodaTime;
 
 namespace Fenmelor.Host.Forms
 {
-    internal sealed class HostTimeGrid : ITTTimeGrid
-    {
-        public HostTimeGrid()
-        {
-            var slots = new List<TTTimeGridSlot>();
-            int slotOfWeek = 0;
-            for (var day = IsoDayOfWeek.Monday; day <= IsoDayOfWeek.Friday; day++)
-                for (int period = 1; period <= 8; period++)
-                {
-                    var start = new LocalTime(8, 0).PlusMinutes((period - 1) * 55);
-                    var end = start.PlusMinutes(50);
-                    slots.Add(new TTTimeGridSlot
-                    {
-                        SlotOfWeek = ++slotOfWeek, SlotOfDay = period, TimeGridId = Id,
-                        WeekTime = new WeekTimeRange(day, start.Hour, start.Minute, day, end.Hour, end.Minute)
-                    });
-                }
-            Slots = slots;
-        }
-
-        public int Id => 1;
-        public string Name => "Week";
-        public DateRange ValidDateRange => null;
-        public IReadOnlyList<TTTimeGridSlot> Slots { get; }
-        public int FirstPeriodSlot => 1;
-        public IsoDayOfWeek FirstDayOfWeek => IsoDayOfWeek.Monday;
-        public int LunchBreakMinPeriod => 4;
-        public int LunchBreakMaxPeriod => 6;
-        public bool Valid => true;
-    }
-
     internal sealed class HostAvailability : IEntitySelectorItemAvailabilityHelper
     {
         public IEnumerable<DateTimeRange> TimeRanges { get; set; }
@@ -56,23 +22,5 @@ namespace Fenmelor.Host.Forms
             DateScheme = new DateScheme { new DateRange(r.Start.Date, r.End.Date) },
             WeekTime = new WeekTimeRange(new WeekTime(r.Start.DayOfWeek, r.Start.TimeOfDay), new WeekTime(r.End.DayOfWeek, r.End.TimeOfDay)),
         });
-    }
-
-    internal sealed class HostPeriod : ITTPeriod
-    {
-        public HostPeriod(ITTSchedulingUnit unit, TTTimeGridSlot slot)
-        {
-            SchedulingUnit = unit;
-            Slot = slot;
-        }
-
-        public int Id => Slot.SlotOfWeek;
-        public ITTSchedulingUnit SchedulingUnit { get; }
-        public TTTimeGridSlot Slot { get; }
-        public IDictionary<ITTLesson, TTPeriodElements> ElementsPerLesson { get; } = new Dictionary<ITTLesson, TTPeriodElements>();
-        public DateScheme DateScheme => null;
-        public bool Locked => false;
-        public bool DateSchemeLocked => false;
-        public bool Valid => true;
     }
 }
