@@ -66,7 +66,9 @@ namespace Fenmelor.Host.Forms
             using (var dialog = new ClassFilterForm(Classes, true))
             {
                 if (dialog.ShowDialog(f) != DialogResult.OK) { f.Report("Cancelled"); return; }
-                f.Report("Classes: " + Names(dialog.SelectedClasses ?? Classes) + "; only students with valid classes: " + dialog.ImportStudentsWithValidClassesOnly);
+                // The class filter hands an empty list for all classes.
+                var selected = dialog.SelectedClasses;
+                f.Report("Classes: " + Names(selected == null || !selected.Any() ? Classes : selected) + "; only students with valid classes: " + dialog.ImportStudentsWithValidClassesOnly);
             }
         }
 
