@@ -139,15 +139,18 @@ namespace Fenmelor.Host.Forms
             }
         }
 
+        /// <summary>The scheduled units, each at its first period: the first day of its dates on the period's weekday, at the slot's start.</summary>
         public static void LessonUnschedule(HostFrame f)
         {
-            var start = HostData.Store.SchoolYear.DateRange.Start.Next(IsoDayOfWeek.Monday).At(new LocalTime(8, 0)).ToDateTimeUnspecified();
-            var lessons = Units.Select(u => new LessonTuple(u, start, Names(u.Lessons.Select(l => l.Teacher)))).ToList();
+            var lessons = Units.Where(u => u.Periods.Any()).Select(u => new LessonTuple(u, Start(u.Periods.First()), Names(u.Lessons.Select(l => l.Teacher)))).ToList();
             using (var dialog = new LessonUnscheduleDialog(lessons))
             {
                 f.Report("Dialog: " + dialog.ShowDialog(f));
             }
         }
+
+        private static DateTime Start(ITTPeriod period) =>
+            period.SchedulingUnit.DateRange.Start.PlusDays(-1).Next(period.GetDay()).At(period.Slot.WeekTime.Start.Time).ToDateTimeUnspecified();
 
         public static void UnscheduleYearlyPeriods(HostFrame f)
         {
