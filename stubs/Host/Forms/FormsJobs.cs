@@ -228,14 +228,16 @@ namespace Fenmelor.Host.Forms
         public static void LessonAssistant(HostFrame f)
         {
             HostFormsData.Install();
+            // One base for the controller and the engine: the real teachers and the active horizon's lessons.
+            var teachers = TTTeacherService.Instance.GetAllTeachers(TeacherConcreteness.ConcreteTeachersOnly);
             var lessons = TTLessonService.Instance.GetAllLessons().ToList();
             var view = new LessonAssistantView();
-            view.Init(new HostLessonAssistantEngine(Teachers, lessons));
+            view.Init(new HostLessonAssistantEngine(teachers, lessons));
             var controller = view.GetController();
-            controller.Teachers = Teachers.ToList();
+            controller.Teachers = teachers.ToList();
             controller.Classes = Classes.ToList();
             controller.Subjects = Subjects.ToList();
-            controller.Lessons = Units.ToList();
+            controller.Lessons = lessons.Select(l => l.SchedulingUnit).Distinct().ToList();
             controller.OpenWindowGroup += (sender, e) =>
             {
                 f.Report("Window group: " + e.Section);

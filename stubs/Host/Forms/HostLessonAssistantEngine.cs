@@ -1,8 +1,9 @@
 // Stand-in for the native program's lesson assistant calculation (ILessonAssistantCalculationEngine):
 // the figures from the host's lessons, teacher by teacher from the lesson accounting: the weekly
 // periods and reductions a teacher holds against the teacher's weekly target; subjects with lessons
-// that still lack a teacher count as shortages. A teacher under target who is qualified for the
-// subject of a lesson without a teacher is suggested for it; the reductions are the school's.
+// that still lack a teacher count as shortages. A lesson without a teacher gets the teachers the
+// lesson matrix proposes for it (LessonMatrixCellData.ContainsTeacherProposals with its proposal
+// options on), through the same service calls; the reductions are the school's.
 using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.Forms.Controls;
@@ -27,11 +28,24 @@ namespace Fenmelor.Host.Forms
                 .Select(t => (t, accounting.GetTotalLessonValueForTeacher(t, ValueUnit.UnitsPerWeek).Add(accounting.GetTotalReductionValueForTeacher(t, ValueUnit.UnitsPerWeek)).Amount,
                     accounting.GetTotalReductionValueForTeacher(t, ValueUnit.UnitsPerWeek).Amount, accounting.GetTargetValueForTeacher(t, ValueUnit.UnitsPerWeek).Amount))
                 .ToList();
-            var underTarget = _teachers.Where(t => t.Periods < t.Target).Select(t => t.Teacher).ToList();
             _suggestions = _lessons.Where(l => l.Teacher == null || l.Teacher.IsQuestionMarkTeacher)
-                .Select(l => (l, TTTeacherService.Instance.GetTeachersQualifiedForSubject(l.Subject).Intersect(underTarget).ToList()))
+                .Select(l => (l, Proposals(l).ToList()))
                 .Where(s => s.Item2.Count > 0)
                 .ToList();
+        }
+
+        /// <summary>
+        /// The lesson matrix's criteria: a real teacher other than the lesson's own (by name), qualified
+        /// for its subject at its classes' levels, whose lesson value is below the weekly target.
+        /// </summary>
+        private static IEnumerable<ITTTeacher> Proposals(ITTLesson lesson)
+        {
+            var teacherService = TTTeacherService.Instance;
+            var qualified = teacherService.GetTeachersQualifiedForSubject(lesson.Subject, lesson.Classes.Select(c => c.ClassLevel).Distinct());
+            return teacherService.GetAllTeachers(TeacherConcreteness.ConcreteTeachersOnly)
+                .Where(t => lesson.Teacher == null || t.Name != lesson.Teacher.Name)
+                .Intersect(qualified)
+                .Where(t => TTAccountingService.Instance.GetTotalLessonValueForTeacher(t, ValueUnit.UnitsPerWeek).Amount < t.WeeklyTarget.Amount);
         }
 
         public int GetTeacherSuggestionSubjectsCount() => _suggestions.Select(s => s.Lesson.Subject).Distinct().Count();
