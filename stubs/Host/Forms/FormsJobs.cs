@@ -66,7 +66,9 @@ namespace Fenmelor.Host.Forms
             using (var dialog = new ClassFilterForm(Classes, true))
             {
                 if (dialog.ShowDialog(f) != DialogResult.OK) { f.Report("Cancelled"); return; }
-                f.Report("Classes: " + Names(dialog.SelectedClasses ?? Classes) + "; only students with valid classes: " + dialog.ImportStudentsWithValidClassesOnly);
+                // The class filter hands an empty list for all classes.
+                var selected = dialog.SelectedClasses;
+                f.Report("Classes: " + Names(selected == null || !selected.Any() ? Classes : selected) + "; only students with valid classes: " + dialog.ImportStudentsWithValidClassesOnly);
             }
         }
 
@@ -78,7 +80,7 @@ namespace Fenmelor.Host.Forms
             var students = TTStudentService.Instance.GetAllStudents();
             var date = HostData.Store.SchoolYear.DateRange.Start.Next(IsoDayOfWeek.Monday);
             f.Report($"Lessons of {firstClass.Name}: {lessons.Count}, students: {students.Count}, date {date}");
-            using (var dialog = new CreateExamDialog(lessons, students, date, 1, 2, new HostTimeGrid(), new HostAvailability()))
+            using (var dialog = new CreateExamDialog(lessons, students, date, 1, 2, HostData.Store.TimeGrid, new HostAvailability()))
             {
                 dialog.Controller.InitValues();
                 var result = dialog.ShowDialog(f);
@@ -124,7 +126,7 @@ namespace Fenmelor.Host.Forms
         {
             HostFormsData.Install();
             var unit = Units.First();
-            var grid = new HostTimeGrid();
+            var grid = HostData.Store.TimeGrid;
             var periods = grid.Slots.Take(2).Select(s => new HostPeriod(unit, s)).ToList();
             var teachers = new TeacherItemProvider();
             teachers.SetTeachers(Teachers);
@@ -137,15 +139,18 @@ namespace Fenmelor.Host.Forms
             }
         }
 
+        /// <summary>The scheduled units, each at its first period: the first day of its dates on the period's weekday, at the slot's start.</summary>
         public static void LessonUnschedule(HostFrame f)
         {
-            var start = HostData.Store.SchoolYear.DateRange.Start.Next(IsoDayOfWeek.Monday).At(new LocalTime(8, 0)).ToDateTimeUnspecified();
-            var lessons = Units.Select(u => new LessonTuple(u, start, Names(u.Lessons.Select(l => l.Teacher)))).ToList();
+            var lessons = Units.Where(u => u.Periods.Any()).Select(u => new LessonTuple(u, Start(u.Periods.First()), Names(u.Lessons.Select(l => l.Teacher)))).ToList();
             using (var dialog = new LessonUnscheduleDialog(lessons))
             {
                 f.Report("Dialog: " + dialog.ShowDialog(f));
             }
         }
+
+        private static DateTime Start(ITTPeriod period) =>
+            period.SchedulingUnit.DateRange.Start.PlusDays(-1).Next(period.GetDay()).At(period.Slot.WeekTime.Start.Time).ToDateTimeUnspecified();
 
         public static void UnscheduleYearlyPeriods(HostFrame f)
         {
@@ -223,14 +228,16 @@ namespace Fenmelor.Host.Forms
         public static void LessonAssistant(HostFrame f)
         {
             HostFormsData.Install();
+            // One base for the controller and the engine: the real teachers and the active horizon's lessons.
+            var teachers = TTTeacherService.Instance.GetAllTeachers(TeacherConcreteness.ConcreteTeachersOnly);
             var lessons = TTLessonService.Instance.GetAllLessons().ToList();
             var view = new LessonAssistantView();
-            view.Init(new HostLessonAssistantEngine(Teachers, lessons));
+            view.Init(new HostLessonAssistantEngine(teachers, lessons));
             var controller = view.GetController();
-            controller.Teachers = Teachers.ToList();
+            controller.Teachers = teachers.ToList();
             controller.Classes = Classes.ToList();
             controller.Subjects = Subjects.ToList();
-            controller.Lessons = Units.ToList();
+            controller.Lessons = lessons.Select(l => l.SchedulingUnit).Distinct().ToList();
             controller.OpenWindowGroup += (sender, e) =>
                 OpenWindowGroup(f, e.Section.ToString(), FirstTeacher());
             controller.Help += (sender, e) => f.Report("Help: " + e.Section);
