@@ -121,13 +121,12 @@ namespace Fenmelor.Host.Forms
             }
         }
 
-        /// <summary>A new teacher for the first lesson, placed Monday first and second period.</summary>
+        /// <summary>A new teacher for the first lesson, in its periods of the week grid.</summary>
         public static void LessonTeacherChange(HostFrame f)
         {
             HostFormsData.Install();
             var unit = Units.First();
-            var grid = HostData.Store.TimeGrid;
-            var periods = grid.Slots.Take(2).Select(s => new HostPeriod(unit, s)).ToList();
+            var periods = unit.Periods.ToList();
             var teachers = new TeacherItemProvider();
             teachers.SetTeachers(Teachers);
             using (var dialog = new LessonTeacherChangeDialog(periods[0], periods, false))
@@ -209,7 +208,8 @@ namespace Fenmelor.Host.Forms
             var view = new HostLessonMatrixView();
             var controller = new LessonMatrixController(view);
             view.Controller = controller;
-            var settings = new LessonMatrixSettings { ZeilenArt = LessonMatrixDataType.Classes, SpaltenArt = LessonMatrixDataType.Subjects };
+            // Teacher proposals coloured, for lessons whose qualified teachers are below their target, as the lesson assistant proposes.
+            var settings = new LessonMatrixSettings { ZeilenArt = LessonMatrixDataType.Classes, SpaltenArt = LessonMatrixDataType.Subjects, VorschlagFarblich = true, ProposalWhenQualified = true, ProposalWhenNotFull = true };
             controller.Init(settings, new LessonMatrixServiceParameters
             {
                 TeacherService = TTTeacherService.Instance,

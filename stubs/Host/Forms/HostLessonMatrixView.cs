@@ -1,7 +1,7 @@
 // Stand-in for the native program's lesson matrix window (ILessonMatrixView): a plain grid that shows
 // what LessonMatrixController puts in it. Row 0 and column 0 hold the headlines, row 1 and column 1
 // the sums; the data cells start at row and column 2, as the controller expects. Every element it
-// is given is shown. A cell made current has the controller list its lessons below the matrix.
+// is given is shown; a cell with teacher proposals is coloured. A cell made current has the controller list its lessons below the matrix.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -126,6 +126,7 @@ namespace Fenmelor.Host.Forms
         {
             _cells[(iRow, iCol)] = data;
             _matrix[iCol, iRow].Value = data?.ToString();
+            _matrix[iCol, iRow].Style.BackColor = data?.ContainsTeacherProposals() == true ? Color.LightGreen : Color.Empty;
         }
 
         public void SetProposalCheckboxChecked(bool bChecked) { }
