@@ -60,11 +60,10 @@ namespace Fenmelor.Forms
             // preselected.
             pelratroSimpleGridC1FlexCourses.BaseGrid.Sort(C1.Win.C1FlexGrid.SortFlags.Ascending, 0);
 
-            // The cursor already stands on row 1, so selecting it raises no AfterSelectionChanged;
-            // the student grid is filled for it here, after PopulateCourses and the sort. It relies
-            // on at least one course being present.
+            // Selecting row 1 raises AfterSelectionChanged, which fills the student grid, so this
+            // must follow PopulateCourses and the sort. It relies on at least one course being
+            // present.
             pelratroSimpleGridC1FlexCourses.BaseGrid.Select(1, 0);
-            pelratroSimpleGridC1FlexCourses_AfterSelectionChanged(this, new CellRangeEventArgs(null, new GridRange(1, 0, 1, 0)));
 
             BackColor = ColorStore.ThemeBkColor;
         }

@@ -30,6 +30,9 @@ namespace C1.Win.C1FlexGrid
         private SortFlags _sortOrder;
         private int _resizeCol = -1, _resizeStartX, _resizeStartWidth;
         private bool _selecting;
+        /// <summary>Set when the rows or columns change: the cursor stays where it stands, but the next Select
+        /// raises SelChange even onto that cell, as the project's callers expect after filling and sorting.</summary>
+        internal bool SelectionUnannounced;
         private Control _editor;
         private int _editRow = -1, _editCol = -1;
         private readonly TextBox _textEditor = new TextBox { BorderStyle = BorderStyle.None, Visible = false };
@@ -607,7 +610,8 @@ namespace C1.Win.C1FlexGrid
             if (col >= Cols.Count) col = Cols.Count - 1;
             rowSel = Math.Min(rowSel, Rows.Count - 1);
             colSel = Math.Min(colSel, Cols.Count - 1);
-            if (row == _row && col == _col && rowSel == _rowSel && colSel == _colSel) return;
+            if (row == _row && col == _col && rowSel == _rowSel && colSel == _colSel && !SelectionUnannounced) return;
+            SelectionUnannounced = false;
             _row = row; _col = col; _rowSel = rowSel; _colSel = colSel;
             if (_row >= 0 && _col >= 0 && _updating == 0) ShowCell(_rowSel, _colSel);
             Invalidate();
@@ -878,7 +882,7 @@ namespace C1.Win.C1FlexGrid
                 {
                     for (int r = Rows.Fixed; r < Rows.Count; r++) Rows[r].SelectedFlag = r == ht.Row;
                 }
-                if (_row == ht.Row && _col == col) { Invalidate(); SelChange?.Invoke(this, EventArgs.Empty); }
+                if (_row == ht.Row && _col == col && !SelectionUnannounced) { Invalidate(); SelChange?.Invoke(this, EventArgs.Empty); }
                 Select(ht.Row, col);
                 return;
             }

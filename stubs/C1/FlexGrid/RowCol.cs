@@ -208,6 +208,7 @@ namespace C1.Win.C1FlexGrid
         internal void Changed()
         {
             for (int i = 0; i < Items.Count; i++) Items[i]._index = i;
+            Grid.SelectionUnannounced = true;
             Grid.LayoutChanged();
         }
 
