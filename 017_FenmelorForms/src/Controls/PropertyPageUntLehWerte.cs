@@ -252,14 +252,13 @@ namespace Fenmelor.Forms.Controls
      
         /// <summary>
         /// Refreshes the listed labels and fields, then recolours the Ist-Soll difference.
+        /// Wertkorrektur and Faktor_Befristung are not in this list.
         /// </summary>
         [CppExport.Member]
         public void UpdateValues()
         {
             gpStatic_IstWoche_Value.UpdateValue();
             gpStatic_ProzentVomSoll_Value.UpdateValue();
-            gpStatic_Wertkorrektur_Value.UpdateValue();
-            gpStatic_Faktor_Befristung_Value.UpdateValue();
             gpStatic_MaximalWoche_Value.UpdateValue();
             gpStatic_SollWoche_Value.UpdateValue();
             gpStatic_Faktor_Gesamt_Value.UpdateValue();
