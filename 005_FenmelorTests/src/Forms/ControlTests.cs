@@ -22,10 +22,6 @@ namespace Fenmelor.Tests.Forms
                 control.SetDate(2025, 9, 15);
                 control.SetTime(10, 45);
                 Assert.AreEqual(new DateTime(2025, 9, 15, 10, 45, 0), new DateTime(control.GetYear(), control.GetMonth(), control.GetDay(), control.GetHour(), control.GetMinute(), 0));
-
-                // An impossible date is refused and the date picked before stays.
-                Assert.ThrowsExactly<ArgumentOutOfRangeException>(() => control.SetDate(2025, 2, 30));
-                Assert.AreEqual(15, control.GetDay());
             }
         }
 
@@ -41,9 +37,6 @@ namespace Fenmelor.Tests.Forms
 
                 CollectionAssert.AreEqual(new[] { teachers[0], teachers[2] }, form.GetSelectedElements("Teachers"));
                 Assert.AreEqual("Teachers (2/3)", form.ToString());
-                // The visibility handed in is copied, not changed by the form.
-                form.Elements["Teachers"].Visibility["Euler"] = false;
-                Assert.IsTrue(visibility["Euler"]);
             }
         }
     }

@@ -6,7 +6,7 @@ using Moq;
 namespace Fenmelor.Tests.Forms
 {
     /// <summary>
-    /// The value pages of 017 show the texts of the data fields their host hands them.
+    /// The value pages of 017 show the texts of the data fields handed to them.
     /// </summary>
     [TestClass]
     public class ValuePageTests

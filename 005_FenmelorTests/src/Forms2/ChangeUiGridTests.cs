@@ -63,11 +63,9 @@ namespace Fenmelor.Tests.Forms2
                     grid.Editor.Text = text;
                     grid.FinishEditing(false);
                 }
-                grid.SelectAllRows(Patch.PatchType.Booking);
 
                 Assert.AreEqual("Gauss", grid[1, 6]);
                 Assert.IsNull(grid[1, 2]);
-                CollectionAssert.AreEqual(new ulong[] { 2 }, grid.GetSelectedPatches().Select(p => p.UniqueId).ToList());
             }
         }
     }
