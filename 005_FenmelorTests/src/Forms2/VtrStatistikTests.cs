@@ -1,5 +1,8 @@
 using System;
 using System.Collections;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
 using Fenmelor.VtrStatistik;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -34,6 +37,24 @@ namespace Fenmelor.Tests.Forms2
             Assert.AreEqual("ILL", merged[0, 8]);
             Assert.AreEqual("CONF", merged[1, 8]);
             Assert.IsNull(merged[2, 8]);
+        }
+
+        [TestMethod]
+        public void ClassTeacherClickOpensLastTeacherTest()
+        {
+            using (var window = new VtrStatistikTotalWindow())
+            {
+                window.setTeacher(new[] { "Curie", "Euler" });
+                window.setClasses(new[] { "1a", "1b" }, new[] { "Curie", "Euler" });
+                var grid = window.vtrStatistikMainView1.fachstundenGrid.c1FlexGridClassic1;
+                var cell = grid.GetCellRect(2, 1);
+                var click = typeof(VtrStatistikTotalWindow).GetMethod("fachstundenGrid_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                // A click on the class teacher's name picks that teacher, the last of the list too.
+                click.Invoke(window, new object[] { grid, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
+
+                Assert.AreEqual("Euler", window.vtrStatistikLehrerView1.comboBox1.SelectedItem);
+            }
         }
     }
 }
