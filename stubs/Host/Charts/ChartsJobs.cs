@@ -30,7 +30,7 @@ namespace Fenmelor.Host.Charts
         public static void SubstitutionStatistics(HostFrame frame)
         {
             var window = new VtrStatistikTotalWindow();
-            var form = Host(window, "Substitution statistics", new Size(1240, 900));
+            var form = Host(window, "Substitution statistics", new Size(1240, 820));
             window.DateFormat = "dd.MM.yyyy";
             var school = HostData.Store.SchoolYear.DateRange;
             window.setBarriers(school.Start.ToDateTimeUnspecified(), school.End.ToDateTimeUnspecified());
@@ -69,7 +69,7 @@ namespace Fenmelor.Host.Charts
                 frame.Report($"Teacher {teacher}: {caused.GetLength(0)} periods substituted or cancelled, {held.GetLength(0)} substitutions held");
             }
             void FillClass(string klasse) =>
-                Week(window.vtrStatistikKlassenView1.wochentagsverteilungGrid, figures.WeekDistribution(ev => ev.Class == klasse && (ev.Substitute == null ? cancelled : substituted)));
+                Week(window.vtrStatistikKlassenView1.wochentagsverteilungGrid, figures.WeekDistribution(ev => ev.Classes.Contains(klasse) && (ev.Substitute == null ? cancelled : substituted)));
             void Refill(DateTime start, DateTime end)
             {
                 figures = new HostStatistics(start, end, reasons);
@@ -157,13 +157,13 @@ namespace Fenmelor.Host.Charts
             var lehrerHeld = window.vtrStatistikLehrerView1.GetSelectedTab() == VtrListeTabEnum.VertretungenTab;
             var klasseHeld = window.vtrStatistikKlassenView1.GetSelectedTab() == VtrListeTabEnum.VertretungenTab;
             window.setPieHashTable(s.Pie(e => true), s.PerTeacher(t => s.Pie(e => lehrerHeld ? e.Substitute == t : e.Absent == t)),
-                s.PerClass(c => s.Pie(e => e.Class == c && (!klasseHeld || e.Substitute != null))));
+                s.PerClass(c => s.Pie(e => e.Classes.Contains(c) && (!klasseHeld || e.Substitute != null))));
             window.setTimeHashTable(s.TimeSeries(l => true, e => true),
                 s.PerTeacher(t => s.TimeSeries(l => l.Teacher?.Name == t, e => e.Absent == t)),
-                s.PerClass(c => s.TimeSeries(l => l.Classes.Any(k => k.Name == c), e => e.Class == c)));
+                s.PerClass(c => s.TimeSeries(l => l.Classes.Any(k => k.Name == c), e => e.Classes.Contains(c))));
             window.setFachstundenHashTable(s.PerTeacher(t => s.Subjects(l => l.Teacher?.Name == t, e => e.Absent == t)),
-                s.PerClass(c => s.Subjects(l => l.Classes.Any(k => k.Name == c), e => e.Class == c)));
-            window.setVertretungenHashTable(s.PerClass(c => s.Rows(e => e.Class == c && e.Substitute != null)), s.PerClass(c => s.Rows(e => e.Class == c)),
+                s.PerClass(c => s.Subjects(l => l.Classes.Any(k => k.Name == c), e => e.Classes.Contains(c))));
+            window.setVertretungenHashTable(s.PerClass(c => s.Rows(e => e.Classes.Contains(c) && e.Substitute != null)), s.PerClass(c => s.Rows(e => e.Classes.Contains(c))),
                 s.PerTeacher(t => s.Rows(e => e.Substitute == t)), s.PerTeacher(t => s.Rows(e => e.Absent == t)));
             window.setPieStrings(HostStatistics.ReasonsShort, HostStatistics.ReasonsLong);
             var main = window.vtrStatistikMainView1;

@@ -21,7 +21,7 @@ namespace Fenmelor.Host.Charts
         internal sealed class Event
         {
             public DateTime Date; public int Period; public string Absent; public string Substitute;
-            public int Reason; public int AbsenceNo; public string Class; public string Subject;
+            public int Reason; public int AbsenceNo; public string[] Classes; public string Subject;
         }
 
         public static readonly string[] ReasonsShort = { "ILL", "TRIP", "CONF" };
@@ -64,7 +64,7 @@ namespace Fenmelor.Host.Charts
                 All.Add(new Event
                 {
                     Date = date, Period = (int)a[1], Absent = (string)a[2], Substitute = (string)a[3], Reason = (int)a[4], AbsenceNo = (int)a[5],
-                    Class = lesson.Classes.Select(c => c.Name).FirstOrDefault(), Subject = lesson.Subject?.Name,
+                    Classes = lesson.Classes.Select(c => c.Name).ToArray(), Subject = lesson.Subject?.Name,
                 });
             }
             Events = All.Where(e => reasons == null || reasons.Length == 0 || reasons.Contains(ReasonsShort[e.Reason])).ToList();
@@ -146,7 +146,7 @@ namespace Fenmelor.Host.Charts
             for (int i = 0; i < list.Count; i++)
             {
                 var e = list[i];
-                var values = new object[] { e.Date, e.Period, e.Subject, e.Substitute ?? "---", e.Class, e.Absent, e.Subject, e.Subject, 0, ReasonsShort[e.Reason], e.AbsenceNo };
+                var values = new object[] { e.Date, e.Period, e.Subject, e.Substitute ?? "---", string.Join(", ", e.Classes), e.Absent, e.Subject, e.Subject, 0, ReasonsShort[e.Reason], e.AbsenceNo };
                 for (int c = 0; c < values.Length; c++) rows[i, c] = values[c];
             }
             return rows;
