@@ -272,8 +272,6 @@ namespace Fenmelor.Host.Forms
         private static void WriteValue(HostFrame f, WertEingetragenEventArgs e)
         {
             var field = (HostDataField)e.dataField;
-            if (e.val == field.Text)
-                return;
             f.Report(field.Write(e.val) ? $"{field.Name}: {e.val} written, shown as {field.Text}" : $"{field.Name}: '{e.val}' not written (no number, or a figure of the accounting); kept {field.Text}");
         }
 

@@ -3,7 +3,7 @@
 // periods and reductions a teacher holds against the teacher's weekly target; subjects with lessons
 // that still lack a teacher count as shortages. A lesson without a teacher gets the teachers the
 // lesson matrix proposes for it (LessonMatrixCellData.ContainsTeacherProposals with its proposal
-// options on), through the same service calls; the reductions are the school's.
+// options on), through the same service calls; the reductions are the school's in the active horizon.
 using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.Forms.Controls;
@@ -57,6 +57,6 @@ namespace Fenmelor.Host.Forms
         public int GetUnderemployedTeacherCount() => _teachers.Count(t => t.Periods < t.Target);
         public int GetOveremployedTeacherCount() => _teachers.Count(t => t.Target > 0 && t.Periods > t.Target);
         public decimal GetTotalReductions() => _teachers.Sum(t => t.Reductions);
-        public int GetReductionCount() => HostData.Store.Table<HostReduction>().Count;
+        public int GetReductionCount() => HostData.Store.Table<HostReduction>().Count(r => r.DateRange.IntersectsWith(HostData.Store.ActiveHorizon.DateRange));
     }
 }
