@@ -48,7 +48,7 @@ namespace Fenmelor.Host
                 environment.HasCalendarModule() ? LecturePatcherOptions.HasCalenderModule : LecturePatcherOptions.None);
             var local = sync.GetLocalLecturesForWebUntis(Options).Select(l => new LectureAssignments(l, sync.GetTeacherAssignmentsForWebUntis(l, Options)));
             var changes = patcher.UpdatePatches(local);
-            foreach (var (changeType, patch) in changes)
+            foreach (var (changeType, patch) in changes.Concat(patcher.Patches.Where(p => p.ErrorInfo == null && !changes.Any(c => c.Item2 == p)).Select(p => (LecturePatchChangeType.None, p))))
             {
                 frame.Report($"  {changeType} {patch.IdentifyingString} (id {patch.Id}): " +
                     (patch.ErrorInfo ?? (patch.NoChange ? "no change" : patch.UpdatedLecture == null ? "only in the school" : patch.CurrentLecture == null ? "only in the file" : "differs")));
