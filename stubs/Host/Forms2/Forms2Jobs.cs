@@ -253,8 +253,8 @@ namespace Fenmelor.Host.Forms2
             BubbleMessagesModel.MessageAddedEventHandler added = (s, m) =>
             {
                 var control = new BubbleMessageControl(m, Messages);
-                control.UpdateMessageSize(320);
                 panel.Controls.Add(control);
+                control.UpdateMessageSize(320);
             };
             BubbleMessagesModel.MessageRemovedEventHandler removed = (s, m) =>
             {
