@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Fenmelor.Forms.Controls;
 using Fenmelor.Forms.UntisGrid;
 using Fenmelor.Host.Data;
+using Fenmelor.Host.Forms2;
 using Fenmelor.Reports;
 using Fenmelor.VtrStatistik;
 
@@ -17,20 +18,10 @@ namespace Fenmelor.Host.Charts
 {
     internal static class ChartsJobs
     {
-        private static DateTime RangeStart => HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified().AddDays(14);
-
-        private static Form Host(Control content, string title, Size size)
-        {
-            var form = new Form { Text = title, ClientSize = size, StartPosition = FormStartPosition.CenterScreen };
-            content.Dock = DockStyle.Fill;
-            form.Controls.Add(content);
-            return form;
-        }
-
         public static void SubstitutionStatistics(HostFrame frame)
         {
             var window = new VtrStatistikTotalWindow();
-            var form = Host(window, "Substitution statistics", new Size(1240, 820));
+            var form = Forms2Jobs.Host(window, "Substitution statistics", new Size(1240, 820));
             window.DateFormat = "dd.MM.yyyy";
             var school = HostData.Store.SchoolYear.DateRange;
             window.setBarriers(school.Start.ToDateTimeUnspecified(), school.End.ToDateTimeUnspecified());
@@ -41,7 +32,7 @@ namespace Fenmelor.Host.Charts
             bool cancelled = true, substituted = true;
             window.setToolStripMenuItemCheckmarkEntfall(cancelled);
             window.setToolStripMenuItemCheckmarkVtr(substituted);
-            var figures = new HostStatistics(RangeStart, RangeStart.AddDays(27));
+            var figures = new HostStatistics(Forms2Jobs.Today, Forms2Jobs.Today.AddDays(27));
             Feed(frame, window, figures, cancelled, substituted);
             Name(window);
             window.setInitDone();
@@ -216,7 +207,7 @@ namespace Fenmelor.Host.Charts
 
         public static void Charts(HostFrame frame)
         {
-            var s = new HostStatistics(RangeStart, RangeStart.AddDays(27));
+            var s = new HostStatistics(Forms2Jobs.Today, Forms2Jobs.Today.AddDays(27));
             var time = new TimeChart();
             var pie = new PieChart();
             var split = new SplitContainer { Orientation = Orientation.Horizontal, SplitterDistance = 300 };
@@ -224,7 +215,7 @@ namespace Fenmelor.Host.Charts
             pie.Dock = DockStyle.Fill;
             split.Panel1.Controls.Add(time);
             split.Panel2.Controls.Add(pie);
-            var form = Host(split, "Charts", new Size(900, 800));
+            var form = Forms2Jobs.Host(split, "Charts", new Size(900, 800));
             time.setBarriers(HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified(), HostData.Store.SchoolYear.DateRange.End.ToDateTimeUnspecified());
             time.setTimeRange(s.Start, s.End);
             time.fillChart(s.TimeSeries(l => true, e => true));

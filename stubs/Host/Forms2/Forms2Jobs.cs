@@ -34,9 +34,9 @@ namespace Fenmelor.Host.Forms2
 {
     internal static class Forms2Jobs
     {
-        private static DateTime Today => HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified().AddDays(14);
+        internal static DateTime Today => HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified().AddDays(14);
 
-        private static Form Host(Control content, string title, Size size)
+        internal static Form Host(Control content, string title, Size size)
         {
             var form = new Form { Text = title, ClientSize = size, StartPosition = FormStartPosition.CenterScreen };
             content.Dock = DockStyle.Fill;
