@@ -98,6 +98,18 @@ namespace Fenmelor.Tests.Backend
         }
 
         [TestMethod]
+        public void Export_ToABareFileNameWritesTheFile()
+        {
+            var fileName = "fenmelor-export-" + Guid.NewGuid() + ".json";
+
+            var results = Finished(new Exporter(Settings()).Export(new LocalDate(2025, 9, 1), new LocalDate(2025, 9, 5), new List<Guid>(), new List<StudicaLesson>(), fileName));
+
+            Assert.AreEqual(0, results.Errors);
+            Assert.IsTrue(File.Exists(fileName));
+            File.Delete(fileName);
+        }
+
+        [TestMethod]
         public void Import_RefusedTokenIsReportedWithItsStatus()
         {
             var stage1 = Finished(new Importer(Settings("wrong")).ImportStage1());

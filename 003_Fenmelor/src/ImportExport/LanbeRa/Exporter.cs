@@ -58,7 +58,9 @@ namespace Fenmelor.ImportExport.LanbeRa {
 		) {
 			try {
 				if(FileName != null) {
-					Directory.CreateDirectory(Path.GetDirectoryName(FileName));
+					if(!String.IsNullOrEmpty(Path.GetDirectoryName(FileName))) {
+						Directory.CreateDirectory(Path.GetDirectoryName(FileName));
+					}
 					var Settings = new JsonSerializerSettings();
 					Settings.DateFormatString = "yyyy-MM-dd";
 					Settings.Formatting = Formatting.Indented;
