@@ -53,7 +53,7 @@ namespace Fenmelor.Lingua
 			{"SL", new[] {"sl-SI", "en-US"}}, //Slovene -> Slovenian
 			{"SP", new[] {"es-ES", "en-US"}}, //Spanish
 			{"SR", new[] {"sr-Cyrl", "en-US"}}, //servbosnisch (no latin alphabet)-> Bosnisch -> Bosnian
-			{"ST", new[] {"st-ZA", "en-US"}}, //Slowakisch (CI-36917) SK -> ST used afterwards CI-19205
+			{"ST", new[] {"sk-SK", "en-US"}}, //Slowakisch (CI-36917) SK -> ST used afterwards CI-19205
 			{"SW", new[] {"sv-SE", "en-US"}}, //Swedish
 			{"TH", new[] {"th-TH", "en-US"}}, //Thai(Thailand) cycle 25683
 			{"TR", new[] {"tr-TR", "en-US"}}, //Turkish
