@@ -15,7 +15,15 @@ namespace Fenmelor.Lingua
 		{
 			if (names.Length > 1)
 			{
-				FallbackCulture = new FallbackCultureInfo(this, names);
+				if (String.IsNullOrEmpty(base.Parent.Name))
+				{
+					var nextNames = new string[names.Length - 1];
+					Array.Copy(names, 1, nextNames, 0, nextNames.Length);
+					FallbackCulture = new FallbackCultureInfo(nextNames);
+				} else
+				{
+					FallbackCulture = new FallbackCultureInfo(this, names);
+				}
 			}
 		}
 
