@@ -34,14 +34,19 @@ namespace Fenmelor.Tests.Mocks
 
             classService
                 .Setup(s => s.CreateClass(It.IsAny<string>()))
-                .Returns<ITTClass>((clazz) => 
+                .Returns<string>((name) => 
                                    { 
-                    // Adding a class that is already in the list throws ArgumentException, so
+                    // Adding a class whose name is already in the list throws ArgumentException, so
                     // duplicates never get in.
-                    if (classes.Contains(clazz))
+                    if (classes.Any(c => c.Name.Equals(name)))
                     {
                         throw new ArgumentException();
                     }
+
+                    var classMock = new Mock<ITTClass>();
+                    classMock.SetupAllProperties();
+                    classMock.SetupGet(c => c.Name).Returns(name);
+                    var clazz = classMock.Object;
 
                     // A class without a positive RecordId is given a random one.
                     if (clazz.RecordId <= 0)
