@@ -24,12 +24,16 @@ namespace Fenmelor.Tests.Mocks
 				);
 			subjectServiceMock
 				.Setup(s => s.CreateSubject(It.IsAny<string>()))
-				.Returns((ITTSubject subject) => {
-					// A subject already in the list throws instead of being added again.
-					if (subjects.Contains(subject))
+				.Returns((string name) => {
+					// A subject whose name is already in the list throws instead of being added again.
+					if (subjects.Any(x => x.Name.Equals(name)))
 					{
 						throw new ArgumentException();
 					}
+					var subjectMock = new Mock<ITTSubject>();
+					subjectMock.SetupAllProperties();
+					subjectMock.SetupGet(x => x.Name).Returns(name);
+					var subject = subjectMock.Object;
 					// Only ids of zero or below are replaced, so preset ids stay as given.
 					if (subject.RecordId <= 0)
 					{
