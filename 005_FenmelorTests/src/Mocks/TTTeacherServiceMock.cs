@@ -24,9 +24,13 @@ namespace Fenmelor.Tests.Mocks
 				);
 			teacherServiceMock
 				.Setup(s => s.CreateTeacher(It.IsAny<string>()))
-				.Returns((ITTTeacher teacher) => {
+				.Returns((string name) => {
+					var teacherMock = new Mock<ITTTeacher>();
+					teacherMock.SetupAllProperties();
+					teacherMock.SetupGet(t => t.Name).Returns(name);
+					var teacher = teacherMock.Object;
 					// A teacher already in the list throws instead of being added again.
-					if (teachers.Contains(teacher))
+					if (teachers.Any(x => x.Name.Equals(name)))
 					{
 						throw new ArgumentException();
 					}
