@@ -258,10 +258,13 @@ namespace Fenmelor.Tools
 
             // These values live on one shared enricher and are read back when Serilog enriches the
             // event during Write.
-            _enricher.CurrentTime = DateTime.Now;
-            _enricher.CurrentTopic = topic;
-            _enricher.CurrentSource = source;
-            Log.ForContext("Source", source).Write(level, exception, messageTemplate, propertyValues);
+            lock (_enricher)
+            {
+                _enricher.CurrentTime = DateTime.Now;
+                _enricher.CurrentTopic = topic;
+                _enricher.CurrentSource = source;
+                Log.ForContext("Source", source).Write(level, exception, messageTemplate, propertyValues);
+            }
         }
 
         public static void LogVerbose(string messageTemplate, params object[] propertyValues) => LogEntry("", LogEventLevel.Verbose, LogTopic.General, null, messageTemplate, propertyValues);
