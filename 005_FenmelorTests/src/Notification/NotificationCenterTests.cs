@@ -330,6 +330,18 @@ namespace Fenmelor.Tests.Notification
             Assert.AreEqual(1, _customNotificationsReceived, "No custom notification received.");
         }
 
+        [TestMethod]
+        public void ThrowingHandlerDoesNotStopLaterNotificationsTest()
+        {
+            _subscriptions.Add(_notificationCenter.CustomNotifications.WithName("Failing").Subscribe((CustomNotification n) => { throw new InvalidOperationException(); }));
+            _subscriptions.Add(_notificationCenter.CustomNotifications.WithName("Counted").Subscribe(_customNotificationHandler));
+
+            Assert.ThrowsExactly<InvalidOperationException>(() => _notificationCenter.CustomNotifications.Post("Failing"));
+            _notificationCenter.CustomNotifications.Post("Counted");
+
+            Assert.AreEqual(1, _customNotificationsReceived, "A later notification was not delivered.");
+        }
+
         [TestMethod, Owner("JD")]
         public void WithoutSenderTest()
         {

@@ -21,11 +21,17 @@ namespace Fenmelor.Notification
                     return;
                 }
                 _processing = true;
-                while (_queue.Count > 0)
+                try
                 {
-                    _queue.Dequeue()();
+                    while (_queue.Count > 0)
+                    {
+                        _queue.Dequeue()();
+                    }
                 }
-                _processing = false;
+                finally
+                {
+                    _processing = false;
+                }
             }
         }
     }
