@@ -72,9 +72,11 @@ namespace Fenmelor.NciHelper
             using (var sr = new StringReader(str))
             {
                 string line;
-                // Stops at the first empty line, not only at the end, so "a\n\nb" yields only "a".
-                while (!string.IsNullOrEmpty(line = sr.ReadLine()))
+                // Skips empty lines and continues to the end, so "a\n\nb" yields "a" and "b".
+                while ((line = sr.ReadLine()) != null)
                 {
+                    if (line.Length == 0)
+                        continue;
                     yield return line;
                 }
             }
