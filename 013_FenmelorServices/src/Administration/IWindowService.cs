@@ -88,14 +88,14 @@ namespace Fenmelor.Services.Administration
 
         public override int GetHashCode()
         {
-            // Parameters contributes its reference hash while Equals compares contents, so equal
-            // instances can hash differently. Hash-based sets may then keep both copies.
+            // Parameters contributes only its count, which equal contents share, so equal
+            // instances hash alike.
             return (Name.GetHashCode()
                 ^ Top.GetHashCode()
                 ^ Left.GetHashCode()
                 ^ Width.GetHashCode()
                 ^ Height.GetHashCode()
-                ^ Parameters.GetHashCode());
+                ^ Parameters.Count.GetHashCode());
         }
     }
 
@@ -135,9 +135,8 @@ namespace Fenmelor.Services.Administration
             {
                 return false;
             }
-            // Compares the two sets in enumeration order, which a HashSet does not guarantee, so
-            // equal contents may compare unequal.
-            if (!otherArrangement.WindowInfos.SequenceEqual(WindowInfos))
+            // Compares the two sets by content, regardless of enumeration order.
+            if (!otherArrangement.WindowInfos.SetEquals(WindowInfos))
             {
                 return false;
             }

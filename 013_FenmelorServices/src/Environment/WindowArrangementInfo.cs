@@ -19,8 +19,7 @@ namespace Fenmelor.Services.Environment
         public HashSet<WindowInfo> WindowInfos { get; set; }
 
         /// <summary>
-        /// Equal when names match and both window sets enumerate the same windows in the same
-        /// order.
+        /// Equal when names match and both window sets hold the same windows, in any order.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -28,7 +27,7 @@ namespace Fenmelor.Services.Environment
 
             if (that != null 
                 && that.Name.Equals(Name) 
-                && WindowInfos.SequenceEqual(that.WindowInfos))
+                && WindowInfos.SetEquals(that.WindowInfos))
             {
                 return true;
             }
