@@ -143,6 +143,24 @@ namespace Fenmelor.Tests.LessonSync
             Assert.AreSame(first.Item2, refreshed.Item2, "A refresh should give the same row, not a new one.");
             Assert.AreEqual(1, patcher.Patches.Count());
         }
+
+        [TestMethod]
+        public void LocallyRemovedLectureIsNotUpdatedTest()
+        {
+            // The remote side still holds the lecture, with other flags, after it was deleted locally.
+            var local = _localLectures.Keys.Single();
+            var remote = LectureBuilder.BuildLectures().WithId(1).WithClass("1a").WithSubject("M").WithStudentGroup("M_1a").WithDateRange(_schoolYear.DateRange).Build();
+            remote.StudentAbsenceCheck = !local.StudentAbsenceCheck;
+            var patcher = new DefaultLecturePatcher(new[] { new LectureSerializationCompound { Lecture = remote, TeacherAssignments = _localLectures[local] } }, LecturePatcherOptions.None);
+            patcher.UpdatePatches(new[] { new LectureAssignments(local, _localLectures[local]) });
+
+            var removed = patcher.UpdatePatches(null, new[] { local.Id }).Single();
+            Assert.AreEqual(LecturePatchChangeType.Modified, removed.Item1);
+            Assert.IsNull(removed.Item2.CurrentLecture, "The deleted lecture should no longer be the patch's current lecture.");
+
+            _syncService.ApplyPatches(patcher.Patches.ToList(), false, null);
+            _lectureServiceMock.Verify(s => s.UpdateLectureFlags(It.IsAny<CsLecture>()), Times.Never(), "The deleted lecture should not be written.");
+        }
     }
 
 

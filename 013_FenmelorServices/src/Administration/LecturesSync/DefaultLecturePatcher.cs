@@ -93,6 +93,8 @@ namespace Fenmelor.Services.Administration.LecturesSync
                 }
                 else
                 {
+                    patch.CurrentLecture = null;
+                    patch.CurrentTeacherAssignments = null;
                     return (LecturePatchChangeType.Modified, patch);
                 }
             }
