@@ -356,8 +356,8 @@ namespace Fenmelor.Services.Administration
             // example, a lesson factor of 1.25 becomes 125000.
             return new ComplementaryLessonData()
             {
-                BackColor = foreColor,
-                ForeColor = backColor,
+                BackColor = backColor,
+                ForeColor = foreColor,
                 DateScheme = ds,
                 FixedValue = fixedValue >= 0 ? (int)(fixedValue * 100000) : -1,
                 LessonFactor = (int)(lessonFactor * 100000),
