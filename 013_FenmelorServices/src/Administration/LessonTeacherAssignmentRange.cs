@@ -144,6 +144,7 @@ namespace Fenmelor.Services.Administration
                 DateRange = new Fenmelor.FrameworkExtensions.Time.DateRange(start, newStart.PlusDays(-1)),
                 Lesson = newRange.Assignment.Lesson,
                 Teacher = newRange.Assignment.Teacher,
+                LuxembourgAccounting = newRange.Assignment.LuxembourgAccounting,
                 WeeklyPeriods = periods.Item1,
                 YearlyPeriods = periods.Item2,
               }
