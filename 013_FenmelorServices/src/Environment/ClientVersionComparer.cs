@@ -36,10 +36,10 @@ namespace Fenmelor.Services.Environment
 			}
 
 			//Dev versions are compared by BuildTime.
-			if (CVIx.ReleaseType == ReleaseType.Development)
+			if (CVIx.ReleaseType == ReleaseType.Development && CVIy.ReleaseType == ReleaseType.Development)
 			{
-				// Only x's release type picks this branch. If x is Development, build time decides
-				// and y's release type is never compared.
+				// Both release types pick this branch. If both are Development, build time decides;
+				// otherwise the release types are compared below.
 				result = CVIx.BuildTimeUtc.CompareTo(CVIy.BuildTimeUtc);
 				if (result != 0)
 				{
