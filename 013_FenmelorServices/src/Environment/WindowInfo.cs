@@ -51,7 +51,7 @@ namespace Fenmelor.Services.Environment
 
         public override int GetHashCode()
         {
-            return Name.GetHashCode() ^ Top.GetHashCode() ^ Left.GetHashCode() ^ Width.GetHashCode() ^ Height.GetHashCode() ^ Parameters.GetHashCode();
+            return Name.GetHashCode() ^ Top.GetHashCode() ^ Left.GetHashCode() ^ Width.GetHashCode() ^ Height.GetHashCode() ^ Parameters.Count.GetHashCode();
         }
     }
 }
