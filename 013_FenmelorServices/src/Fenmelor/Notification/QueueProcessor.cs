@@ -37,13 +37,19 @@ namespace Fenmelor.Notification
                    return; 
                 }
                 _processing = true;
-                while (_queue.Count > 0)
+                try
                 {
-                    // Actions run in the order they were enqueued, including ones added while this
-                    // loop runs.
-                    _queue.Dequeue()();
+                    while (_queue.Count > 0)
+                    {
+                        // Actions run in the order they were enqueued, including ones added while this
+                        // loop runs.
+                        _queue.Dequeue()();
+                    }
                 }
-                _processing = false;
+                finally
+                {
+                    _processing = false;
+                }
             }
         }
     }
