@@ -113,10 +113,11 @@ namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Model
                 int hashCode = 41;
                 if (this.SubstitutionRequests != null)
                 {
-                    // This uses List's reference hash, so two lists that are equal by
-                    // SequenceEqual will usually hash differently. Hash-based collections then
-                    // treat equal views as different keys.
-                    hashCode = (hashCode * 59) + this.SubstitutionRequests.GetHashCode();
+                    // Combines each element's hash in order, matching the SequenceEqual used by Equals.
+                    foreach (var request in this.SubstitutionRequests)
+                    {
+                        hashCode = (hashCode * 59) + (request == null ? 0 : request.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
