@@ -150,11 +150,11 @@ namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Model
                 int hashCode = 41;
                 if (this.Overbooking != null)
                     hashCode = (hashCode * 59) + this.Overbooking.GetHashCode();
-                // This hashes the list reference and not its elements. Two instances that Equals
-                // calls equal through SequenceEqual can still get different hash codes, so avoid
-                // these instances as dictionary keys while the lists are separate objects.
+                // This hashes the list elements in order, matching the SequenceEqual comparison
+                // in Equals.
                 if (this.PeriodConflicts != null)
-                    hashCode = (hashCode * 59) + this.PeriodConflicts.GetHashCode();
+                    foreach (var periodConflict in this.PeriodConflicts)
+                        hashCode = (hashCode * 59) + (periodConflict == null ? 0 : periodConflict.GetHashCode());
                 if (this.TeacherAbsence != null)
                     hashCode = (hashCode * 59) + this.TeacherAbsence.GetHashCode();
                     // Type is hashed without a null check because an enum cannot be null.

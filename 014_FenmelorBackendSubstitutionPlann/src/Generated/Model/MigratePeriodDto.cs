@@ -132,10 +132,11 @@ namespace Fenmelor.Backend.SubstitutionPlanning.Generated.Model
                     hashCode = (hashCode * 59) + this.PeriodId.GetHashCode();
                 if (this.GlobalPeriodChange != null)
                     hashCode = (hashCode * 59) + this.GlobalPeriodChange.GetHashCode();
-                // This hashes the list reference, so instances that are equal under SequenceEqual
-                // but hold separate lists will usually hash differently.
+                // This hashes the list elements in order, matching the SequenceEqual comparison
+                // in Equals.
                 if (this.TeacherChanges != null)
-                    hashCode = (hashCode * 59) + this.TeacherChanges.GetHashCode();
+                    foreach (var teacherChange in this.TeacherChanges)
+                        hashCode = (hashCode * 59) + (teacherChange == null ? 0 : teacherChange.GetHashCode());
                 return hashCode;
             }
         }
