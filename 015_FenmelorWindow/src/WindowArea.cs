@@ -138,9 +138,9 @@ namespace Fenmelor.Window {
 		public int WidthMax {
 			get {
 				if (_windowCompound != null) {
-                    // NoStretch pins the area to the window's current width; this reads Window
-                    // without a null check.
-                    if ((_windowCompound.NoStretch & DimensionEnum.Horizontal) > 0)
+                    // NoStretch pins the area to the window's current width when a window is
+                    // attached.
+                    if ((_windowCompound.NoStretch & DimensionEnum.Horizontal) > 0 && _windowCompound.Window != null)
                         return _windowCompound.Window.Bounds.Width;
                     if (_windowCompound.WidthMax != null)
 						return _windowCompound.WidthMax.Pixels;
@@ -207,7 +207,7 @@ namespace Fenmelor.Window {
 		public int HeightMax {
 			get {
 				if (_windowCompound != null) {
-                    if ((_windowCompound.NoStretch & DimensionEnum.Vertical) > 0)
+                    if ((_windowCompound.NoStretch & DimensionEnum.Vertical) > 0 && _windowCompound.Window != null)
                         return _windowCompound.Window.Bounds.Height;
 					if (_windowCompound.HeightMax != null)
 						return _windowCompound.HeightMax.Pixels;
