@@ -77,6 +77,7 @@ namespace Fenmelor.Window {
 				throw new InvalidOperationException("Enumerator is invalid. Window area hierarchy might have been changed.");
 			}
 			_current = null;
+			_path.Clear();
 			_reset = true;
 		}
 

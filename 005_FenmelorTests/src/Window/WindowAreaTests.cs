@@ -190,6 +190,21 @@ namespace Fenmelor.Tests.Window
         }
 
         [TestMethod]
+        public void ResetAfterPartialWalkTest()
+        {
+            // The walk stops inside the first child area, then starts again from the root.
+            var enumerator = _rootArea.GetEnumerator();
+            for (var i = 0; i < 3; i++)
+                enumerator.MoveNext();
+            enumerator.Reset();
+
+            var walked = new List<WindowArea>();
+            while (enumerator.MoveNext())
+                walked.Add(enumerator.Current);
+            CollectionAssert.AreEqual(_rootArea.ToList(), walked, "The walk after Reset differs from a fresh walk.");
+        }
+
+        [TestMethod]
         [Owner("JD")]
         [ExpectedException(typeof(InvalidOperationException))]
         public void InvalidateEnumeratorTest()
