@@ -9,12 +9,13 @@ namespace Fenmelor.Window {
         }
 
         /// <summary>
-        /// Builds a WindowInfo for every compound; c.Window is read without a null check, so every
-        /// compound needs an attached window.
+        /// Builds a WindowInfo for every compound that has an attached window; compounds without
+        /// an attached window are skipped.
         /// </summary>
         public static WindowArrangementInfo ToInfo(this IWindowArrangement arrangement, string name) {
             var infos = 
                 from c in arrangement.WindowCompounds
+                where c.Window != null
                 select new WindowInfo {
                     // The compound name is used, not c.Window.Name, because the compound keeps its
                     // name even when no window is attached.
