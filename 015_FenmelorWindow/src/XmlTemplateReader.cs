@@ -23,7 +23,7 @@ namespace Fenmelor.Window
 
         public List<Template> Load(string fileURI) {
             // FileMode.Open throws if the file does not exist; nothing is created.
-            using (FileStream xmlStream = new FileStream(fileURI, FileMode.Open)) {
+            using (FileStream xmlStream = new FileStream(fileURI, FileMode.Open, FileAccess.Read)) {
                 return ReadFromStream(xmlStream);
             }
         }
