@@ -62,6 +62,7 @@ namespace Fenmelor.Forms
             var levels = Classes.Select(cl => cl.ClassLevel).Where(l => l >= 0).Distinct().Select(l => l.ToString());
             comboBoxItems.AddRange(levels);
 
+            classLevelComboBox1.Items.Clear();
             classLevelComboBox1.Items.AddRange(comboBoxItems.ToArray());
             classComboBox1.Clear();
             var classItemProvider = new ClassItemProvider();
