@@ -28,6 +28,9 @@ namespace Fenmelor.Forms.Controls
 		[DllImport("user32")]
 		private static extern IntPtr GetWindowDC(IntPtr hwnd);
 
+		[DllImport("user32")]
+		private static extern int ReleaseDC(IntPtr hwnd, IntPtr hdc);
+
 		#endregion
 
 		public Pen BorderColor { get; set; }
@@ -41,9 +44,17 @@ namespace Fenmelor.Forms.Controls
 
 			if (ChangeBorderColor)
 			{
-				using (Graphics gr = Graphics.FromHdc(GetWindowDC(Handle)))
+				IntPtr hdc = GetWindowDC(Handle);
+				try
 				{
-					gr.DrawRectangle(BorderColor, 0, 0, Width - 1, Height - 1);
+					using (Graphics gr = Graphics.FromHdc(hdc))
+					{
+						gr.DrawRectangle(BorderColor, 0, 0, Width - 1, Height - 1);
+					}
+				}
+				finally
+				{
+					ReleaseDC(Handle, hdc);
 				}
 			}
 		}
