@@ -96,7 +96,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
         {
             // Items are built fresh on every call, so the list reflects the current contents of
             // the class list and the latest filter times.
-            var unavailableClasses = new List<ITTClass>();
+            var unavailableClasses = GetUnavailableClasses(_classes).ToList();
             var items = new List<IComboBoxItem>();
             foreach (var aClass in _classes) {
                 var item = new ClassItem {
