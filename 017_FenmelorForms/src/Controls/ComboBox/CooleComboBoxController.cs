@@ -422,8 +422,8 @@ namespace Fenmelor.Forms.Controls.ComboBox
 
       foreach (var s in itemsClean)
       {
-        // A literal ", " is appended, so the final trim removes only a separator that is a comma.
-        sb.Append(s + ", ");
+        // The separator and a space are appended, so the final trim removes the trailing separator.
+        sb.Append(s + Separator + " ");
       }
 
       return sb.ToString().Trim(new char[] {' '}).Trim(new char[]{Separator});
