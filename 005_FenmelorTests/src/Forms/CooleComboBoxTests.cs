@@ -13,6 +13,7 @@ namespace Fenmelor.Tests.Forms
         private sealed class ListComboBox : CooleComboBox
         {
             public IComboBoxItem Highlighted => Form.GetSelectedItem();
+            public void Down() => Form.Next();
         }
 
         [TestMethod]
@@ -31,6 +32,26 @@ namespace Fenmelor.Tests.Forms
                 // The list opens on the selected 1a; typing filters it out, so no row is left to take.
                 combo.textBox1.Text = "1a, 2";
                 Assert.IsNull(combo.Highlighted);
+            }
+        }
+
+        [TestMethod]
+        public void ArrowDownScrollsOneRowTest()
+        {
+            var provider = new ClassItemProvider();
+            provider.SetClasses(Enumerable.Range(0, 60).Select(i => TTClassMock.Create(new TTClassData { Name = "c" + i.ToString("00") }).Object));
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var combo = new ListComboBox();
+                form.Controls.Add(combo);
+                form.Show();
+                combo.SetItemProvider(provider);
+                combo.textBox1.Text = "c";
+
+                // Down past the last row shown scrolls one row, so each press takes the next class.
+                for (int i = 0; i < 40; i++)
+                    combo.Down();
+                Assert.AreEqual("c39", combo.Highlighted.Name);
             }
         }
     }

@@ -248,7 +248,6 @@ namespace Fenmelor.Forms.Controls.ComboBox
             {
                 //Scroll max 1 down if possible then select last Control
                 ScrollEventArgs sArgsDec = new ScrollEventArgs(ScrollEventType.SmallIncrement, vScrollBar1.Value, vScrollBar1.Value + vScrollBar1.SmallChange, ScrollOrientation.VerticalScroll);
-                vScrollBar1.Value = Math.Min(vScrollBar1.Value + vScrollBar1.SmallChange, vScrollBar1.Maximum);
                 vScrollBar1_Scroll(vScrollBar1, sArgsDec);
                 if (flowLayoutPanel1.Controls.Count > 0)
                 {
@@ -314,7 +313,6 @@ namespace Fenmelor.Forms.Controls.ComboBox
             {
                 // Scroll max 1 up if possible then select first Control
                 ScrollEventArgs sArgsDec = new ScrollEventArgs(ScrollEventType.SmallDecrement, vScrollBar1.Value, vScrollBar1.Value - vScrollBar1.SmallChange, ScrollOrientation.VerticalScroll);
-                vScrollBar1.Value = Math.Max(vScrollBar1.Value - vScrollBar1.SmallChange, vScrollBar1.Minimum);
                 vScrollBar1_Scroll(vScrollBar1, sArgsDec);
                 if (flowLayoutPanel1.Controls.Count > 0)
                 {
@@ -524,6 +522,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
             // The width of one dot in the row font becomes the padding around the icon that is
             // used by the width calculations.
             m_iPictureBoxSpaceWidth = MeasureDisplayStringWidth(g, ".", PB.Font);
+            g.Dispose();
             PB.PictureBox.Location = new Point(m_iPictureBoxSpaceWidth, 0);
             PB.PictureBox.SizeMode = PictureBoxSizeMode.Zoom;
             PB.PictureBox.Image = PB.ComboBoxItem.GetImage();
@@ -1201,14 +1200,14 @@ namespace Fenmelor.Forms.Controls.ComboBox
                     DoScroll(-value);
                     // Large steps move by one full page of displayed rows; NewValue is adjusted so
                     // the bar agrees with DoScroll.
-                    e.NewValue -= value;
+                    e.NewValue = vScrollBar1.Value;
                 }
                 else if (e.Type == ScrollEventType.LargeIncrement)
                 {
                     int value = GetLargeScrollStep();
 
                     DoScroll(value);
-                    e.NewValue += value;
+                    e.NewValue = vScrollBar1.Value;
                 }
 
                 else if (e.Type == ScrollEventType.ThumbTrack || e.Type == ScrollEventType.ThumbPosition)
