@@ -74,7 +74,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
 
 		public IEnumerable<IComboBoxItem> GetItems()
 		{
-			var unavailableRooms = new List<ITTRoom>();
+			var unavailableRooms = new HashSet<ITTRoom>(GetUnavailableRooms(_rooms));
 			foreach (var room in _rooms)
 			{
 				var item = new RoomItem
