@@ -121,6 +121,7 @@ namespace Fenmelor.Forms.Controls
                 // Cancel path: the values are built with true and the index the inner form
                 // recorded at start is put back, discarding the user's pick.
                 editorValue = new ElementSelectionDropDownFormValues(true);
+                this.IsSelectionOK = false;
                 this.elementSelectionForm1.SelectedIndex = this.elementSelectionForm1.m_iSelectedIndexAtStart;
             }
             // Visibility settings are copied on both paths, so cancelling reverts the selected
