@@ -55,8 +55,8 @@ namespace Fenmelor.Forms.Controls
         private RadioButton radioButtonDescending;
 
         /// <summary>
-        /// Keyed by category name. Every lookup uses comboBox1.Text, so a key must match its combo
-        /// item text exactly.
+        /// Keyed by category name. The shown category is looked up by comboBox1.Text, so a key must
+        /// match its combo item text exactly.
         /// </summary>
         public Dictionary<string, ElementSelectionDropDownFormData> Elements { get; private set; }
 
@@ -131,9 +131,9 @@ namespace Fenmelor.Forms.Controls
         {
             List<IElement> retVal = new List<IElement>();
 
-            ElementSelectionDropDownFormData data = Elements[comboBox1.Text];
+            ElementSelectionDropDownFormData data = Elements[name];
 
-            Dictionary<string, bool> visibility = Elements[comboBox1.Text].Visibility;
+            Dictionary<string, bool> visibility = Elements[name].Visibility;
 
             foreach (IElement item in data.Elements)
             {
