@@ -20,6 +20,9 @@ namespace Fenmelor.Forms.Controls
         private GpCheckBox btnFontBold;
         private GpCheckBox btnFontItalic;
         private GpCheckBox btnFontUnderline;
+        private bool boldButtonShown = true;
+        private bool italicButtonShown = true;
+        private bool underlineButtonShown = true;
 
         public GpFontStyleButtons()
         {
@@ -38,20 +41,20 @@ namespace Fenmelor.Forms.Controls
         protected void RefreshButtonPositions()
         {
             int num = 0;
-            // Visible reads false while the strip's parent is hidden. A setter run at that time
-            // moves no button.
-            if (BoldButtonVisible)
+            // Visible reads false while the strip's parent is hidden, so the requested states are
+            // kept in fields and read here.
+            if (boldButtonShown)
             {
                 Utils.SetXPos(btnFontBold, num, 5);
                 num += 5 + btnFontBold.Width;
             }
-            if (ItalicButtonVisible)
+            if (italicButtonShown)
             {
                 Utils.SetXPos(btnFontItalic, num, 5);
                 num += 5 + btnFontItalic.Width;
             }
             // Underline is last, so nothing advances the offset after it.
-            if (!UnderlineButtonVisible)
+            if (!underlineButtonShown)
                 return;
             Utils.SetXPos(btnFontUnderline, num, 5);
         }
@@ -67,6 +70,7 @@ namespace Fenmelor.Forms.Controls
             set
             {
                 btnFontBold.Visible = value;
+                boldButtonShown = value;
                 RefreshButtonPositions();
             }
         }
@@ -80,6 +84,7 @@ namespace Fenmelor.Forms.Controls
             set
             {
                 btnFontItalic.Visible = value;
+                italicButtonShown = value;
                 RefreshButtonPositions();
             }
         }
@@ -93,6 +98,7 @@ namespace Fenmelor.Forms.Controls
             set
             {
                 btnFontUnderline.Visible = value;
+                underlineButtonShown = value;
                 RefreshButtonPositions();
             }
         }

@@ -18,6 +18,9 @@ namespace Fenmelor.Forms.Controls
         private GpRadioButton btnAlignLeft;
         private GpRadioButton btnAlignRight;
         private GpRadioButton btnAlignCenter;
+        private bool leftButtonShown = true;
+        private bool centerButtonShown = true;
+        private bool rightButtonShown = true;
 
         public GpTextAlignButtons()
         {
@@ -48,21 +51,22 @@ namespace Fenmelor.Forms.Controls
         {
             // Visible buttons are packed left to right, each followed by a 5-pixel step. With
             // three 24-pixel buttons the offsets are 0, 29 and 58. Hidden buttons take no space
-            // and keep their old location.
+            // and keep their old location. Visible reads false while the parent is hidden, so the
+            // requested states are kept in fields and read here.
             int xpos = 0;
-            if (LeftButtonVisible)
+            if (leftButtonShown)
             {
                 Utils.SetXPos(btnAlignLeft, xpos, 5);
                 xpos += 5 + btnAlignLeft.Width;
             }
 
-            if (CenterButtonVisible)
+            if (centerButtonShown)
             {
                 Utils.SetXPos(btnAlignCenter, xpos, 5);
                 xpos += 5 + btnAlignCenter.Width;
             }
 
-            if (RightButtonVisible)
+            if (rightButtonShown)
             {
                 Utils.SetXPos(btnAlignRight, xpos, 5);
                 xpos += 5 + btnAlignRight.Width;
@@ -83,6 +87,7 @@ namespace Fenmelor.Forms.Controls
             set
             {
                 btnAlignRight.Visible = value;
+                rightButtonShown = value;
                 RefreshButtonPositions();
             }
         }
@@ -99,6 +104,7 @@ namespace Fenmelor.Forms.Controls
             set
             {
                 btnAlignCenter.Visible = value;
+                centerButtonShown = value;
                 RefreshButtonPositions();
             }
         }
@@ -113,6 +119,7 @@ namespace Fenmelor.Forms.Controls
             }
             set {
                 btnAlignLeft.Visible = value;
+                leftButtonShown = value;
                 RefreshButtonPositions();
             }
         }
