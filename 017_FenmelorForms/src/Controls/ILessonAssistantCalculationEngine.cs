@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using CppExport;
+using Fenmelor.Model.Timetabling;
 
 namespace Fenmelor.Forms.Controls
 {
@@ -31,6 +33,12 @@ namespace Fenmelor.Forms.Controls
         /// </summary>
         /// <returns></returns>
         int GetSubjectShortageCount();
+
+        /// <summary>
+        ///     Gets the subjects, which was taught above the demand
+        /// </summary>
+        /// <returns></returns>
+        List<ITTSubject> GetSubjectShortageSubjects();
 
         /// <summary>
         ///     Gets the amount teachers where the overemployment is to huge

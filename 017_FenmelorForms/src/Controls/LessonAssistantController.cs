@@ -190,7 +190,7 @@ namespace Fenmelor.Forms.Controls
 
         public List<ITTSubject> GetSubjectShortageSubjects()
         {
-            return GetSubjectShortageSubjects();
+            return Engine.GetSubjectShortageSubjects();
         }
         #endregion
         #endregion

@@ -52,6 +52,7 @@ namespace Fenmelor.Host.Forms
         public int GetTeacherSuggestionPeriodsCount() => (int)_suggestions.Sum(s => s.Lesson.SchedulingUnit.WeeklyPeriods);
         public int GetLessonSuggestionTeachersCount() => _suggestions.SelectMany(s => s.Teachers).Distinct().Count();
         public int GetSubjectShortageCount() => _lessons.Where(l => l.Teacher == null || l.Teacher.IsQuestionMarkTeacher).Select(l => l.Subject).Distinct().Count();
+        public List<ITTSubject> GetSubjectShortageSubjects() => _lessons.Where(l => l.Teacher == null || l.Teacher.IsQuestionMarkTeacher).Select(l => l.Subject).Distinct().ToList();
         public int GetTeacherWhichReachTargetCount() => _teachers.Count(t => t.Target > 0 && t.Periods == t.Target);
         public int GetTeacherWhichReachTargetPercent() => _teachers.Count == 0 ? 0 : 100 * GetTeacherWhichReachTargetCount() / _teachers.Count;
         public int GetUnderemployedTeacherCount() => _teachers.Count(t => t.Periods < t.Target);
