@@ -343,9 +343,9 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 			if(null == Lessons)
 				return false;
 
-			// A non-null unit is looked up directly, so the lesson search below runs only for
-			// null.
-			if(unit != null)
+			// A unit that is not a lesson is looked up directly; a lesson is searched for in the
+			// units below.
+			if(!(unit is ITTLesson))
 				return Lessons.Contains(unit);
 
 			// Oder ndie Lesson.
