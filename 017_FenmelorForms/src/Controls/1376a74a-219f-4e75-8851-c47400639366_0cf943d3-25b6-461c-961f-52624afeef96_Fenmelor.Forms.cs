@@ -16,7 +16,7 @@ namespace Fenmelor.Forms.Controls
         /// <summary>
         /// String: Array of strings for two high keys.
         /// </summary>
-        protected static string[] m_str;
+        protected string[] m_str;
 
         #endregion
 

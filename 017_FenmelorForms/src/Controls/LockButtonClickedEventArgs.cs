@@ -5,7 +5,7 @@ namespace Fenmelor.Forms.Controls
     [CppExport.Class(true, false, true, false, false, false, false)]
     public class LockButtonClickedEventArgs : EventArgs
     {
-        protected static bool m_locked;
+        protected bool m_locked;
         public bool locked
         {
             get { return m_locked; }

@@ -5,7 +5,7 @@ namespace Fenmelor.VtrStatistik {
 	/// Carries the index of the tab page chosen with a navigation button.
 	/// </summary>
 	public class NavigationButtonsSelectionChangedEventArgs : EventArgs {
-		protected static int m_tabPageIndex;
+		protected int m_tabPageIndex;
 
 		public int tabPageIndex {
 			get {
