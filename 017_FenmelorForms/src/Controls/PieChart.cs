@@ -729,7 +729,7 @@ namespace Fenmelor.Forms.Controls
             {
                 if (dataPoint.Label == sName)
                 {
-                    return dataPoint.CustomProperties == "Exploded = true";
+                    return dataPoint.CustomProperties == "Exploded=true";
                 }
             }
             return false;
