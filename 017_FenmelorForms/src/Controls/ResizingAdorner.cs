@@ -480,20 +480,20 @@ namespace Fenmelor.Forms.Controls
 
             double verticalChange = 0;
             double horizontalChange = 0;
-            // The changes are already sign-corrected for left and top. ResizeLeft and ResizeTop
-            // negate them again, which cancels out.
+            // The changes are already sign-corrected for left and top. They are negated back
+            // before ResizeLeft and ResizeTop, which negate them again.
             CalcWidhHeightChangeWithRatio(horizontalChangeDir*args.HorizontalChange, verticalChangeDir*args.VerticalChange,
                 ref horizontalChange, ref verticalChange);
 
             //Horizontal
             if (bLeft)
-                ResizeLeft(sender, horizontalChange, false);
+                ResizeLeft(sender, -horizontalChange, false);
             else
                 ResizeRight(sender, horizontalChange, false);
 
             //Vertical
             if (bTop)
-                ResizeTop(sender, verticalChange, false);
+                ResizeTop(sender, -verticalChange, false);
             else
                 ResizeBottom(sender, verticalChange, false);
         }
