@@ -399,9 +399,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
             _axis.Changed();
         }
 
-        public void Zoom(double viewStart, double viewEnd, DateTimeIntervalType viewSizeType)
+        /// <summary>As in the framework, a start and a size; the size counts in axis units (one a day on a date axis).</summary>
+        public void Zoom(double viewPosition, double viewSize, DateTimeIntervalType viewSizeType)
         {
-            Zoom(viewStart, viewEnd);
+            Zoom(viewPosition, viewPosition + viewSize);
         }
 
         public void ZoomReset()

@@ -3,6 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Fenmelor.Forms.Controls;
 using Fenmelor.VtrStatistik;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -54,6 +56,24 @@ namespace Fenmelor.Tests.Forms2
                 click.Invoke(window, new object[] { grid, new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0) });
 
                 Assert.AreEqual("Euler", window.vtrStatistikLehrerView1.comboBox1.SelectedItem);
+            }
+        }
+
+        [TestMethod]
+        public void OneDayChartShowsThatDayTest()
+        {
+            using (var chart = new TimeChart())
+            {
+                var series = new[] { new Series(), new Series(), new Series(), new Series() };
+                for (int day = 0; day < 3; day++)
+                    foreach (var s in series)
+                        s.Points.AddXY(new DateTime(2025, 9, 15 + day), day + 1);
+                chart.enableGreen = true;
+                chart.fillChart(series);
+
+                // The day comes with a time of day, as a date picker's value does.
+                chart.fillChartOneDay(series, new DateTime(2025, 9, 16, 10, 30, 0));
+                Assert.AreEqual(2, chart.chart1.Series[0].Points[0].YValues[0]);
             }
         }
     }

@@ -228,13 +228,13 @@ namespace Fenmelor.Forms.Controls
 			DateTime d2 = new DateTime(day.Year, day.Month, day.Day, 1, 0, 0);
 			if (this.series != null)
 			{
-				// The index is found in ser[0] by exact OADate match and reused for ser[1] to
+				// The index is found in ser[0] by matching calendar date and reused for ser[1] to
 				// ser[3], so all four must share point order. If no X matches, index stays 0 and
 				// the first point's values are shown.
 				int index = 0;
 				for (int i = 0; i < ser[0].Points.Count; i++)
 				{
-					if (ser[0].Points[i].XValue == day.ToOADate())
+					if (DateTime.FromOADate(ser[0].Points[i].XValue).Date == d)
 					{
 						index = i;
 						break;
@@ -406,7 +406,9 @@ namespace Fenmelor.Forms.Controls
 			this.allowTimeRangeChangedEvent = true;
 			Console.WriteLine("TimeRangeEvents are allowed");
 			// The closed picker's handler runs only when start or end differs from the snapshot.
-			// Its open flag is cleared only on this path.
+			// The open flags are cleared in either case.
+			this.dateTimePicker1Open = false;
+			this.dateTimePicker2Open = false;
 			if (!this.oldStart.Equals(this.dateTimePicker1.Value) || !this.oldEnd.Equals(this.dateTimePicker2.Value))
 			{
 				if (sender == this.dateTimePicker1)
@@ -798,7 +800,7 @@ namespace Fenmelor.Forms.Controls
 					// scale 3 gives a view of 103 to 127.
 					this.timeChartScale += this.zoomFactor * (e.Delta / Math.Abs(e.Delta));
 				}
-				this.chart1.ChartAreas[0].AxisX.ScaleView.Zoom((double)(num + this.timeChartScale), (double)(num2 - this.timeChartScale), DateTimeIntervalType.Days);
+				this.chart1.ChartAreas[0].AxisX.ScaleView.Zoom((double)(num + this.timeChartScale), (double)(num2 - num - 2 * this.timeChartScale), DateTimeIntervalType.Days);
 				int num3 = (int)this.chart1.ChartAreas[0].AxisX.ScaleView.ViewMinimum;
 				int num4 = (int)this.chart1.ChartAreas[0].AxisX.ScaleView.ViewMaximum;
 				// An unchanged view, as with a scale of 0, reverts the scale to the last accepted
@@ -806,8 +808,8 @@ namespace Fenmelor.Forms.Controls
 				if (num == num3 && num2 == num4)
 				{
 					this.timeChartScale = this.oldTimeChartScale;
-					this.chart1.ChartAreas[0].AxisX.ScaleView.Zoom((double)(num + this.timeChartScale), (double)(num2 - this.timeChartScale), DateTimeIntervalType.Days);
-					this.chart1.ChartAreas[0].AxisX.ScaleView.Zoom((double)num, (double)num2, DateTimeIntervalType.Days);
+					this.chart1.ChartAreas[0].AxisX.ScaleView.Zoom((double)(num + this.timeChartScale), (double)(num2 - num - 2 * this.timeChartScale), DateTimeIntervalType.Days);
+					this.chart1.ChartAreas[0].AxisX.ScaleView.Zoom((double)num, (double)(num2 - num), DateTimeIntervalType.Days);
 				}
 				else if ((int)this.chart1.ChartAreas[0].AxisX.ScaleView.Size == 1)
 				{
