@@ -5,8 +5,8 @@ namespace Fenmelor.Forms.Controls
     [CppExport.Class(true, false, true, false, false, false, false)]
     public class TimeRangeChangedEventArgs : EventArgs
     {
-        protected static DateTime m_startDate;
-        protected static DateTime m_endDate;
+        protected DateTime m_startDate;
+        protected DateTime m_endDate;
 
         public DateTime startDate
         {
