@@ -54,10 +54,10 @@ namespace Fenmelor.Forms.DebugTools
         /// <param name="cbItem">The selected combo item.</param>
         private void OnComboSelectionChanged(SettingsComboItem cbItem)
         {
-            // An instance other than Global or User leaves this null, and null is then passed to
-            // the tree.
-            List<DebugOptionHelper> debugOptions = null;
-            switch (cbItem.Instance)
+            // No item, or an instance other than Global or User, leaves this empty and clears the
+            // tree.
+            List<DebugOptionHelper> debugOptions = new List<DebugOptionHelper>();
+            switch (cbItem?.Instance)
             {
                 case SettingsInstances.Global:
                     // Settings are fetched again on every selection, so switching back and forth
