@@ -200,6 +200,16 @@ namespace Fenmelor.Forms.DebugTools
         /// containing the event data.</param>
         private void Form_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // A form replaced by a later Show only drops its own handlers.
+            if (!ReferenceEquals(sender, Form))
+            {
+                var closedForm = (UntisSettingsEditorForm)sender;
+                closedForm.SizeChanged -= Form_BoundsChanged;
+                closedForm.LocationChanged -= Form_BoundsChanged;
+                closedForm.FormClosed -= Form_FormClosed;
+                return;
+            }
+
             // After this, Focus returns false and the geometry members ignore writes until the
             // next Show.
             DetachForm();
