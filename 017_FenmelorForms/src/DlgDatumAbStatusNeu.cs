@@ -25,10 +25,10 @@ namespace Fenmelor.Forms
 			get 
 			{
 				// In combo mode nothing is selected until a caller sets or picks an item;
-				// SelectedItem is then null and reading this throws.
+				// SelectedItem is then null and this returns an empty string.
 				if( StatusComboActive )
 				{
-					return comboBox_StatusNeu.SelectedItem.ToString();
+					return Convert.ToString(comboBox_StatusNeu.SelectedItem);
 				}
 				else
 				{
