@@ -62,7 +62,7 @@ namespace Fenmelor.Reports
             ReportNode innode = this.findNode(id);
             if (innode.Nodes.Count > 0)
             {
-                for (int i = 0; i < innode.Nodes.Count; i++)
+                for (int i = innode.Nodes.Count - 1; i >= 0; i--)
                 {
                     this.removeNode(((ReportNode)innode.Nodes[i]).id);
                 }
