@@ -461,6 +461,27 @@ namespace Fenmelor.VtrStatistik {
             }
         }
 
+        private void verursachteVertretungenGrid_AfterSort(object sender, C1.Win.C1FlexGrid.SortColEventArgs e)
+        {
+            if (verursachteVertretungenGrid.c1FlexGridClassic1.MouseCol == 0)
+            {
+                for (int i = 0; i < verursachteVertretungenGrid.c1FlexGridClassic1.RowCollection.Count; i++)
+                {
+                    if (verursachteVertretungenGrid.c1FlexGridClassic1.RowCollection[i].IsNode)
+                    {
+                        int j = i + 1;
+                        int k = 0;
+                        while (j < verursachteVertretungenGrid.c1FlexGridClassic1.RowCollection.Count && !verursachteVertretungenGrid.c1FlexGridClassic1.RowCollection[j].IsNode)
+                        {
+                            j++;
+                            k++;
+                        }
+                        verursachteVertretungenGrid.c1FlexGridClassic1.Sort(i + 1, k, myComparer);
+                    }
+                }
+            }
+        }
+
         private void fachvertretungenGrid_AfterSort(object sender, C1.Win.C1FlexGrid.SortColEventArgs e)
         {
             
@@ -854,8 +875,7 @@ namespace Fenmelor.VtrStatistik {
 
         /// <summary>
         /// Groups one class's or teacher's entries under one node per absence reason (column 9
-        /// text). Entries with a null column 1 are left out, and column 9 must be non-null for the
-        /// rest or ToString throws.
+        /// text). Entries with a null column 1 or a null column 9 are left out.
         /// </summary>
         public void fillVtr(C1FlexGridControl grid, Hashtable vtr, String klasse, bool allAbsenceReasons)
         {
@@ -869,6 +889,8 @@ namespace Fenmelor.VtrStatistik {
             {
                 arAbsenceReasons = GetAllAbsenceReasons(currentArray);
             }
+            if (grid.c1FlexGridClassic1.Rows > 1)
+                grid.c1FlexGridClassic1.Clear(ClearFlags.Content, 1, 0, grid.c1FlexGridClassic1.Rows - 1, grid.c1FlexGridClassic1.Cols - 1);
             grid.c1FlexGridClassic1.Rows = currentArray.GetLength(0) + 1;
             
             int count = 0;
@@ -888,7 +910,7 @@ namespace Fenmelor.VtrStatistik {
                     DateTime lastDate = DateTime.MinValue, firstDate = DateTime.MaxValue;
                     for (int i = 0; i < currentArray.GetLength(0); i++)
                     {
-                        if (currentArray[i, 1] != null && currentArray[i, 9].ToString().Equals(arAbsenceReasons[j]))
+                        if (currentArray[i, 1] != null && currentArray[i, 9] != null && currentArray[i, 9].ToString().Equals(arAbsenceReasons[j]))
                         {
                             grid.c1FlexGridClassic1.AllowMerging = AllowMergingEnum.Nodes;
                             if (grid.c1FlexGridClassic1.Rows <= count + 1)
@@ -935,9 +957,8 @@ namespace Fenmelor.VtrStatistik {
                         j++;
                         k++;
                     }
-                    // Sorts with the shared comparer built without DateFormat, unlike
-                    // fillVtrAllAbsences.
-                    grid.c1FlexGridClassic1.Sort(i + 1, k, myComparer);
+                    // Sorts with a comparer built with DateFormat, as fillVtrAllAbsences does.
+                    grid.c1FlexGridClassic1.Sort(i + 1, k, new StringAsDateComparer(DateFormat));
                 }
             }
             grid.SetExpandButtonColumn(0);
@@ -2239,7 +2260,7 @@ namespace Fenmelor.VtrStatistik {
             this.verursachteVertretungenGrid.c1FlexGridClassic1.VisualStyle = VisualStyle.Office2010Blue;
             this.verursachteVertretungenGrid.c1FlexGridClassic1.AllowSelection = false;
             this.verursachteVertretungenGrid.c1FlexGridClassic1.AfterResizeColumn += new RowColEventHandler(this.verursachteVertretungenGrid_ColResize);
-            this.verursachteVertretungenGrid.c1FlexGridClassic1.AfterSort += new SortColEventHandler(this.gehalteneVertretungenGrid_AfterSort);
+            this.verursachteVertretungenGrid.c1FlexGridClassic1.AfterSort += new SortColEventHandler(this.verursachteVertretungenGrid_AfterSort);
             this.fachvertretungenGrid.c1FlexGridClassic1.VisualStyle = VisualStyle.Office2010Blue;
             this.fachvertretungenGrid.c1FlexGridClassic1.AllowSelection = false;
             this.fachvertretungenGrid.c1FlexGridClassic1.AfterResizeColumn += new RowColEventHandler(this.fachvertretungenGrid_ColResize);
