@@ -76,5 +76,25 @@ namespace Fenmelor.Tests.Forms2
                 Assert.AreEqual(2, chart.chart1.Series[0].Points[0].YValues[0]);
             }
         }
+
+        [TestMethod]
+        public void FillVtrLeavesOutRowWithoutReasonTest()
+        {
+            var view = new VtrStatistikLehrerView();
+            view.pieStrings = new[] { "ILL" };
+            var vtr = new object[2, 11];
+            vtr[0, 0] = new DateTime(2025, 9, 15);
+            vtr[0, 1] = 1;
+            vtr[0, 9] = "ILL";
+            vtr[1, 0] = new DateTime(2025, 9, 16);
+            vtr[1, 1] = 2;
+
+            view.fillVtrVerursacht("Gauss", vtr);
+
+            // The ILL group holds its one row; the row without a reason is left out.
+            Assert.AreEqual("ILL", view.verursachteVertretungenGrid[1, 2]);
+            Assert.AreEqual(1, view.verursachteVertretungenGrid[2, 1]);
+        }
+
     }
 }

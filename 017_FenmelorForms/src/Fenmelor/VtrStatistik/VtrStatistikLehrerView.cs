@@ -1065,6 +1065,10 @@ namespace Fenmelor.VtrStatistik
             {
                 pieStrings = GetAllAbsenceReasons(currentArray);
             }
+            if (grid.c1FlexGridClassic1.Rows > 1)
+            {
+                grid.c1FlexGridClassic1.Clear(ClearFlags.Content, 1, 0, grid.c1FlexGridClassic1.Rows - 1, grid.c1FlexGridClassic1.Cols - 1);
+            }
             grid.c1FlexGridClassic1.Rows = currentArray.GetLength(0) + 1;
             int cnt = 0;
 
@@ -1086,7 +1090,7 @@ namespace Fenmelor.VtrStatistik
                     {
                         // Rows with a null in column 1 are left out of the group, although they
                         // still count for checkIfAbsenceReasonAppears.
-                        if (currentArray[j, 1] != null && currentArray[j, 9].ToString().Equals(pieStrings[i]))
+                        if (currentArray[j, 1] != null && currentArray[j, 9] != null && currentArray[j, 9].ToString().Equals(pieStrings[i]))
                         {
                             grid.c1FlexGridClassic1.AllowMerging = AllowMergingEnum.Spill;
                             if (grid.c1FlexGridClassic1.Rows <= cnt + 1) { grid.c1FlexGridClassic1.Rows += 1; }
@@ -1146,9 +1150,9 @@ namespace Fenmelor.VtrStatistik
                         j += 1;
                         k += 1;
                     }
-                    // Re-sorts only the child rows of each group with the shared comparer. Group
+                    // Re-sorts only the child rows of each group with a comparer using DateFormat. Group
                     // order stays as built above.
-                    grid.c1FlexGridClassic1.Sort(i + 1, k, this.myComparer);
+                    grid.c1FlexGridClassic1.Sort(i + 1, k, new StringAsDateComparer(this.DateFormat));
                 }
             }
             grid.SetExpandButtonColumn(0);
