@@ -96,5 +96,19 @@ namespace Fenmelor.Tests.Forms2
             Assert.AreEqual(1, view.verursachteVertretungenGrid[2, 1]);
         }
 
+        [TestMethod]
+        public void ClassWithoutClassTeacherKeepsTeacherTest()
+        {
+            var view = new VtrStatistikMainView();
+            view.setTeacher(new[] { "Curie", "Euler" });
+            view.setClasses(new[] { "1a", "1b" });
+            view.initDone = true;
+            view.stundenGrid.c1FlexGridClassic1.Select(2, 0);
+
+            // A class row without a class teacher leaves the teacher selection as it is.
+            view.fachstundenGrid.c1FlexGridClassic1.Select(1, 0);
+
+            Assert.AreEqual(2, view.stundenGrid.c1FlexGridClassic1.Selection.r1);
+        }
     }
 }

@@ -855,15 +855,17 @@ namespace Fenmelor.VtrStatistik
       /// <summary>
       /// Keeps the teacher grid in step with the class grid: the text in column 1 of the selected
       /// class row is looked up among teacher names in column 0, and the first match is selected in
-      /// the current column. Row 0 is the header and is skipped. That column-1 cell must hold a
-      /// value, as the two-argument setClasses writes it.
+      /// the current column. Row 0 is the header and is skipped. An empty column-1 cell leaves the
+      /// teacher selection as it is.
       /// </summary>
       private void adaptStundenToFachstunden()
       {
          if (initDone)
          {
             int rowF = this.fachstundenGrid.c1FlexGridClassic1.Selection.r1;
-            string selRow = this.fachstundenGrid.c1FlexGridClassic1.GetData(rowF, 1).ToString();
+            object selData = this.fachstundenGrid.c1FlexGridClassic1.GetData(rowF, 1);
+            if (selData == null) { return; }
+            string selRow = selData.ToString();
             int nRows = this.stundenGrid.c1FlexGridClassic1.Rows-1;
             for (int i = 1 ; i < nRows+1 ; i++ )
             {
