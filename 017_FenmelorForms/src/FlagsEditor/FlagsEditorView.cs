@@ -38,7 +38,7 @@ namespace Fenmelor.Forms.FlagsEditor
         };
 
         public Color GroupNodeBackColor { get; set; } = Color.FromArgb(98, 130, 168);
-        public Color GroupNodeForeColor { get; set; } = Color.FromArgb(98, 130, 168);
+        public Color GroupNodeForeColor { get; set; } = Color.White;
         public Color FlagNodeForeColor { get; set; } = Color.Black;
         public Color FlagNodeBackColor { get; set; } = Color.FromArgb(230, 230, 230);
 
