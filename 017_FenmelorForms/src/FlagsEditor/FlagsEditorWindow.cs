@@ -56,6 +56,7 @@ namespace Fenmelor.Forms.FlagsEditor
         [CppExport.Member]
         public void Dispose()
         {
+            Form?.Dispose();
             Controller?.Dispose();
             View = null;
 
