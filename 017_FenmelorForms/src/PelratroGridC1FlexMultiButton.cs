@@ -377,7 +377,7 @@ namespace Fenmelor.Forms
                 widthI = width / m_arButtonElements.Count - 1;
             for (int i = 0; i < m_arButtonElements.Count; i++)
             {
-                m_arButtonElements[i].Button.SetBounds(left, 0, widthI, height, specified);
+                m_arButtonElements[i].Button.SetBounds(left, 0, widthI, height, BoundsSpecified.All);
                 left += widthI + 1;
             }
 
