@@ -30,6 +30,7 @@ namespace Fenmelor.Forms.ProgressPane {
         private Label MessageTitle;
         private TableLayoutPanel MessageLayout;
         private Button MessageAction;
+        private EventHandler _actionClickHandler;
 
         private static Brush MakeBackgroundBrush(Color backgroundColor) {
             return new SolidBrush(backgroundColor);
@@ -77,12 +78,14 @@ namespace Fenmelor.Forms.ProgressPane {
             MessageTitle.Text = message.Text;
 
             // Set action depending on if it's set or not
+            MessageAction.Click -= _actionClickHandler;
             if (message.Action != null) {
                 MessageAction.Visible = true;
                 MessageAction.Text = message.Action.Name;
                 // The action is read again at click time, and a null Action delegate makes the
                 // click do nothing.
-                MessageAction.Click += (sender, args) => { message.Action?.Action?.Invoke(); };
+                _actionClickHandler = (sender, args) => { message.Action?.Action?.Invoke(); };
+                MessageAction.Click += _actionClickHandler;
             } else {
                 MessageAction.Visible = false;
             }
