@@ -81,7 +81,11 @@ namespace Fenmelor.Forms.ProgressPane {
         private void UpdateSteps(List<Step> steps) {
             StepsLayout.SuspendLayout();
 
+            var oldStepControls = StepsLayout.Controls.Cast<Control>().ToArray();
             StepsLayout.Controls.Clear();
+            foreach (var oldStepControl in oldStepControls) {
+                oldStepControl.Dispose();
+            }
             StepsLayout.Controls.AddRange(
                 steps.Select<Step, Control>(step => new StepControl(step)).ToArray());
 
