@@ -35,5 +35,28 @@ namespace Fenmelor.Tests.Forms2
             CollectionAssert.AreEqual(new[] { "Gauss", "Curie" }, items.Select(i => i.Id).ToList());
             CollectionAssert.AreEqual(new[] { true, false }, items.Select(controller.IsItemInPreviousSelection).ToList());
         }
+
+        [TestMethod]
+        public void TeachersOfClassWithLessonWithoutTeacherTest()
+        {
+            var aClass = new Mock<ITTClass>().Object;
+            var gauss = Teacher("Gauss", false);
+            var lessons = new[] { null, gauss }.Select(t =>
+            {
+                var lesson = new Mock<ITTLesson>();
+                lesson.Setup(l => l.Classes).Returns(new[] { aClass });
+                lesson.Setup(l => l.Teacher).Returns(t);
+                return lesson.Object;
+            }).ToList();
+            var lessonDao = new Mock<ITTLessonDao>();
+            lessonDao.Setup(d => d.GetAll(It.IsAny<NodaTime.LocalDate?>(), It.IsAny<bool>())).Returns(lessons);
+            TTLessonService.Instance.TTLessonDao = lessonDao.Object;
+            TTHorizonService.Instance.HorizonDao = new Mock<ITTHorizonDao>().Object;
+
+            var items = new Fenmelor.Forms.SpecialDutyWindow.EntitySelectorTeachersOfClassItemProvider(new[] { aClass }, new NodaTime.LocalDate(2024, 3, 4)).GetItems();
+
+            // The lesson without a teacher is left out.
+            CollectionAssert.AreEqual(new[] { "Gauss" }, items.Select(i => i.Id).ToList());
+        }
     }
 }

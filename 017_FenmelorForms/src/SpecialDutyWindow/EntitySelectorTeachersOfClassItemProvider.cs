@@ -52,7 +52,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
                 // The teacher query is deferred and runs again in the loop below, so
                 // GetLessonsByClass is evaluated twice per class.
                 allTeachers.AddRange(teachers);
-                foreach (var teacher in teachers)
+                foreach (var teacher in teachers.Where(t => t != null))
                 {
                     List<ITTClass> classes;
                     if (!dictTeacherClasses.TryGetValue(teacher, out classes))
