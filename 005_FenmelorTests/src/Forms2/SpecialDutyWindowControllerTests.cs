@@ -28,5 +28,24 @@ namespace Fenmelor.Tests.Forms2
             CollectionAssert.AreEquivalent(new[] { 2, 2, 3, 3 }, controller.SpecialDuties.Select(d => d.Period).ToList());
             Assert.IsTrue(controller.SpecialDuties.All(d => d.Teacher == teacher && d.Classes.Count == 1));
         }
+
+        [TestMethod]
+        public void HomeRoomsPerDutyTest()
+        {
+            var room1 = new Mock<ITTRoom>().Object;
+            var room2 = new Mock<ITTRoom>().Object;
+            var class1 = new Mock<ITTClass>();
+            class1.Setup(c => c.HomeRoom).Returns(room1);
+            var class2 = new Mock<ITTClass>();
+            class2.Setup(c => c.HomeRoom).Returns(room2);
+            var date = new DateTime(2024, 3, 4);
+            var controller = new SpecialDutyWindowController(date, date, date, 1, 8, false) { Classes = new List<ITTClass> { class1.Object, class2.Object } };
+
+            controller.CreateSpecialDuties();
+            controller.UpdateHomeRooms();
+
+            // Each duty gets the home room of its own class.
+            CollectionAssert.AreEqual(new[] { room1, room2 }, controller.SpecialDuties.Select(d => d.Rooms.Single()).ToList());
+        }
     }
 }

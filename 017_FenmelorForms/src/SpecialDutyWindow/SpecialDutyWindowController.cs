@@ -113,7 +113,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
                             sdf.Classes.Add(aClass);
                         }
                         sdf.Teacher = null;
-                        sdf.Rooms = Rooms;
+                        sdf.Rooms = new List<ITTRoom>(Rooms);
                         sdf.Subject = Subject;
                         sdf.StudentGroup = StudentGroup;
                         sdf.Text = Text;
@@ -133,7 +133,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
                                 sdf.Classes.Add(aClass);
                             }
                             sdf.Teacher = aTeacher;
-                            sdf.Rooms = Rooms;
+                            sdf.Rooms = new List<ITTRoom>(Rooms);
                             sdf.Subject = Subject;
                             sdf.StudentGroup = StudentGroup;
                             sdf.Text = Text;
@@ -402,7 +402,7 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             Rooms = rooms;
             foreach (SpecialDutyFragment sdf in SpecialDuties)
             {
-                sdf.Rooms = rooms;
+                sdf.Rooms = new List<ITTRoom>(rooms);
             }
         }
         public void UpdateStudentGroup(ITTStudentGroup sg)
