@@ -257,11 +257,11 @@ namespace Fenmelor.Forms
 				return -1;
 
 			StringWithStyles neu = new StringWithStyles(old);
-			int len = old.Text.Length;
-			int OffsetOfNeuToSplit = pos - OldPosOfOldSubString + 1;
-			// pos is already the last character of its piece, so nothing is inserted.
-			if (OffsetOfNeuToSplit == len)
-				return index;
+			int OffsetOfNeuToSplit = pos - OldPosOfOldSubString;
+			// pos already starts its piece or lies at the end of the text, so nothing is inserted;
+			// as after a split, the index returned is that of the piece ending just before pos.
+			if (OffsetOfNeuToSplit == 0)
+				return pos < Length ? index - 1 : index;
 
 			string OldStr = old.Text.Substring(0, OffsetOfNeuToSplit);
 			string NeuStr = old.Text.Substring(OffsetOfNeuToSplit);
@@ -461,7 +461,7 @@ namespace Fenmelor.Forms
 			}
 			else
 			{
-				int lastspace = System.Math.Max(sText.LastIndexOf(' ', newchar), sText.LastIndexOf('\t'));
+				int lastspace = System.Math.Max(sText.LastIndexOf(' ', newchar), sText.LastIndexOf('\t', newchar));
 				if (lastspace > iStart)
 				{
 					newchar = lastspace+1;
@@ -569,9 +569,8 @@ namespace Fenmelor.Forms
 		}
 
 		/// <summary>
-		/// Splits tagged text into pieces. Text before a tag becomes a plain piece, each tagged
-		/// part is parsed again for nested tags, and text after the last tag keeps the styles of
-		/// the enclosing part.
+		/// Splits tagged text into pieces. Text before a tag and text after the last tag keep the
+		/// styles of the enclosing part, and each tagged part is parsed again for nested tags.
 		/// </summary>
 		private void BuildStringsWithStyles1(StringWithStyles stringWithTags)
 		{
@@ -591,7 +590,11 @@ namespace Fenmelor.Forms
 
 				sLeftPart = stringWithTags.Text.Substring(oldstrStart, strStart - oldstrStart);
 				if (sLeftPart != "")
-					Add(new StringWithStyles(sLeftPart));
+				{
+					StringWithStyles l = new StringWithStyles(sLeftPart);
+					l.CopyStyles(stringWithTags);
+					Add(l);
+				}
 				sLeftPart = "";
 
 				int inStart = 0;
@@ -600,7 +603,7 @@ namespace Fenmelor.Forms
 				if (s.Length == 0)
 					Add(pi);
 				else
-					BuildStringsWithStyles1(s);
+					BuildStringsWithStyles1(pi);
 
 				strStart = index;
 				oldstrStart = strStart;
