@@ -20,8 +20,13 @@ namespace Fenmelor.Forms.TimetableLectureChangeUi.View.Filter
         public ValueFilter(string filterString, Func<Patch, IEnumerable<string>> patchStrings) : base(patchStrings)
         {
             _filterString = filterString;
-            // If the string has no digit or period, numberIndex is -1 and Substring throws.
+            // If the string has no digit or period, numberIndex is -1 and the filter matches everything.
             int numberIndex = filterString.IndexOfAny(_numberChars);
+            if (numberIndex == -1)
+            {
+                _filterString = "";
+                return;
+            }
             // Everything before the first digit or period is the comparison operator; "> 3" gives
             // prefix ">".
             string prefix = filterString.Substring(0, numberIndex).Trim();
