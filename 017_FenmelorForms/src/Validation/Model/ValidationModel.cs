@@ -105,7 +105,7 @@ namespace Fenmelor.Forms.Validation.Model
                 // to the insert branch.
                 var element = _model.Count > modelIndex ? _model.ElementAt(modelIndex) : null;
 
-                var cmp = element == null ? 1 : Math.Sign(comparer.Compare(element, issue));
+                var cmp = element == null || element.Validator.Key != validator ? 1 : Math.Sign(comparer.Compare(element, issue));
                 switch (cmp)
                 {
                     // remove the element
@@ -130,6 +130,12 @@ namespace Fenmelor.Forms.Validation.Model
                         issueIndex++;
                         break;
                 }
+            }
+
+            // drop the remaining old issues of the validator
+            while (modelIndex < _model.Count && _model.ElementAt(modelIndex).Validator.Key == validator)
+            {
+                _model.RemoveAt(modelIndex);
             }
         }
     }
