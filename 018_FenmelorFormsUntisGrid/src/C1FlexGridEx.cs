@@ -107,6 +107,8 @@ namespace Fenmelor.Forms.UntisGrid {
 
         [CppExport.Member]
         public void ClearCustomCellControls() {
+            foreach (var customCellControl in customCellControls.Values)
+                Controls.Remove(customCellControl.HostedControl);
             customCellControls.Clear();
         }
 
@@ -193,6 +195,8 @@ namespace Fenmelor.Forms.UntisGrid {
                 }
             }
             for (int row = from; row <= to; row++) {
+                if (!RowCollection[row].Visible)
+                    continue;
                 for (int col = 0; col < cols; col++) {
                     if (checkVisibility[col]) {
                         string cell = GetTextMatrix(row, col).Replace("\"", "\"\"");
@@ -486,7 +490,7 @@ namespace Fenmelor.Forms.UntisGrid {
             }
 
             string stylename = GetStyleName(cs.BackColor, cs.ForeColor, cs.Border.Direction, cs.Border.Width,
-                cs.Border.Color, cs.Font.Name, cs.TextAlign, cs.ImageAlign, cs.Display, fs);
+                cs.Border.Color, cs.Font.Name + " " + cs.Font.Size, cs.TextAlign, cs.ImageAlign, cs.Display, fs);
             // An existing style with this name is reused; a new one is created only when the
             // lookup finds none, so equal cells don't each add a style.
             CellStyle stylenew = Styles[stylename];
@@ -507,7 +511,7 @@ namespace Fenmelor.Forms.UntisGrid {
             CellStyle cellstyle = cr.StyleNew;
 
             string stylename = GetStyleName(cellstyle.BackColor, cellstyle.ForeColor, BorderDirEnum.Both, Width,
-                color, cellstyle.Font.Name, cellstyle.TextAlign, cellstyle.ImageAlign, cellstyle.Display, cellstyle.Font.Style);
+                color, cellstyle.Font.Name + " " + cellstyle.Font.Size, cellstyle.TextAlign, cellstyle.ImageAlign, cellstyle.Display, cellstyle.Font.Style);
             CellStyle stylenew = Styles[stylename];
             if (stylenew == null) {
                 stylenew = Styles.Add(stylename, cellstyle);
@@ -531,7 +535,7 @@ namespace Fenmelor.Forms.UntisGrid {
                     CellStyle cellstyle = cr.StyleNew;
 
                     string stylename = GetStyleName(cellstyle.BackColor, cellstyle.ForeColor, Direction, Width,
-                        color, cellstyle.Font.Name, cellstyle.TextAlign, cellstyle.ImageAlign, cellstyle.Display, cellstyle.Font.Style);
+                        color, cellstyle.Font.Name + " " + cellstyle.Font.Size, cellstyle.TextAlign, cellstyle.ImageAlign, cellstyle.Display, cellstyle.Font.Style);
                     CellStyle stylenew = Styles[stylename];
                     if (stylenew == null) {
                         stylenew = Styles.Add(stylename, cellstyle);
@@ -586,7 +590,7 @@ namespace Fenmelor.Forms.UntisGrid {
             }
 
             string stylename = GetStyleName(cellstyle.BackColor, cellstyle.ForeColor, cellstyle.Border.Direction, cellstyle.Border.Width,
-                cellstyle.Border.Color, cellstyle.Font.Name, textAlign, cellstyle.ImageAlign, cellstyle.Display, cellstyle.Font.Style);
+                cellstyle.Border.Color, cellstyle.Font.Name + " " + cellstyle.Font.Size, textAlign, cellstyle.ImageAlign, cellstyle.Display, cellstyle.Font.Style);
             // Unlike the other setters, this always adds a style under the name and does not look
             // it up first.
             CellStyle stylenew = Styles.Add(stylename, cellstyle); // create new style and set textalign
@@ -599,25 +603,15 @@ namespace Fenmelor.Forms.UntisGrid {
 
         public string GetStyleName(Color BackColor, Color ForeColor, BorderDirEnum BorderDir, int BorderWidth,
                     Color BorderColor, string FontName, TextAlignEnum TextAlign, ImageAlignEnum ImageAlign, DisplayEnum Display, FontStyle fontstyle) {
-            // The name is the sum of the hash codes of all ten settings, so cells with the same
-            // settings get the same name and share one style. The sum is unchecked int arithmetic
-            // and may wrap to a negative number, which then gives a name starting with "-".
-            int s = BackColor.GetHashCode();
-            s += ForeColor.GetHashCode();
-            s += BorderDir.GetHashCode();
-            s += BorderWidth.GetHashCode();
-            s += BorderColor.GetHashCode();
-            s += FontName.GetHashCode();
-            s += TextAlign.GetHashCode();
-            s += ImageAlign.GetHashCode();
-            s += Display.GetHashCode();
-            s += fontstyle.GetHashCode();
-            return s.ToString();
+            // The name joins all ten settings in order, so cells with the same settings get the
+            // same name and share one style.
+            return string.Join("|", BackColor.ToArgb(), ForeColor.ToArgb(), BorderDir, BorderWidth,
+                BorderColor.ToArgb(), FontName, TextAlign, ImageAlign, Display, fontstyle);
         }
 
         [CppExport.Member]
         public void SelectAllRows() {
-            for (int r = FixedRows + 1; r < Rows; r++) {
+            for (int r = FixedRows; r < Rows; r++) {
                 RowCollection[r].Selected = true;
             }
         }

@@ -58,6 +58,15 @@ namespace Fenmelor.Tests.Grid
             Assert.AreEqual("Teacher\tNote\nAdams\ta;b\n", grid.BaseGrid.GetGridText('\t', false));
         }
 
+        [TestMethod]
+        public void GridTextExportSkipsHiddenRowsTest()
+        {
+            var grid = CreateTeacherGrid();
+            grid.SetRowVisible(2, false);
+
+            Assert.AreEqual("Teacher;Lessons\nMiller;9\nBrown;10\n", grid.BaseGrid.GetGridText(';', true));
+        }
+
         private class RowIdComparer : IColumnComparer
         {
             public int Compare(ulong x, ulong y) { return x.CompareTo(y); }
