@@ -211,7 +211,7 @@ namespace Fenmelor.Forms.UntisGrid
                     return true;
                 }
             }
-            else if (row.Index >= row.Grid.Row && row.Index <= row.Grid.RowSel)
+            else if (row.Index >= Math.Min(row.Grid.Row, row.Grid.RowSel) && row.Index <= Math.Max(row.Grid.Row, row.Grid.RowSel))
             {
                 return true;
             }
