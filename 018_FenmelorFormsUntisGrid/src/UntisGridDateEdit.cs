@@ -80,7 +80,15 @@ namespace Fenmelor.Forms.UntisGrid
 
         public string C1EditorFormat(object value, string mask)
         {
-            return this.CustomFormat;
+            if (value is NodaTime.LocalDate localDate)
+            {
+                value = localDate.ToDateTimeUnspecified();
+            }
+            if (value is DateTime dateTime)
+            {
+                return dateTime.ToString(this.CustomFormat);
+            }
+            return value?.ToString() ?? string.Empty;
         }
 
         public WDD.UITypeEditorEditStyle C1EditorGetStyle()
