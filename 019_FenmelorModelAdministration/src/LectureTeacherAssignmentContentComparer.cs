@@ -37,7 +37,11 @@ namespace Fenmelor.Model.Administration
                     return -1;
                 }
 
-                return x.Teacher.Name.CompareTo(y.Teacher.Name);
+                eq = x.Teacher.Name.CompareTo(y.Teacher.Name);
+                if (eq != 0)
+                {
+                    return eq;
+                }
             }
 
             // Decimal difference reduced to a sign, since casting a fraction such as 0.5 to int
