@@ -29,6 +29,7 @@ namespace Fenmelor.Model.Api.WebUntis
             // Lines are split on '\n' only, so a trailing '\r' from CRLF input stays on the last
             // field of each line.
             var lines = csvPayload.Split(new[] { '\n' });
+            lectureIdsOfImport.Clear();
             // The whole payload is rejected, with an empty list returned, if any LS or LE line is
             // too short or an LE line comes before any LS line.
             bool payLoadIsValid = IsPayloadValid(lines);

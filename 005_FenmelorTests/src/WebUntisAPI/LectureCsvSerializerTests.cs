@@ -102,6 +102,22 @@ namespace Fenmelor.Tests.WebUntisAPI
             StringAssert.StartsWith(result[1].ParsingErrorMsg, "Parsing Error");
         }
 
+        [TestMethod]
+        public void DeserializeTwiceAcceptsSameLectureIds()
+        {
+            string csvPayload = "LS\t21804\t20180809\t20190703\t4\t\t\t0\n" +
+                "LE\tDE\t3\n" +
+                "LE\tbob\t2\t\t\t4\n";
+            var serializer = new LectureCsvSerializer();
+            var subjectDao = SubjectDaoMock.Create(new List<Subject>() { new Subject() { Name = "DE" } }).Object;
+            serializer.Deserialize(csvPayload, DefaultDeserializationInfo, subjectDao);
+
+            // A second import on the same serializer checks ids only against its own lectures.
+            var result = serializer.Deserialize(csvPayload, DefaultDeserializationInfo, subjectDao);
+
+            Assert.IsTrue(result.Single().IsValid, result.Single().ParsingErrorMsg);
+        }
+
         string GetValidCSVPayload()
         {
             // Lines are tab-separated and newline-terminated; the trailing LE line has no final
