@@ -3,6 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Fenmelor.Forms.Controls;
 using Fenmelor.VtrStatistik;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -55,6 +57,58 @@ namespace Fenmelor.Tests.Forms2
 
                 Assert.AreEqual("Euler", window.vtrStatistikLehrerView1.comboBox1.SelectedItem);
             }
+        }
+
+        [TestMethod]
+        public void OneDayChartShowsThatDayTest()
+        {
+            using (var chart = new TimeChart())
+            {
+                var series = new[] { new Series(), new Series(), new Series(), new Series() };
+                for (int day = 0; day < 3; day++)
+                    foreach (var s in series)
+                        s.Points.AddXY(new DateTime(2025, 9, 15 + day), day + 1);
+                chart.enableGreen = true;
+                chart.fillChart(series);
+
+                // The day comes with a time of day, as a date picker's value does.
+                chart.fillChartOneDay(series, new DateTime(2025, 9, 16, 10, 30, 0));
+                Assert.AreEqual(2, chart.chart1.Series[0].Points[0].YValues[0]);
+            }
+        }
+
+        [TestMethod]
+        public void FillVtrLeavesOutRowWithoutReasonTest()
+        {
+            var view = new VtrStatistikLehrerView();
+            view.pieStrings = new[] { "ILL" };
+            var vtr = new object[2, 11];
+            vtr[0, 0] = new DateTime(2025, 9, 15);
+            vtr[0, 1] = 1;
+            vtr[0, 9] = "ILL";
+            vtr[1, 0] = new DateTime(2025, 9, 16);
+            vtr[1, 1] = 2;
+
+            view.fillVtrVerursacht("Gauss", vtr);
+
+            // The ILL group holds its one row; the row without a reason is left out.
+            Assert.AreEqual("ILL", view.verursachteVertretungenGrid[1, 2]);
+            Assert.AreEqual(1, view.verursachteVertretungenGrid[2, 1]);
+        }
+
+        [TestMethod]
+        public void ClassWithoutClassTeacherKeepsTeacherTest()
+        {
+            var view = new VtrStatistikMainView();
+            view.setTeacher(new[] { "Curie", "Euler" });
+            view.setClasses(new[] { "1a", "1b" });
+            view.initDone = true;
+            view.stundenGrid.c1FlexGridClassic1.Select(2, 0);
+
+            // A class row without a class teacher leaves the teacher selection as it is.
+            view.fachstundenGrid.c1FlexGridClassic1.Select(1, 0);
+
+            Assert.AreEqual(2, view.stundenGrid.c1FlexGridClassic1.Selection.r1);
         }
     }
 }
