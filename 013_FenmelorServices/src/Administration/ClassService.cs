@@ -45,14 +45,12 @@ namespace Fenmelor.Services.Administration
 
     public IEnumerable<IClass> GetAllClasss()
     {
-      var classes = _classDao.GetAll();
-      return classes;
+      return _classDao.GetAll();
     }
 
     public IClass GetClassByName(string name)
     {
-      var clas = _classDao.GetByName(name);
-      return clas;
+      return _classDao.GetByName(name);
     }
 
 
@@ -61,8 +59,7 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public IClass CreateClass(string clazz)
     {
-      var teacher = _classDao.Create(clazz);
-      return teacher;
+      return _classDao.Create(clazz);
     }
 
     /// <summary>

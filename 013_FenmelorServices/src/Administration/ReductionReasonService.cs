@@ -52,21 +52,18 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public IEnumerable<IReductionReason> GetAllReductionReasons()
     {
-      var ReductionReasons = _ReductionReasonDao.GetAll();
-      return ReductionReasons;
+      return _ReductionReasonDao.GetAll();
     }
 
     public IReductionReason GetReductionReasonByName(string name)
     {
-      var teacher = _ReductionReasonDao.GetByName(name);
-      return teacher;
+      return _ReductionReasonDao.GetByName(name);
     }
 
 
     public IReductionReason CreateReductionReason(string name)
     {
-      var teacher = _ReductionReasonDao.Create( name);
-      return teacher;
+      return _ReductionReasonDao.Create( name);
     }
   }
 }

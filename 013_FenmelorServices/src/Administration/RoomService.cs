@@ -45,14 +45,12 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public IRoom GetRoom(string name)
     {
-      var room = _roomDao.GetByName(name);
-      return room;
+      return _roomDao.GetByName(name);
     }
 
     public IEnumerable<IRoom> GetAllRooms()
     {
-      var rooom= _roomDao.GetAll();
-      return rooom;
+      return _roomDao.GetAll();
     }
   }
 }

@@ -48,15 +48,13 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public IEnumerable<IStudentGroup> GetAllStudentGroups()
     {
-      var studentGroups = _studentGroupDao.GetAll();
-      return studentGroups;
+      return _studentGroupDao.GetAll();
     }
 
 
     public IStudentGroup GetStudentGroupByName(string name)
     {
-      var studentGroup = _studentGroupDao.GetByName(name);
-      return studentGroup;
+      return _studentGroupDao.GetByName(name);
     }
 
 
@@ -65,8 +63,7 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public IStudentGroup CreateStudentGroup(string studentGroup, IEnumerable<IClass> classes)
     {
-      var teacher = _studentGroupDao.Create( studentGroup, classes);
-      return teacher;
+      return _studentGroupDao.Create( studentGroup, classes);
     }
   }
 }

@@ -43,14 +43,12 @@ namespace Fenmelor.Services.Administration
     }
     public IStudent GetStudent(string name)
     {
-      var student = _studentDao.GetByName(name);
-      return student;
+      return _studentDao.GetByName(name);
     }
 
     public IEnumerable<IStudent> GetAllStudents()
     {
-      var students = _studentDao.GetAll();
-      return students;
+      return _studentDao.GetAll();
     }
 
 

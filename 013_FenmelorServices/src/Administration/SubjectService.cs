@@ -48,14 +48,12 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public IEnumerable<ISubject> GetAllSubjects()
     {
-      var subjects = _subjectDao.GetAll();
-      return subjects;
+      return _subjectDao.GetAll();
     }
 
     public ISubject GetSubjectByName(string name)
     {
-      var subject = _subjectDao.GetByName(name);
-      return subject;
+      return _subjectDao.GetByName(name);
     }
 
 
@@ -64,8 +62,7 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public ISubject CreateSubject(string subject)
     {
-      var teacher = _subjectDao.Create( subject);
-      return teacher;
+      return _subjectDao.Create( subject);
     }
   }
 }

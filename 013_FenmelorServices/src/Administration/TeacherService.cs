@@ -48,14 +48,12 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public IEnumerable<ITeacher> GetAllTeachers()
     {
-      var groups = _teacherDao.GetAll();
-      return groups;
+      return _teacherDao.GetAll();
     }
 
     public ITeacher GetTeacherByName(string name)
     {
-      var teacher = _teacherDao.GetByName(name);
-      return teacher;
+      return _teacherDao.GetByName(name);
     }
 
 
@@ -64,8 +62,7 @@ namespace Fenmelor.Services.Administration
     /// </summary>
     public ITeacher CreateTeacher(string teacher)
     {
-      var teacher2 = _teacherDao.Create(teacher);
-      return teacher2;
+      return _teacherDao.Create(teacher);
     }
 
   }

@@ -126,8 +126,7 @@ namespace Fenmelor.Services.Timetabling
         {
             // Passes an empty level list, so the outcome depends on what QualifiesForLevels
             // returns for no levels.
-            var retVal = GetTeachersQualifiedForSubject(subject, Enumerable.Empty<int>());
-            return retVal;
+            return GetTeachersQualifiedForSubject(subject, Enumerable.Empty<int>());
         }
 
         /// <summary>
@@ -152,8 +151,7 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         public IEnumerable<ITTTeacherQualification> GetTeacherQualifications(ITTTeacher teacher)
         {
-            IEnumerable<ITTTeacherQualification> qualification = _teacherQualificationDao.GetQualificationsForTeacher(teacher);
-            return qualification;
+            return _teacherQualificationDao.GetQualificationsForTeacher(teacher);
         }
 
         /// <summary>
