@@ -58,15 +58,15 @@ namespace Fenmelor.Forms.UntisGrid
                 hostedControlRelativeBounds = this.HostedControlRelativeBounds;
                 Rectangle rectangle = hostedControlRelativeBounds.Value;
                 int x = cellRect.X + rectangle.X;
-                int num1 = cellRect.Y + rectangle.Y;
+                int y = cellRect.Y + rectangle.Y;
                 int width = rectangle.Width;
-                int num2 = rectangle.Height;
+                int height = rectangle.Height;
                 // Vertical centring replaces the relative Y offset only when the cell is taller
                 // than the control. Example: cell height 30 and control height 20 give Y = cell.Y
                 // + 5.
                 if (CenterVertically && cellRect.Height > rectangle.Height)
                 {
-                    num1 = cellRect.Y + (cellRect.Height - rectangle.Height) / 2;
+                    y = cellRect.Y + (cellRect.Height - rectangle.Height) / 2;
                 }
                 // If the relative box would overrun the cell's right edge, the control falls back
                 // to the full cell width instead of being clipped.
@@ -78,10 +78,10 @@ namespace Fenmelor.Forms.UntisGrid
                 // Same fallback for height, and it also overrides any centring applied above.
                 if (rectangle.Y + rectangle.Height > cellRect.Height)
                 {
-                    num1 = cellRect.Y;
-                    num2 = cellRect.Height;
+                    y = cellRect.Y;
+                    height = cellRect.Height;
                 }
-                this.HostedControl.SetBounds(x, num1, width, num2);
+                this.HostedControl.SetBounds(x, y, width, height);
             }
         }
 

@@ -76,11 +76,11 @@ namespace Fenmelor.Services.Administration
 		{
 			// Merging depends only on LuxembourgAccountingData.Equals. A null LuxembourgAccounting
 			// on asmt1 throws.
-			LuxembourgAccountingData latascDx = asmt1.LuxembourgAccounting;
-			LuxembourgAccountingData latascDy = asmt2.LuxembourgAccounting;
+			LuxembourgAccountingData accounting1 = asmt1.LuxembourgAccounting;
+			LuxembourgAccountingData accounting2 = asmt2.LuxembourgAccounting;
 
 			//If the lesson accounting data are identical return true.
-			if (latascDx.Equals(latascDy))
+			if (accounting1.Equals(accounting2))
 			{
 				return true;
 			}

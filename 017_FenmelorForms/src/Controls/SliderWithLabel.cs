@@ -213,11 +213,11 @@ namespace Fenmelor.Forms.Controls
 
     void OnSliderMouseUp(object sender, MouseEventArgs e)
     {
-      var sMUp = SliderMouseUp;
-      if (sMUp != null)
+      var handler = SliderMouseUp;
+      if (handler != null)
       {
         // The sender passed on is the TrackBar, not this control.
-        sMUp(sender, e);
+        handler(sender, e);
       }
     }
 

@@ -47,22 +47,22 @@ namespace Fenmelor.Forms.Controls.LessonMatrix
 
             // Both flag lists line up index for index with the visible elements, so the Zip below
             // keeps exactly those elements whose flag is true, in their original order.
-            List<bool> xhas = compareController.VisibleRowElements
+            List<bool> rowHasSibling = compareController.VisibleRowElements
                 .Select( el => this.HasCompareSibling(el) )
                 .ToList();
 
-            List<bool> xhasC = compareController.VisibleColumnElements
+            List<bool> columnHasSibling = compareController.VisibleColumnElements
                 .Select(el => this.HasCompareSibling(el))
                 .ToList();
 
             // Elements with no same-named sibling in the second data set are dropped, so row and
             // column indexes here can differ from the compare controller's own indexes.
             this.RowElementsCompare = 
-                compareController.VisibleRowElements.Zip( xhas ).Where( ez => ez.Item2 ).Select( ez => ez.Item1 )
+                compareController.VisibleRowElements.Zip( rowHasSibling ).Where( ez => ez.Item2 ).Select( ez => ez.Item1 )
                 .ToList();
 
             this.ColumnElementsCompare = 
-                compareController.VisibleColumnElements.Zip( xhasC ).Where(ez => ez.Item2).Select(ez => ez.Item1)
+                compareController.VisibleColumnElements.Zip( columnHasSibling ).Where(ez => ez.Item2).Select(ez => ez.Item1)
                 .ToList();
         }
         /// <summary>
