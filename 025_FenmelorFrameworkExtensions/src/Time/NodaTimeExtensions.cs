@@ -28,7 +28,7 @@ namespace Fenmelor.FrameworkExtensions.Time
 
         public static IsoDayOfWeek ToIsoDayOfWeek(this DayOfWeek dayOfWeek)
         {
-            return dayOfWeek == DayOfWeek.Sunday ? IsoDayOfWeek.Sunday : (IsoDayOfWeek)(int)dayOfWeek;
+            return dayOfWeek == DayOfWeek.Sunday ? IsoDayOfWeek.Sunday : (IsoDayOfWeek)dayOfWeek;
         }
 
         /// <summary>
