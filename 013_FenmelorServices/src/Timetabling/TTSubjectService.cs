@@ -147,9 +147,8 @@ namespace Fenmelor.Services.Timetabling
         /// </summary>
         public IEnumerable<ITTSubjectGroup> GetSubjectGroupsBySubject(ITTSubject subject)
         {
-            List<ITTSubjectGroup> list = _subjectGroupDao.GetAll()
+            return _subjectGroupDao.GetAll()
                     .Where(sg => sg.Subjects.Contains(subject)).ToList();
-            return list;
         }
 
         /// <summary>
