@@ -150,7 +150,7 @@ namespace Fenmelor.Host.Data
         public ITTLesson Create(ITTLesson ttLesson)
         {
             var lesson = ttLesson as TTLesson ?? throw new ArgumentException("The host stores TTLesson objects only.");
-            lesson.Id = (uint)(Table.Select(l => l.Id).DefaultIfEmpty(0u).Max() + 1);
+            lesson.Id = Table.Select(l => l.Id).DefaultIfEmpty(0u).Max() + 1;
             Table.Add(lesson);
             (lesson.SchedulingUnit as TTSchedulingUnit)?.Lessons.Add(lesson);
             return lesson;
