@@ -4,7 +4,7 @@ using System.Linq;
 using Fenmelor.Forms.Validation.Model;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
-namespace Fenmelor.Tests.Forms2
+namespace Fenmelor.Tests.Forms
 {
     [TestClass]
     public class ValidationModelBuilderTests

@@ -6,7 +6,7 @@ using Fenmelor.Services.Timetabling;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
 
-namespace Fenmelor.Tests.Forms2
+namespace Fenmelor.Tests.Forms
 {
     [TestClass]
     public class EntitySelectorTests

@@ -4,7 +4,7 @@ using Fenmelor.Forms.FlagsEditor;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
 
-namespace Fenmelor.Tests.Forms2
+namespace Fenmelor.Tests.Forms
 {
     [TestClass]
     public class FlagsEditorControllerTests

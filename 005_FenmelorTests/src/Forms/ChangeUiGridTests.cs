@@ -5,7 +5,7 @@ using Fenmelor.Forms.TimetableLectureChangeUi.View;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using NodaTime;
 
-namespace Fenmelor.Tests.Forms2
+namespace Fenmelor.Tests.Forms
 {
     [TestClass]
     public class ChangeUiGridTests

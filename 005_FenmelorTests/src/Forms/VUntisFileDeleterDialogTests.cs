@@ -4,7 +4,7 @@ using System.Reflection;
 using Fenmelor.Forms.VUntisFileDeleter;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
-namespace Fenmelor.Tests.Forms2
+namespace Fenmelor.Tests.Forms
 {
     [TestClass]
     public class VUntisFileDeleterDialogTests

@@ -9,7 +9,7 @@ using Fenmelor.Services.Administration.LecturesSync;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
 
-namespace Fenmelor.Tests.Forms2
+namespace Fenmelor.Tests.Forms
 {
     [TestClass]
     public class LecturesSyncPresenterTests

@@ -8,7 +8,7 @@ using Fenmelor.Forms.Controls;
 using Fenmelor.VtrStatistik;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
-namespace Fenmelor.Tests.Forms2
+namespace Fenmelor.Tests.Forms
 {
     [TestClass]
     public class VtrStatistikTests
