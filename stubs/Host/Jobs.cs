@@ -17,7 +17,7 @@ namespace Fenmelor.Host
     {
         private static List<HostJob> _all;
 
-        public static IReadOnlyList<HostJob> All => _all ?? (_all = new[] { Core, Services, Grid, Forms, Forms2, PrintSettings, Controls, Charts, Windows, Rest, HostLanguage.Entries }.SelectMany(a => a).ToList());
+        public static IReadOnlyList<HostJob> All => _all ?? (_all = new[] { Core, Services, Grid, Forms, Screens, PrintSettings, Controls, Charts, Windows, Rest, HostLanguage.Entries }.SelectMany(a => a).ToList());
 
         private static readonly HostJob[] Core =
         {

@@ -22,7 +22,7 @@ namespace Fenmelor.Host
             Application.EnableVisualStyles();
             var frame = new HostFrame(Jobs.All);
             HostLanguage.Start(frame);
-            Fenmelor.Tools.UntisMessageBubble.Instance.SetMessageDisplayImpl((text, ttl, traceMessage) => Forms2.Forms2Jobs.ShowBubble(frame, text));
+            Fenmelor.Tools.UntisMessageBubble.Instance.SetMessageDisplayImpl((text, ttl, traceMessage) => Screens.ScreensJobs.ShowBubble(frame, text));
             Tracer.TraceHeader(frame, "Fenmelor.Host started");
             if (args.Length > 0)
             {

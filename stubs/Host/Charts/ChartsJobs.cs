@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using Fenmelor.Forms.Controls;
 using Fenmelor.Forms.UntisGrid;
 using Fenmelor.Host.Data;
-using Fenmelor.Host.Forms2;
+using Fenmelor.Host.Screens;
 using Fenmelor.Reports;
 using Fenmelor.VtrStatistik;
 
@@ -21,7 +21,7 @@ namespace Fenmelor.Host.Charts
         public static void SubstitutionStatistics(HostFrame frame)
         {
             var window = new VtrStatistikTotalWindow();
-            var form = Forms2Jobs.Host(window, "Substitution statistics", new Size(1240, 820));
+            var form = ScreensJobs.Host(window, "Substitution statistics", new Size(1240, 820));
             window.DateFormat = "dd.MM.yyyy";
             var school = HostData.Store.SchoolYear.DateRange;
             window.setBarriers(school.Start.ToDateTimeUnspecified(), school.End.ToDateTimeUnspecified());
@@ -32,7 +32,7 @@ namespace Fenmelor.Host.Charts
             bool cancelled = true, substituted = true;
             window.setToolStripMenuItemCheckmarkEntfall(cancelled);
             window.setToolStripMenuItemCheckmarkVtr(substituted);
-            var figures = new HostStatistics(Forms2Jobs.Today, Forms2Jobs.Today.AddDays(27));
+            var figures = new HostStatistics(ScreensJobs.Today, ScreensJobs.Today.AddDays(27));
             Feed(frame, window, figures, cancelled, substituted);
             Name(window);
             window.setInitDone();
@@ -207,7 +207,7 @@ namespace Fenmelor.Host.Charts
 
         public static void Charts(HostFrame frame)
         {
-            var s = new HostStatistics(Forms2Jobs.Today, Forms2Jobs.Today.AddDays(27));
+            var s = new HostStatistics(ScreensJobs.Today, ScreensJobs.Today.AddDays(27));
             var time = new TimeChart();
             var pie = new PieChart();
             var split = new SplitContainer { Orientation = Orientation.Horizontal, SplitterDistance = 300 };
@@ -215,7 +215,7 @@ namespace Fenmelor.Host.Charts
             pie.Dock = DockStyle.Fill;
             split.Panel1.Controls.Add(time);
             split.Panel2.Controls.Add(pie);
-            var form = Forms2Jobs.Host(split, "Charts", new Size(900, 800));
+            var form = ScreensJobs.Host(split, "Charts", new Size(900, 800));
             time.setBarriers(HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified(), HostData.Store.SchoolYear.DateRange.End.ToDateTimeUnspecified());
             time.setTimeRange(s.Start, s.End);
             time.fillChart(s.TimeSeries(l => true, e => true));

@@ -11,7 +11,7 @@ using Fenmelor.Forms.Controls;
 using Fenmelor.Forms.Controls.LessonMatrix;
 using Fenmelor.Host.Data;
 using Fenmelor.Host.Forms;
-using Fenmelor.Host.Forms2;
+using Fenmelor.Host.Screens;
 using Fenmelor.Host.PrintSettings;
 using Fenmelor.Model.Administration;
 using Fenmelor.Services.Timetabling;
@@ -113,7 +113,7 @@ namespace Fenmelor.Host.Controls
         public static void ViewHost(HostFrame f)
         {
             var host = new ValbeRaViewHostControl();
-            host.SetView(Forms2Jobs.BookingImportView(f));
+            host.SetView(ScreensJobs.BookingImportView(f));
             host.RestoreViewState();
             f.Report("View state changed after restoring: " + host.HasViewStateChanged());
             var form = new Form { Text = "View host", ClientSize = new Size(Math.Max(host.Width, 900), Math.Max(host.Height, 500)), StartPosition = FormStartPosition.CenterScreen };

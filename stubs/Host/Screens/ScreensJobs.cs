@@ -30,9 +30,9 @@ using Fenmelor.Services.Environment;
 using Fenmelor.Services.Timetabling;
 using NodaTime;
 
-namespace Fenmelor.Host.Forms2
+namespace Fenmelor.Host.Screens
 {
-    internal static class Forms2Jobs
+    internal static class ScreensJobs
     {
         internal static DateTime Today => HostData.Store.SchoolYear.DateRange.Start.ToDateTimeUnspecified().AddDays(14);
 

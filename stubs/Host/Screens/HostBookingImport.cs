@@ -15,7 +15,7 @@ using Fenmelor.Services.Administration;
 using Fenmelor.Services.Timetabling;
 using NodaTime;
 
-namespace Fenmelor.Host.Forms2
+namespace Fenmelor.Host.Screens
 {
     internal sealed class HostBookingImport : IBookingImportService
     {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenmelor.Forms.FlagsEditor;
 
-namespace Fenmelor.Host.Forms2
+namespace Fenmelor.Host.Screens
 {
     internal sealed class HostFlags : IFlagsAccessor
     {
