@@ -1,4 +1,4 @@
-// Stand-in for the native program's calls of the forms' dialogs and controls (017, part 1): each entry
+// Stand-in for the native program's calls of the forms' dialogs and controls (017's src/ and src/Controls/): each entry
 // opens the screen on the host's school and reports what it returned; the work behind OK is the
 // project's own (the controllers and services).
 using System;
