@@ -299,13 +299,14 @@ namespace Fenmelor.Services.Administration
         }
 
         /// <summary>
-        /// Only writes keys 1 to n. Higher-numbered keys left from an earlier, longer list remain
-        /// and will be read back on the next load.
+        /// Removes the grid's section first, so that no key left from an earlier, longer list is
+        /// read back on the next load, then writes keys 1 to n.
         /// </summary>
         private void SaveGridSortSettingsSync(SortSettings settings)
         {
             int i = 1;
             string gridSection = $"{_gridSortSettingsSection}.{settings.Identifier}";
+            _userSettings.RemoveSection(gridSection);
             foreach (var criterion in settings.SortCriteria)
             {
                 _userSettings.WriteOption(gridSection, $"sort_criteria_{i}", criterion.Criteria);

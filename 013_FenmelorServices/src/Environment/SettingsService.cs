@@ -211,6 +211,9 @@ namespace Fenmelor.Services.Environment
             int count = 1;
             var sectionString = _sortSettingsSection + "." + settings.Identifier;
 
+            // Criteria left from an earlier, longer list would be read back after the new ones.
+            _userSettings.RemoveSection(sectionString);
+
             foreach (var sortCriterion in settings.SortCriteria)
             {
                 _userSettings.WriteOption(sectionString, "sort_criteria_" + count, sortCriterion.Criteria);
