@@ -302,6 +302,26 @@ namespace Fenmelor.Tests.Notification
             Assert.IsNull(_notificationCenter.GetLatestEntityNotification(_entity.GetType(), default(CausingAction)));
         }
 
+        [TestMethod]
+        public void RepostedEntityKeepsOneHistoryEntryTest()
+        {
+            var teacherMock = new Mock<ITTTeacher>();
+            teacherMock.Setup(t => t.Valid).Returns(true);
+
+            for (int i = 0; i < 3; i++)
+            {
+                _notificationCenter.EntityNotifications.Post(teacherMock.Object, CausingAction.Selected);
+                _notificationCenter.EntityNotifications.Post(_entity, CausingAction.Selected);
+            }
+
+            var history = (System.Collections.IDictionary)typeof(NotificationCenter).GetField("_entityNotificationHistory", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_notificationCenter);
+            Assert.AreEqual(2, history.Count, "Reposts of one entity should replace its entry.");
+
+            // Once the latest entity is invalid, the lookup still falls back to the teacher.
+            _entityValid = false;
+            Assert.AreSame(teacherMock.Object, _notificationCenter.GetLatestEntityNotification(typeof(IEntity), CausingAction.Selected).Entity);
+        }
+
         [TestMethod, Owner("JD")]
         public void OrderOfNotificationsTest()
         {

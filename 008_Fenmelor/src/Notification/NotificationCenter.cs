@@ -98,8 +98,8 @@ namespace Fenmelor.Notification
 
         private Dictionary<string, CustomNotification> _customNotificationHistory = new Dictionary<string, CustomNotification>();
         /// <summary>
-        /// The tick makes every entity notification a separate key. This history grows until
-        /// ClearHistory runs or invalid entries are pruned.
+        /// The tick makes every entity notification a separate key. Only the latest entry per
+        /// type, action and entity is kept, until ClearHistory runs or invalid entries are pruned.
         /// </summary>
         private Dictionary<Tuple<Type, CausingAction,long>, EntityNotification> _entityNotificationHistory = new Dictionary<Tuple<Type, CausingAction, long>, EntityNotification>();
 
@@ -111,8 +111,16 @@ namespace Fenmelor.Notification
             _entityNotifications = new NotificationSubject<EntityNotification>(_queueProcessor);
             _customNotifications.Subscribe(notification => _customNotificationHistory[notification.Name] = notification);
             // _ticks is only incremented inside serialized delivery, so later notifications get
-            // larger ticks.
-            _entityNotifications.Subscribe(notification => _entityNotificationHistory[new Tuple<Type,CausingAction,long>(notification.Entity.GetType(), notification.Action, _ticks++)] = notification);
+            // larger ticks. An older entry of the same type and action about the same entity is
+            // hidden by the new one in every lookup, so it is dropped.
+            _entityNotifications.Subscribe(notification =>
+            {
+                foreach (var entry in _entityNotificationHistory.Where(entry => entry.Key.Item1 == notification.Entity.GetType() && entry.Key.Item2 == notification.Action && entry.Value.Entity == notification.Entity).ToList())
+                {
+                    _entityNotificationHistory.Remove(entry.Key);
+                }
+                _entityNotificationHistory[new Tuple<Type,CausingAction,long>(notification.Entity.GetType(), notification.Action, _ticks++)] = notification;
+            });
         }
 
         [CppExport.Member]

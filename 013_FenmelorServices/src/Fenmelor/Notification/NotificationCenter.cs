@@ -80,9 +80,14 @@ namespace Fenmelor.Notification
 
             this._entityNotifications.Subscribe((notification) =>
             {
-                // The running counter makes every key unique, so all entity notifications are
-                // kept, and a higher counter means a later post. Example: three posts of the same
-                // type and action get keys ending 0, 1 and 2.
+                // The running counter makes every key unique, and a higher counter means a later
+                // post. Example: three posts of the same type and action get keys ending 0, 1 and
+                // 2. An older entry of the same type and action about the same entity is hidden by
+                // the new one in every lookup, so it is dropped.
+                foreach (var entry in _entityNotificationHistory.Where(entry => entry.Key.Item1 == notification.Entity.GetType() && entry.Key.Item2 == notification.Action && entry.Value.Entity == notification.Entity).ToList())
+                {
+                    _entityNotificationHistory.Remove(entry.Key);
+                }
                 _entityNotificationHistory[Tuple.Create(notification.Entity.GetType(), notification.Action, _ticks++)] = notification;
             });
         }
