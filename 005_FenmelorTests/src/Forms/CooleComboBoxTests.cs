@@ -1,8 +1,12 @@
 using System.Linq;
 using Fenmelor.Forms.Controls.ComboBox;
+using Fenmelor.Model.Administration;
+using Fenmelor.Model.Timetabling;
+using Fenmelor.Notification;
 using Fenmelor.Tests.Mocks.Data;
 using Fenmelor.Tests.Mocks.Entity;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Moq;
 
 namespace Fenmelor.Tests.Forms
 {
@@ -53,6 +57,36 @@ namespace Fenmelor.Tests.Forms
                     combo.Down();
                 Assert.AreEqual("c39", combo.Highlighted.Name);
             }
+        }
+
+        [TestMethod]
+        public void ProvidersFollowNewAlteredAndDeletedTest()
+        {
+            var group = TTSubjectGroupMock.Create(new TTSubjectGroupData { Name = "SG" });
+            var reason = new Mock<IAbsenceReason>();
+            var table = new Mock<ITTLessonsTable>();
+            var filter = new Mock<IElementFilter>();
+            foreach (var m in new Mock[] { group, reason, table, filter })
+                m.As<IEntity>().Setup(e => e.Valid).Returns(true);
+
+            AssertFollows(new SubjectGroupItemProvider(), group.Object);
+            AssertFollows(new AbsenceReasonItemProvider(), reason.Object);
+            AssertFollows(new LessonsTableItemProvider(), table.Object);
+            AssertFollows(new ElementFilterItemProvider(), filter.Object);
+            AssertFollows(new LessonItemProvider(), new CsLecture { Id = 17 });
+        }
+
+        /// <summary>A new entity is listed, a changed one stays listed once, a deleted one goes.</summary>
+        private static void AssertFollows(IComboBoxItemProvider provider, IEntity entity)
+        {
+            var notifications = NotificationCenter.Instance.EntityNotifications;
+            notifications.Post(entity, CausingAction.New);
+            Assert.AreEqual(1, provider.GetItems().Count(), provider.GetType().Name);
+            notifications.Post(entity, CausingAction.Altered);
+            Assert.AreEqual(1, provider.GetItems().Count(), provider.GetType().Name);
+            notifications.Post(entity, CausingAction.Deleted);
+            Assert.AreEqual(0, provider.GetItems().Count(), provider.GetType().Name);
+            provider.Dispose();
         }
     }
 }

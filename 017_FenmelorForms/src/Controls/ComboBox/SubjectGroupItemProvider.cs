@@ -42,8 +42,8 @@ namespace Fenmelor.Forms.Controls.ComboBox
         {
             var subjectGroupStream = stream.WithType(typeof(ITTSubjectGroup));
 
-            // An added subject group only raises ItemsChanged; it is not put into the list, so it
-            // shows up only after SetSubjectGroups is called again.
+            // A changed subject group only raises ItemsChanged; the items are rebuilt from the
+            // listed groups on each enumeration.
             _subscriptions.Add(subjectGroupStream
                 .WithActions(CausingAction.Altered)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));

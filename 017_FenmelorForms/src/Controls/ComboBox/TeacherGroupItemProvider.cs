@@ -39,7 +39,7 @@ namespace Fenmelor.Forms.Controls.ComboBox
         {
             var teacherGroupStream = stream.WithType(typeof(ITTTeacherGroup));
 
-            // An added group only triggers a refresh and is not inserted into the list.
+            // A changed group only triggers a refresh; its items are rebuilt from the list.
             _subscriptions.Add(teacherGroupStream
                 .WithActions(CausingAction.Altered)
                 .Subscribe(_ => ItemsChanged?.Invoke(this, new System.EventArgs())));
