@@ -78,6 +78,25 @@ namespace Fenmelor.Tests.Forms
         }
 
         [TestMethod]
+        public void SelectedRowIsPaintedOnceTest()
+        {
+            var view = new VtrStatistikLehrerView();
+            var grid = view.fachvertretungenGrid.c1FlexGridClassic1;
+            grid.Rows = 2;
+            grid.Styles.EmptyArea.BackColor = Color.White;
+            view.fachvertretungenGrid.SetSelectedRowColor(Color.FromArgb(128, 0, 0, 255));
+            grid.RowCollection[1].Selected = true;
+            var cell = grid.GetCellRect(1, 1);
+            using (var bitmap = new Bitmap(cell.Right, cell.Bottom))
+            {
+                grid.DrawToBitmap(bitmap, new Rectangle(0, 0, cell.Right, cell.Bottom));
+
+                // The half-transparent selection colour lies once over the white background.
+                Assert.AreEqual(127, bitmap.GetPixel(cell.X + 3, cell.Bottom - 3).R, 2);
+            }
+        }
+
+        [TestMethod]
         public void FillVtrLeavesOutRowWithoutReasonTest()
         {
             var view = new VtrStatistikLehrerView();

@@ -133,10 +133,6 @@ namespace Fenmelor.Forms.UntisGrid
 		}
 		public override void OnDrawCell(C1FlexGridBase flex, OwnerDrawCellEventArgs e, C1FlexGridRenderer.CellType cellType)
 		{
-			// The base renderer has already drawn every cell once before the header cases paint
-			// over it.
-			base.OnDrawCell(flex, e, cellType);
-
 			switch ( cellType )
 			{
 				case C1FlexGridRenderer.CellType.ColHeader:
@@ -153,7 +149,7 @@ namespace Fenmelor.Forms.UntisGrid
 					}
 					break;
 				default:
-					// Non-header cells reach the base renderer a second time here.
+					// All other cells are drawn by the base renderer.
 					base.OnDrawCell(flex, e, cellType);
 					break;
 			}
