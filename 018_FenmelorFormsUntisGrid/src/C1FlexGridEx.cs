@@ -620,7 +620,8 @@ namespace Fenmelor.Forms.UntisGrid {
             var g = (C1FlexGridBase)this;
 
             // Row and column UserData are created lazily; a row whose UserData holds something
-            // else gives a null rowData here.
+            // else, such as the ulong row id, gives a null rowData here, and the callers leave
+            // that row as it is so the id is kept.
             if (g.Rows[iRow].UserData == null) {
                 g.Rows[iRow].UserData = new CManagedRowData();
             }
@@ -641,6 +642,7 @@ namespace Fenmelor.Forms.UntisGrid {
             CManagedRowData rowData;
             CManagedColData colData;
             GetOrCreateRowColData(iRow, iCol, out rowData, out colData);
+            if (rowData == null) { return; }
 
             // Color.Empty clears the cell's colour list but keeps its entry.
             if (BkColor.Equals(Color.Empty)) {
@@ -667,6 +669,7 @@ namespace Fenmelor.Forms.UntisGrid {
             CManagedRowData rowData;
             CManagedColData colData;
             GetOrCreateRowColData(iRow, iCol, out rowData, out colData);
+            if (rowData == null) { return; }
 
             if (!rowData.CellBackColors.ContainsKey(colData)) {
                 rowData.CellBackColors[colData] = new ColorCollection();
@@ -682,6 +685,7 @@ namespace Fenmelor.Forms.UntisGrid {
             CManagedRowData rowData;
             CManagedColData colData;
             GetOrCreateRowColData(iRow, iCol, out rowData, out colData);
+            if (rowData == null) { return; }
 
             // A foreground colour is a single value and simply overwritten.
             rowData.CellForeColors[colData] = FgColor;

@@ -93,5 +93,18 @@ namespace Fenmelor.Tests.Grid
             Assert.AreEqual(21UL, control.GetRowData(3));
             Assert.AreEqual(1, grid.RowCollection[3].Node.Level);
         }
+
+        [TestMethod]
+        public void ColouringTreeGridRowKeepsItsIdTest()
+        {
+            var control = new C1FlexGridControl();
+            var grid = control.c1FlexGridClassic1;
+            grid.Rows = 1;
+            control.AddRow(20, 1, -1, false);
+
+            grid.SetCellBackgroundColor(1, 0, System.Drawing.Color.Red);
+
+            Assert.AreEqual(20UL, control.GetRowData(1));
+        }
     }
 }
