@@ -78,6 +78,24 @@ namespace Fenmelor.Tests.Forms
         }
 
         [TestMethod]
+        public void CalendarDropDownKeepsRangeEventsTest()
+        {
+            using (var chart = new TimeChart())
+            {
+                chart.initDone = true;
+                chart.allowTimeRangeChangedEvent = true;
+                foreach (var name in new[] { "dateTimePicker_DropDown", "dateTimePicker_CloseUp" })
+                    typeof(TimeChart).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(chart, new object[] { chart.dateTimePicker1, EventArgs.Empty });
+                int raised = 0;
+                chart.TimeRangeChanged += (s, e) => raised++;
+
+                // A closed calendar with no change leaves the host's setting as it was.
+                chart.setTimeRange(new DateTime(2025, 9, 15), new DateTime(2025, 9, 30));
+                Assert.AreEqual(2, raised);
+            }
+        }
+
+        [TestMethod]
         public void SelectedRowIsPaintedOnceTest()
         {
             var view = new VtrStatistikLehrerView();

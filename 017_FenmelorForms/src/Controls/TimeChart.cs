@@ -383,7 +383,9 @@ namespace Fenmelor.Forms.Controls
 		{
 			// While a calendar drop-down is open, both ValueChanged handlers return at once, so
 			// picking in the calendar neither redraws nor raises TimeRangeChanged. Start and end
-			// are snapshotted so a change can be detected on close-up.
+			// are snapshotted so a change can be detected on close-up, and the host's setting so
+			// close-up can restore it.
+			this.oldAllowTimeRangeChangedEvent = this.allowTimeRangeChangedEvent;
 			this.allowTimeRangeChangedEvent = false;
 			Console.WriteLine("TimeRangeEvents are forbidden");
 			this.oldStart = this.dateTimePicker1.Value;
@@ -400,9 +402,8 @@ namespace Fenmelor.Forms.Controls
 
 		private void dateTimePicker_CloseUp(object sender, EventArgs e)
 		{
-			// Events are allowed only around the single handler call below and are forbidden again
-			// on exit. Outside that call, ValueChanged does nothing until the host sets
-			// allowTimeRangeChangedEvent to true.
+			// Events are allowed around the single handler call below; on exit the host's setting
+			// from before the drop-down is restored.
 			this.allowTimeRangeChangedEvent = true;
 			Console.WriteLine("TimeRangeEvents are allowed");
 			// The closed picker's handler runs only when start or end differs from the snapshot.
@@ -422,7 +423,7 @@ namespace Fenmelor.Forms.Controls
 					this.dateTimePicker2_ValueChanged(sender, e);
 				}
 			}
-			this.allowTimeRangeChangedEvent = false;
+			this.allowTimeRangeChangedEvent = this.oldAllowTimeRangeChangedEvent;
 		}
 
 		private void dateTimePicker2_ValueChanged(object sender, EventArgs e)
@@ -1227,6 +1228,8 @@ namespace Fenmelor.Forms.Controls
 		private DateTime oldStart;
 
 		private DateTime oldEnd;
+
+		private bool oldAllowTimeRangeChangedEvent;
 
 		public GpContextMenuStrip contextMenuStrip1;
 
