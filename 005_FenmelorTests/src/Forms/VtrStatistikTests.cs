@@ -78,6 +78,43 @@ namespace Fenmelor.Tests.Forms
         }
 
         [TestMethod]
+        public void CalendarDropDownKeepsRangeEventsTest()
+        {
+            using (var chart = new TimeChart())
+            {
+                chart.initDone = true;
+                chart.allowTimeRangeChangedEvent = true;
+                foreach (var name in new[] { "dateTimePicker_DropDown", "dateTimePicker_CloseUp" })
+                    typeof(TimeChart).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(chart, new object[] { chart.dateTimePicker1, EventArgs.Empty });
+                int raised = 0;
+                chart.TimeRangeChanged += (s, e) => raised++;
+
+                // A closed calendar with no change leaves the host's setting as it was.
+                chart.setTimeRange(new DateTime(2025, 9, 15), new DateTime(2025, 9, 30));
+                Assert.AreEqual(2, raised);
+            }
+        }
+
+        [TestMethod]
+        public void SelectedRowIsPaintedOnceTest()
+        {
+            var view = new VtrStatistikLehrerView();
+            var grid = view.fachvertretungenGrid.c1FlexGridClassic1;
+            grid.Rows = 2;
+            grid.Styles.EmptyArea.BackColor = Color.White;
+            view.fachvertretungenGrid.SetSelectedRowColor(Color.FromArgb(128, 0, 0, 255));
+            grid.RowCollection[1].Selected = true;
+            var cell = grid.GetCellRect(1, 1);
+            using (var bitmap = new Bitmap(cell.Right, cell.Bottom))
+            {
+                grid.DrawToBitmap(bitmap, new Rectangle(0, 0, cell.Right, cell.Bottom));
+
+                // The half-transparent selection colour lies once over the white background.
+                Assert.AreEqual(127, bitmap.GetPixel(cell.X + 3, cell.Bottom - 3).R, 2);
+            }
+        }
+
+        [TestMethod]
         public void FillVtrLeavesOutRowWithoutReasonTest()
         {
             var view = new VtrStatistikLehrerView();
