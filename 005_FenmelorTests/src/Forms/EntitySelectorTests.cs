@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Fenmelor.Forms.EntitySelector;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Services.Timetabling;
@@ -34,6 +35,23 @@ namespace Fenmelor.Tests.Forms
             // The question-mark teacher is left out; the earlier selection is found again by Id.
             CollectionAssert.AreEqual(new[] { "Gauss", "Curie" }, items.Select(i => i.Id).ToList());
             CollectionAssert.AreEqual(new[] { true, false }, items.Select(controller.IsItemInPreviousSelection).ToList());
+        }
+
+        [TestMethod]
+        public void PreviousSelectionOnFillTest()
+        {
+            var gauss = Teacher("Gauss", false);
+            var dao = new Mock<ITTTeacherDao>();
+            dao.Setup(d => d.GetAll()).Returns(new List<ITTTeacher> { gauss, Teacher("Curie", false) });
+            TTTeacherService.Instance.TeacherDao = dao.Object;
+            var controller = new EntitySelectorController(new EntitySelectorTTTeacherItemProvider(false)) { PreviousSelection = new[] { new EntitySelectorTTTeacherItem(gauss) } };
+
+            using (var view = new EntitySelectorView(controller))
+            {
+                // Only the earlier selection counts as selected once the grid is filled.
+                typeof(EntitySelectorView).GetMethod("InitGrid", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, null);
+                CollectionAssert.AreEqual(new[] { "Gauss" }, controller.SelectedItems.Select(i => i.Id).ToList());
+            }
         }
 
         [TestMethod]

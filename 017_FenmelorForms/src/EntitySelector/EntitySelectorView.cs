@@ -273,11 +273,10 @@ namespace Fenmelor.Forms.EntitySelector {
 
                 i++;
             }
-            // The controller's list is refilled with every item of the current provider after the
-            // grid is built, replacing whatever the grid selection says until
-            // AfterSelectionChanged next fires.
+            // The controller's list is refilled with the items whose rows were preselected above,
+            // replacing whatever the grid selection said until AfterSelectionChanged next fires.
             Controller.SelectedItems.Clear();
-            Controller.SelectedItems.AddRange(items);
+            Controller.SelectedItems.AddRange(items.Where(Controller.IsItemInPreviousSelection));
             // Clearing the current row keeps the implicit current-row rule in
             // UntisGrid_AfterSelectionChanged from adding a row the user never clicked.
             untisGrid.Row = -1;
