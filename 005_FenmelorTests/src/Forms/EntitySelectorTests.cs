@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -38,7 +39,7 @@ namespace Fenmelor.Tests.Forms
         }
 
         [TestMethod]
-        public void PreviousSelectionOnFillTest()
+        public void SelectionKeptOnFillAndDoubleClickOutsideRowsTest()
         {
             var gauss = Teacher("Gauss", false);
             var dao = new Mock<ITTTeacherDao>();
@@ -50,6 +51,10 @@ namespace Fenmelor.Tests.Forms
             {
                 // Only the earlier selection counts as selected once the grid is filled.
                 typeof(EntitySelectorView).GetMethod("InitGrid", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, null);
+                CollectionAssert.AreEqual(new[] { "Gauss" }, controller.SelectedItems.Select(i => i.Id).ToList());
+
+                // A double-click outside the rows leaves the selection as it is.
+                typeof(EntitySelectorView).GetMethod("UntisGrid_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
                 CollectionAssert.AreEqual(new[] { "Gauss" }, controller.SelectedItems.Select(i => i.Id).ToList());
             }
         }

@@ -204,16 +204,16 @@ namespace Fenmelor.Forms.EntitySelector {
 
         private void UntisGrid_DoubleClick(object sender, EventArgs e)
         {
-            Controller.SelectedItems.Clear();
             int rowNr = untisGrid.MouseRow;
             // MouseRow may point at the header row or outside the grid, for example when the
-            // double-click lands on empty space; the controller's list is still cleared.
+            // double-click lands on empty space; the controller's list then stays as it is.
             if (rowNr < 1 || rowNr >= untisGrid.Rows)
                 return;
 
             IEntitySelectorItem item = untisGrid.GetRowData(rowNr) as IEntitySelectorItem;
             if (item == null) return;
 
+            Controller.SelectedItems.Clear();
             Controller.SelectedItems.Add(item);
 
             // Setting DialogResult before Close lets the caller treat a double-click like OK with
