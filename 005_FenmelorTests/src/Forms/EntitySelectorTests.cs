@@ -3,10 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Fenmelor.Forms.EntitySelector;
+using Fenmelor.Forms.SpecialDutyWindow;
+using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Model.Timetabling;
 using Fenmelor.Services.Timetabling;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Moq;
+using NodaTime;
 
 namespace Fenmelor.Tests.Forms
 {
@@ -72,7 +75,7 @@ namespace Fenmelor.Tests.Forms
                 return lesson.Object;
             }).ToList();
             var lessonDao = new Mock<ITTLessonDao>();
-            lessonDao.Setup(d => d.GetAll(It.IsAny<NodaTime.LocalDate?>(), It.IsAny<bool>())).Returns(lessons);
+            lessonDao.Setup(d => d.GetAllByHorizon(It.IsAny<ITTHorizon>())).Returns(lessons);
             TTLessonService.Instance.TTLessonDao = lessonDao.Object;
             TTHorizonService.Instance.HorizonDao = new Mock<ITTHorizonDao>().Object;
 
@@ -80,6 +83,35 @@ namespace Fenmelor.Tests.Forms
 
             // The lesson without a teacher is left out.
             CollectionAssert.AreEqual(new[] { "Gauss" }, items.Select(i => i.Id).ToList());
+        }
+
+        [TestMethod]
+        public void TeachersOfClassFromHorizonOfDateTest()
+        {
+            var aClass = new Mock<ITTClass>().Object;
+            var horizons = new[] { new TTHorizon { Name = "Semester 1", DateRange = new DateRange(new LocalDate(2025, 9, 1), new LocalDate(2026, 1, 31)) },
+                new TTHorizon { Name = "Semester 2", DateRange = new DateRange(new LocalDate(2026, 2, 1), new LocalDate(2026, 7, 10)) } };
+            var lessonDao = new Mock<ITTLessonDao>();
+            foreach (var (horizon, teacher) in new[] { (horizons[0], "Gauss"), (horizons[1], "Curie") })
+            {
+                var lesson = new Mock<ITTLesson>();
+                lesson.Setup(l => l.Classes).Returns(new[] { aClass });
+                lesson.Setup(l => l.Teacher).Returns(Teacher(teacher, false));
+                lessonDao.Setup(d => d.GetAllByHorizon(horizon)).Returns(new[] { lesson.Object });
+            }
+            lessonDao.Setup(d => d.GetAll(It.IsAny<LocalDate?>(), It.IsAny<bool>())).Returns(horizons.SelectMany(h => lessonDao.Object.GetAllByHorizon(h)).ToList());
+            TTLessonService.Instance.TTLessonDao = lessonDao.Object;
+            TTHorizonService.Instance.HorizonDao = Mocks.Dao.TTHorizonDaoMock.Create(horizons.ToList()).Object;
+            var date = new LocalDate(2026, 3, 2);
+
+            // Only the lessons of the horizon that holds the date count, in the conference dialog as in the provider.
+            var items = new EntitySelectorTeachersOfClassItemProvider(new[] { aClass }, date).GetItems();
+            CollectionAssert.AreEqual(new[] { "Curie" }, items.Select(i => i.Id).ToList());
+            using (var dialog = new TeacherConferenceDialog(date))
+            {
+                var teachers = (IEnumerable<ITTTeacher>)typeof(TeacherConferenceDialog).GetMethod("GetTeachers", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(ITTClass) }, null).Invoke(dialog, new object[] { aClass });
+                CollectionAssert.AreEqual(new[] { "Curie" }, teachers.Select(t => t.Name).ToList());
+            }
         }
     }
 }

@@ -47,10 +47,10 @@ namespace Fenmelor.Forms.SpecialDutyWindow
             var dictTeacherClasses = new Dictionary<ITTTeacher, List<ITTClass>>();
             foreach(var classObj in this.Classes)
             {
-                var teachers = from lesson in lessonService.GetLessonsByClass(classObj)
+                var teachers = from lesson in lessonService.GetLessonsByClassAndHorizon(classObj, currentHorizon)
                                select lesson.Teacher;
                 // The teacher query is deferred and runs again in the loop below, so
-                // GetLessonsByClass is evaluated twice per class.
+                // GetLessonsByClassAndHorizon is evaluated twice per class.
                 allTeachers.AddRange(teachers);
                 foreach (var teacher in teachers.Where(t => t != null))
                 {

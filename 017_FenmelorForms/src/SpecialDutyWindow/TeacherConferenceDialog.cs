@@ -150,9 +150,9 @@ namespace Fenmelor.Forms.SpecialDutyWindow
                 return GetTeachers();
             }
             var lessonService = TTLessonService.Instance;
-            TTHorizonService.Instance.GetHorizonByDate(Date);
+            var horizon = TTHorizonService.Instance.GetHorizonByDate(Date);
             var allTeachers = new List<ITTTeacher>();
-            var teachers = from lesson in lessonService.GetLessonsByClass(aClass)
+            var teachers = from lesson in lessonService.GetLessonsByClassAndHorizon(aClass, horizon)
                            select lesson.Teacher;
             allTeachers.AddRange(teachers);
             // Lessons without a teacher and question-mark teachers are left out. Distinct lists a
