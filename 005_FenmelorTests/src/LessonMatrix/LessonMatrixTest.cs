@@ -164,5 +164,18 @@ namespace Fenmelor.Tests.LessonMatrix
             Assert.AreEqual("", _view.GetCellText(3, 2), "Matrix cell text is not correct");
             Assert.AreEqual("D (3)", _view.GetCellText(3, 3), "Matrix cell text is not correct");
         }
+
+        /// <summary>
+        /// With classes grouped by department, a grid update meets a unit without department.
+        /// </summary>
+        [TestMethod]
+        public void DepartmentGroupingUpdateTest()
+        {
+            ((TTClassService) _matrixServices.ClassService).ClassDao = TTClassDaoMock.Create(new TTClassDataList() { { "1a", "", "A" }, { "1b", "", "A" } }).Object;
+            _settings.Gruppierung = LessonMatrixSettings.GruppierungEnum.ABTEILUNGEN;
+            _controller.Init(_settings, _matrixServices);
+            _controller.UpdateMatrixGrid(new[] { _matrixServices.LectureService.GetAllLessons().First().SchedulingUnit });
+            Assert.AreEqual("", _view.GetCellText(2, 2), "Matrix cell text is not correct");
+        }
     }
 }

@@ -3259,12 +3259,12 @@ public class LessonMatrixController : IDisposable
         {
             string departmentName;
             // A unit id mapped to one department name answers from the cache; otherwise the unit's
-            // department is read, which must be non-null here.
+            // department is read, and a unit without one matches no department.
             if (LessonMapsValid && LessonDepartmentNameMap.TryGetValue(lesson.SchedulingUnit.Id, out departmentName))
             {
                 return aClass.Department.Name.Equals(departmentName);
             }
-            return aClass.Department.Name.Equals(lesson.SchedulingUnit.Department.Name);
+            return aClass.Department.Name.Equals(lesson.SchedulingUnit.Department?.Name);
         }
         else if (Settings.Gruppierung == LessonMatrixSettings.GruppierungEnum.STUNDENTAFELN && aClass.LessonsTable != null)
         {
