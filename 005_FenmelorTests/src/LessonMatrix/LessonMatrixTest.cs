@@ -177,5 +177,19 @@ namespace Fenmelor.Tests.LessonMatrix
             _controller.UpdateMatrixGrid(new[] { _matrixServices.LectureService.GetAllLessons().First().SchedulingUnit });
             Assert.AreEqual("", _view.GetCellText(2, 2), "Matrix cell text is not correct");
         }
+
+        /// <summary>
+        /// Filtering on the column D leaves 1b alone, in the first row; what the grid update found
+        /// for 1a in that row must not be read for 1b.
+        /// </summary>
+        [TestMethod]
+        public void FilterAfterGridUpdateTest()
+        {
+            _controller.Init(_settings, _matrixServices);
+            _controller.UpdateMatrixGrid(new[] { _view.GetMatrixCellData(3, 3).Lessons.First() });
+            _settings.FilterModus = true;
+            _controller.AddElementToColumnFilter(_subjects[1]);
+            Assert.AreEqual("Arist (3)", _view.GetCellText(2, 3), "Matrix cell text is not correct");
+        }
     }
 }

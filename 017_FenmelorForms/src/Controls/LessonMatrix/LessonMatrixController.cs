@@ -850,9 +850,9 @@ public class LessonMatrixController : IDisposable
                     var lessonUnr = lecture.Id;
                     Tuple<UInt32, Int32> keyRow = new Tuple<uint, int>(lessonUnr, iRow);
                     bool matchesRow;
-                    // The row and column match caches are keyed by lesson id and grid index; while
-                    // the lesson maps are invalid every lookup is recomputed and overwritten, so
-                    // stale entries from an earlier layout are never read.
+                    // The row and column match caches are keyed by lesson id and grid index; they
+                    // are emptied whenever the rows or columns are laid out anew, and while the
+                    // lesson maps are invalid every lookup is recomputed and overwritten.
                     if (!LessonMapsValid || !LessonMatchesElementInRow.TryGetValue(keyRow, out matchesRow))
                     {
                         matchesRow = LessonMatchesElement(lecture, rowEl, subjectGroup);
@@ -1937,6 +1937,7 @@ public class LessonMatrixController : IDisposable
             HorizontalType = type;
         }
 
+        LessonMatchesElementInCol.Clear();
         View.PopulateMatrixHeadlineRow(elements);
     }
 
@@ -1948,6 +1949,7 @@ public class LessonMatrixController : IDisposable
             VerticalType = type;
         }
 
+        LessonMatchesElementInRow.Clear();
         View.PopulateMatrixHeadlineColumn(elements);
     }
 
