@@ -191,5 +191,21 @@ namespace Fenmelor.Tests.LessonMatrix
             _controller.AddElementToColumnFilter(_subjects[1]);
             Assert.AreEqual("Arist (3)", _view.GetCellText(2, 3), "Matrix cell text is not correct");
         }
+
+        /// <summary>
+        /// After compare mode ends, every row holds an element again.
+        /// </summary>
+        [TestMethod]
+        public void EndCompareModeTest()
+        {
+            _controller.Init(_settings, _matrixServices);
+            _controller.CompareSettings = new LessonMatrixCompareSettings();
+            var compareController = new LessonMatrixController(_view);
+            _controller.StartCompareMode(compareController, TTDifferentDataSource.CompareHorizon);
+            compareController.Dispose();
+            _controller.EndCompareMode();
+            _controller.ApplySettings(_settings);
+            Assert.AreEqual("Arist (3)", _view.GetCellText(3, 3), "Matrix cell text is not correct");
+        }
     }
 }

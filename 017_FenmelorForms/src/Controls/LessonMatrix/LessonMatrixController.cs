@@ -1967,6 +1967,7 @@ public class LessonMatrixController : IDisposable
 
     public void EndCompareMode()
     {
+        _CompareMode = false;
         View.EndCompareMode();
     }
 
