@@ -12,6 +12,7 @@ using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Forms.Controls.LessonMatrix;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
+using Fenmelor.Notification;
 using Fenmelor.Services.Timetabling;
 using Fenmelor.Tests.Mocks;
 using Fenmelor.Tests.Mocks.Dao;
@@ -113,6 +114,16 @@ namespace Fenmelor.Tests.LessonMatrix
         }
 
         /// <summary>
+        /// Every controller listens to the shared notification center, so it must not outlive its
+        /// test.
+        /// </summary>
+        [TestCleanup]
+        public void DisposeController()
+        {
+            _controller.Dispose();
+        }
+
+        /// <summary>
         /// Tests the populate matrix.
         /// </summary>
         [TestMethod, Owner("KV")]
@@ -206,6 +217,28 @@ namespace Fenmelor.Tests.LessonMatrix
             _controller.EndCompareMode();
             _controller.ApplySettings(_settings);
             Assert.AreEqual("Arist (3)", _view.GetCellText(3, 3), "Matrix cell text is not correct");
+        }
+
+        /// <summary>
+        /// A unit created in another view shows in the matrix.
+        /// </summary>
+        [TestMethod]
+        public void NewSchedulingUnitNotificationTest()
+        {
+            _controller.Init(_settings, _matrixServices);
+            var start = new LocalDate(2016, 1, 1);
+            var end = new LocalDate(2016, 12, 31);
+            var units = new TTSchedulingUnitDataList()
+            {
+                { 1, (uint) 1, 2m, "Gauss", "M", "", "1a", start, end },
+                { 2, (uint) 2, 3m, "Arist", "D", "", "1b", start, end },
+                { 3, (uint) 3, 1m, "Gauss", "D", "", "1b", start, end }
+            };
+            ((TTLessonService) _matrixServices.LectureService).TTLessonDao = TTLessonDaoMock.Create(units).Object;
+            var unit = TTSchedulingUnitMock.Create(units[2]);
+            unit.Setup(u => u.Valid).Returns(true);
+            NotificationCenter.Instance.EntityNotifications.Post(unit.Object, CausingAction.New);
+            Assert.AreEqual(2, _view.GetMatrixCellData(3, 3).Lessons.Length, "Matrix cell lessons are not correct");
         }
     }
 }

@@ -369,10 +369,10 @@ public class LessonMatrixController : IDisposable
             }
             else
             {
-                // The grid cells are only recalculated for changes; other actions only refresh the
-                // lesson grid and focus.
+                // The grid cells are only recalculated for changes and new units; other actions
+                // only refresh the lesson grid and focus.
                 UpdateMatrix(notification.Entities.Cast<ITTSchedulingUnit>(),
-                    notification.Action == CausingAction.Altered);
+                    notification.Action == CausingAction.Altered || notification.Action == CausingAction.New);
             }
             ResumeNotifications();
         }
