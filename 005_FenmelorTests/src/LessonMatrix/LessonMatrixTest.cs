@@ -12,6 +12,7 @@ using Fenmelor.FrameworkExtensions.Time;
 using Fenmelor.Forms.Controls.LessonMatrix;
 using Fenmelor.Model.Administration;
 using Fenmelor.Model.Timetabling;
+using Fenmelor.Notification;
 using Fenmelor.Services.Timetabling;
 using Fenmelor.Tests.Mocks;
 using Fenmelor.Tests.Mocks.Dao;
@@ -113,6 +114,16 @@ namespace Fenmelor.Tests.LessonMatrix
         }
 
         /// <summary>
+        /// Every controller listens to the shared notification center, so it must not outlive its
+        /// test.
+        /// </summary>
+        [TestCleanup]
+        public void DisposeController()
+        {
+            _controller.Dispose();
+        }
+
+        /// <summary>
         /// Tests the populate matrix.
         /// </summary>
         [TestMethod, Owner("KV")]
@@ -163,6 +174,71 @@ namespace Fenmelor.Tests.LessonMatrix
             Assert.AreEqual("", _view.GetCellText(2, 3), "Matrix cell text is not correct");
             Assert.AreEqual("", _view.GetCellText(3, 2), "Matrix cell text is not correct");
             Assert.AreEqual("D (3)", _view.GetCellText(3, 3), "Matrix cell text is not correct");
+        }
+
+        /// <summary>
+        /// With classes grouped by department, a grid update meets a unit without department.
+        /// </summary>
+        [TestMethod]
+        public void DepartmentGroupingUpdateTest()
+        {
+            ((TTClassService) _matrixServices.ClassService).ClassDao = TTClassDaoMock.Create(new TTClassDataList() { { "1a", "", "A" }, { "1b", "", "A" } }).Object;
+            _settings.Gruppierung = LessonMatrixSettings.GruppierungEnum.ABTEILUNGEN;
+            _controller.Init(_settings, _matrixServices);
+            _controller.UpdateMatrixGrid(new[] { _matrixServices.LectureService.GetAllLessons().First().SchedulingUnit });
+            Assert.AreEqual("", _view.GetCellText(2, 2), "Matrix cell text is not correct");
+        }
+
+        /// <summary>
+        /// Filtering on the column D leaves 1b alone, in the first row; what the grid update found
+        /// for 1a in that row must not be read for 1b.
+        /// </summary>
+        [TestMethod]
+        public void FilterAfterGridUpdateTest()
+        {
+            _controller.Init(_settings, _matrixServices);
+            _controller.UpdateMatrixGrid(new[] { _view.GetMatrixCellData(3, 3).Lessons.First() });
+            _settings.FilterModus = true;
+            _controller.AddElementToColumnFilter(_subjects[1]);
+            Assert.AreEqual("Arist (3)", _view.GetCellText(2, 3), "Matrix cell text is not correct");
+        }
+
+        /// <summary>
+        /// After compare mode ends, every row holds an element again.
+        /// </summary>
+        [TestMethod]
+        public void EndCompareModeTest()
+        {
+            _controller.Init(_settings, _matrixServices);
+            _controller.CompareSettings = new LessonMatrixCompareSettings();
+            var compareController = new LessonMatrixController(_view);
+            _controller.StartCompareMode(compareController, TTDifferentDataSource.CompareHorizon);
+            compareController.Dispose();
+            _controller.EndCompareMode();
+            _controller.ApplySettings(_settings);
+            Assert.AreEqual("Arist (3)", _view.GetCellText(3, 3), "Matrix cell text is not correct");
+        }
+
+        /// <summary>
+        /// A unit created in another view shows in the matrix.
+        /// </summary>
+        [TestMethod]
+        public void NewSchedulingUnitNotificationTest()
+        {
+            _controller.Init(_settings, _matrixServices);
+            var start = new LocalDate(2016, 1, 1);
+            var end = new LocalDate(2016, 12, 31);
+            var units = new TTSchedulingUnitDataList()
+            {
+                { 1, (uint) 1, 2m, "Gauss", "M", "", "1a", start, end },
+                { 2, (uint) 2, 3m, "Arist", "D", "", "1b", start, end },
+                { 3, (uint) 3, 1m, "Gauss", "D", "", "1b", start, end }
+            };
+            ((TTLessonService) _matrixServices.LectureService).TTLessonDao = TTLessonDaoMock.Create(units).Object;
+            var unit = TTSchedulingUnitMock.Create(units[2]);
+            unit.Setup(u => u.Valid).Returns(true);
+            NotificationCenter.Instance.EntityNotifications.Post(unit.Object, CausingAction.New);
+            Assert.AreEqual(2, _view.GetMatrixCellData(3, 3).Lessons.Length, "Matrix cell lessons are not correct");
         }
     }
 }

@@ -369,10 +369,10 @@ public class LessonMatrixController : IDisposable
             }
             else
             {
-                // The grid cells are only recalculated for changes; other actions only refresh the
-                // lesson grid and focus.
+                // The grid cells are only recalculated for changes and new units; other actions
+                // only refresh the lesson grid and focus.
                 UpdateMatrix(notification.Entities.Cast<ITTSchedulingUnit>(),
-                    notification.Action == CausingAction.Altered);
+                    notification.Action == CausingAction.Altered || notification.Action == CausingAction.New);
             }
             ResumeNotifications();
         }
@@ -850,9 +850,9 @@ public class LessonMatrixController : IDisposable
                     var lessonUnr = lecture.Id;
                     Tuple<UInt32, Int32> keyRow = new Tuple<uint, int>(lessonUnr, iRow);
                     bool matchesRow;
-                    // The row and column match caches are keyed by lesson id and grid index; while
-                    // the lesson maps are invalid every lookup is recomputed and overwritten, so
-                    // stale entries from an earlier layout are never read.
+                    // The row and column match caches are keyed by lesson id and grid index; they
+                    // are emptied whenever the rows or columns are laid out anew, and while the
+                    // lesson maps are invalid every lookup is recomputed and overwritten.
                     if (!LessonMapsValid || !LessonMatchesElementInRow.TryGetValue(keyRow, out matchesRow))
                     {
                         matchesRow = LessonMatchesElement(lecture, rowEl, subjectGroup);
@@ -1937,6 +1937,7 @@ public class LessonMatrixController : IDisposable
             HorizontalType = type;
         }
 
+        LessonMatchesElementInCol.Clear();
         View.PopulateMatrixHeadlineRow(elements);
     }
 
@@ -1948,6 +1949,7 @@ public class LessonMatrixController : IDisposable
             VerticalType = type;
         }
 
+        LessonMatchesElementInRow.Clear();
         View.PopulateMatrixHeadlineColumn(elements);
     }
 
@@ -1965,6 +1967,7 @@ public class LessonMatrixController : IDisposable
 
     public void EndCompareMode()
     {
+        _CompareMode = false;
         View.EndCompareMode();
     }
 
@@ -3259,12 +3262,12 @@ public class LessonMatrixController : IDisposable
         {
             string departmentName;
             // A unit id mapped to one department name answers from the cache; otherwise the unit's
-            // department is read, which must be non-null here.
+            // department is read, and a unit without one matches no department.
             if (LessonMapsValid && LessonDepartmentNameMap.TryGetValue(lesson.SchedulingUnit.Id, out departmentName))
             {
                 return aClass.Department.Name.Equals(departmentName);
             }
-            return aClass.Department.Name.Equals(lesson.SchedulingUnit.Department.Name);
+            return aClass.Department.Name.Equals(lesson.SchedulingUnit.Department?.Name);
         }
         else if (Settings.Gruppierung == LessonMatrixSettings.GruppierungEnum.STUNDENTAFELN && aClass.LessonsTable != null)
         {
