@@ -48,7 +48,7 @@ namespace Fenmelor.Services.Environment
 			}
 			else
 			{
-				// Follows the declaration order of ReleaseType, so Development < Alpha < Beta <
+				// Follows the declaration order of ReleaseType, so Development < EarlyAccess < Beta <
 				// ReleaseCandidate < Release.
 				result = CVIx.ReleaseType.CompareTo(CVIy.ReleaseType);
 				if (result != 0)
